@@ -1,0 +1,5 @@
+using Android.Runtime;
+
+namespace ixratra.PDF
+{
+}
