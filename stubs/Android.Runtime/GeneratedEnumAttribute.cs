@@ -1,0 +1,10 @@
+// Stand-in for Android.Runtime.GeneratedEnumAttribute (Mono.Android, not served here).
+using System;
+
+namespace Android.Runtime
+{
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
+	public sealed class GeneratedEnumAttribute : Attribute
+	{
+	}
+}

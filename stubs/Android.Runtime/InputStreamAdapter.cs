@@ -1,0 +1,13 @@
+// Stand-in for Android.Runtime.InputStreamAdapter (Mono.Android, not served here): a managed stream handed to
+// Java as a java.io.InputStream of the stand-in VM, which holds the stream itself.
+using System;
+using System.IO;
+using StandIn;
+
+namespace Android.Runtime
+{
+	public static class InputStreamAdapter
+	{
+		public static IntPtr ToLocalJniHandle (Stream value) => value == null ? IntPtr.Zero : JavaVM.NewObject ("mono/android/runtime/InputStreamAdapter", value);
+	}
+}
