@@ -5,6 +5,7 @@ using Java.Interop;
 namespace pdftron.PDF.Tools {
 
 	public partial class ToolManager : global::Java.Lang.Object, global::ixratra.PDF.PDFViewCtrl.IActionCompletedListener, global::ixratra.PDF.PDFViewCtrl.IToolManager {
+		static Delegate? cb_onSaveFileAttachmentSelected_OnSaveFileAttachmentSelected_Lcom_pdftron_pdf_annots_FileAttachment_Landroid_content_Intent__V;
 		static Delegate GetOnSaveFileAttachmentSelected_Lcom_pdftron_pdf_annots_FileAttachment_Landroid_content_Intent_Handler ()
 		{
 			// The delegate is created once and cached in a static field. The Java side holds a
@@ -62,6 +63,7 @@ namespace pdftron.PDF.Tools {
 		/// deprecated callback does not raise warnings of its own.
 		/// </summary>
 		[Obsolete]
+		static Delegate? cb_onOpenAnnotationToolbar_OnOpenAnnotationToolbar_Lcom_pdftron_pdf_tools_ToolManager_ToolMode__V;
 		static Delegate GetOnOpenAnnotationToolbar_Lcom_pdftron_pdf_tools_ToolManager_ToolMode_Handler ()
 		{
 			if (cb_onOpenAnnotationToolbar_OnOpenAnnotationToolbar_Lcom_pdftron_pdf_tools_ToolManager_ToolMode__V == null)
@@ -101,6 +103,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_onOpenEditToolbar_OnOpenEditToolbar_Lcom_pdftron_pdf_tools_ToolManager_ToolMode__V;
 		static Delegate GetOnOpenEditToolbar_Lcom_pdftron_pdf_tools_ToolManager_ToolMode_Handler ()
 		{
 			if (cb_onOpenEditToolbar_OnOpenEditToolbar_Lcom_pdftron_pdf_tools_ToolManager_ToolMode__V == null)
@@ -131,6 +134,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_onNewFileCreated_OnNewFileCreated_Ljava_lang_String__Z;
 		static Delegate GetOnNewFileCreated_Ljava_lang_String_Handler ()
 		{
 			// Each overload of onNewFileCreated has its own JNI descriptor, so each one needs its
@@ -171,6 +175,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_onNewFileCreated_OnNewFileCreated_Ljava_lang_String_I_Z;
 		static Delegate GetOnNewFileCreated_Ljava_lang_String_IHandler ()
 		{
 			if (cb_onNewFileCreated_OnNewFileCreated_Ljava_lang_String_I_Z == null)
@@ -205,6 +210,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_onLongPress_OnLongPress_Landroid_view_MotionEvent__Z;
 		static Delegate GetOnLongPress_Landroid_view_MotionEvent_Handler ()
 		{
 			if (cb_onLongPress_OnLongPress_Landroid_view_MotionEvent__Z == null)
@@ -237,6 +243,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_onMove_OnMove_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF_Z;
 		static Delegate GetOnMove_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FFHandler ()
 		{
 			if (cb_onMove_OnMove_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF_Z == null)
@@ -278,6 +285,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_onPageTurning_OnPageTurning_II_V;
 		static Delegate GetOnPageTurning_IIHandler ()
 		{
 			if (cb_onPageTurning_OnPageTurning_II_V == null)
@@ -310,6 +318,7 @@ namespace pdftron.PDF.Tools {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __jniArgs);
 		}
 
+		static Delegate? cb_onPause_OnPause_V;
 		static Delegate GetOnPauseHandler ()
 		{
 			if (cb_onPause_OnPause_V == null)
@@ -336,6 +345,7 @@ namespace pdftron.PDF.Tools {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate? cb_onPointerDown_OnPointerDown_Landroid_view_MotionEvent__Z;
 		static Delegate GetOnPointerDown_Landroid_view_MotionEvent_Handler ()
 		{
 			if (cb_onPointerDown_OnPointerDown_Landroid_view_MotionEvent__Z == null)
@@ -366,6 +376,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_onPostSingleTapConfirmed_OnPostSingleTapConfirmed_V;
 		static Delegate GetOnPostSingleTapConfirmedHandler ()
 		{
 			if (cb_onPostSingleTapConfirmed_OnPostSingleTapConfirmed_V == null)
@@ -387,6 +398,7 @@ namespace pdftron.PDF.Tools {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate? cb_onPullEdgeEffects_OnPullEdgeEffects_IF_V;
 		static Delegate GetOnPullEdgeEffects_IFHandler ()
 		{
 			if (cb_onPullEdgeEffects_OnPullEdgeEffects_IF_V == null)
@@ -416,6 +428,7 @@ namespace pdftron.PDF.Tools {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __jniArgs);
 		}
 
+		static Delegate? cb_onQuickMenuClicked_OnQuickMenuClicked_Lcom_pdftron_pdf_tools_QuickMenuItem__Z;
 		static Delegate GetOnQuickMenuClicked_Lcom_pdftron_pdf_tools_QuickMenuItem_Handler ()
 		{
 			if (cb_onQuickMenuClicked_OnQuickMenuClicked_Lcom_pdftron_pdf_tools_QuickMenuItem__Z == null)
@@ -448,6 +461,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_onQuickMenuDismissed_OnQuickMenuDismissed_V;
 		static Delegate GetOnQuickMenuDismissedHandler ()
 		{
 			if (cb_onQuickMenuDismissed_OnQuickMenuDismissed_V == null)
@@ -471,6 +485,7 @@ namespace pdftron.PDF.Tools {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate? cb_onQuickMenuLocationRequested_OnQuickMenuLocationRequested_V;
 		static Delegate GetOnQuickMenuLocationRequestedHandler ()
 		{
 			if (cb_onQuickMenuLocationRequested_OnQuickMenuLocationRequested_V == null)
@@ -492,6 +507,7 @@ namespace pdftron.PDF.Tools {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate? cb_onQuickMenuShown_OnQuickMenuShown_V;
 		static Delegate GetOnQuickMenuShownHandler ()
 		{
 			if (cb_onQuickMenuShown_OnQuickMenuShown_V == null)
@@ -513,6 +529,7 @@ namespace pdftron.PDF.Tools {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate? cb_onReleaseEdgeEffects_OnReleaseEdgeEffects_V;
 		static Delegate GetOnReleaseEdgeEffectsHandler ()
 		{
 			if (cb_onReleaseEdgeEffects_OnReleaseEdgeEffects_V == null)
@@ -536,6 +553,7 @@ namespace pdftron.PDF.Tools {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate? cb_onRenderingFinished_OnRenderingFinished_V;
 		static Delegate GetOnRenderingFinishedHandler ()
 		{
 			if (cb_onRenderingFinished_OnRenderingFinished_V == null)
@@ -559,6 +577,7 @@ namespace pdftron.PDF.Tools {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate? cb_onResume_OnResume_V;
 		static Delegate GetOnResumeHandler ()
 		{
 			if (cb_onResume_OnResume_V == null)
@@ -582,6 +601,7 @@ namespace pdftron.PDF.Tools {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate? cb_onScale_OnScale_FF_Z;
 		static Delegate GetOnScale_FFHandler ()
 		{
 			// The scale handler uses a delegate shape with two floats and a bool return (PPFF_Z).

@@ -23,6 +23,7 @@ namespace pdftron.PDF.Tools
 
 #pragma warning disable 0169
 
+        static Delegate? cb_onActionCompleted_OnActionCompleted_Lcom_pdftron_pdf_Action__V;
         /// <summary>
         /// The runtime calls this to get the entry point Java uses when it calls onActionCompleted
         /// on a managed subclass. The delegate is built only once and stored in a static field.
@@ -78,6 +79,7 @@ namespace pdftron.PDF.Tools
 
 #pragma warning disable 0169
 
+        static Delegate? cb_onAnnotPainterUpdated_OnAnnotPainterUpdated_IJLcom_pdftron_pdf_CurvePainter__V;
         static Delegate? GetOnAnnotPainterUpdated_IJLcom_pdftron_pdf_CurvePainter_Handler ()
         {
             if (cb_onAnnotPainterUpdated_OnAnnotPainterUpdated_IJLcom_pdftron_pdf_CurvePainter__V == null)
@@ -120,6 +122,7 @@ namespace pdftron.PDF.Tools
 
 #pragma warning disable 0169
 
+        static Delegate? cb_onAnnotStyleColorChange_OnAnnotStyleColorChange_Ljava_util_ArrayList__V;
         static Delegate? GetOnAnnotStyleColorChange_Ljava_util_ArrayList_Handler ()
         {
             if (cb_onAnnotStyleColorChange_OnAnnotStyleColorChange_Ljava_util_ArrayList__V == null)
@@ -165,6 +168,7 @@ namespace pdftron.PDF.Tools
 
 #pragma warning disable 0169
 
+        static Delegate? cb_onAnnotStyleDismiss_OnAnnotStyleDismiss_Lcom_pdftron_pdf_controls_AnnotStyleDialogFragment__V;
         static Delegate? GetOnAnnotStyleDismiss_Lcom_pdftron_pdf_controls_AnnotStyleDialogFragment_Handler ()
         {
             if (cb_onAnnotStyleDismiss_OnAnnotStyleDismiss_Lcom_pdftron_pdf_controls_AnnotStyleDialogFragment__V == null)
@@ -197,6 +201,7 @@ namespace pdftron.PDF.Tools
 
 #pragma warning disable 0169
 
+        static Delegate? cb_onAttachFileSelected_OnAttachFileSelected_Landroid_graphics_PointF__V;
         static Delegate? GetOnAttachFileSelected_Landroid_graphics_PointF_Handler ()
         {
             if (cb_onAttachFileSelected_OnAttachFileSelected_Landroid_graphics_PointF__V == null)
@@ -229,6 +234,7 @@ namespace pdftron.PDF.Tools
 
 #pragma warning disable 0169
 
+        static Delegate? cb_onChangePointerIcon_OnChangePointerIcon_Landroid_view_PointerIcon__V;
         static Delegate? GetOnChangePointerIcon_Landroid_view_PointerIcon_Handler ()
         {
             if (cb_onChangePointerIcon_OnChangePointerIcon_Landroid_view_PointerIcon__V == null)
@@ -262,6 +268,7 @@ namespace pdftron.PDF.Tools
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_onClose_OnClose_V;
         /// <summary>
         /// This is the handler getter for a callback with no arguments. The PP_V marshal type
         /// carries only the environment and the target object.
@@ -294,6 +301,7 @@ namespace pdftron.PDF.Tools
 
 #pragma warning disable 0169
 
+        static Delegate? cb_onConfigurationChanged_OnConfigurationChanged_Landroid_content_res_Configuration__V;
         static Delegate? GetOnConfigurationChanged_Landroid_content_res_Configuration_Handler ()
         {
             if (cb_onConfigurationChanged_OnConfigurationChanged_Landroid_content_res_Configuration__V == null)
@@ -327,6 +335,7 @@ namespace pdftron.PDF.Tools
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_onControlReady_OnControlReady_V;
         static Delegate? GetOnControlReadyHandler ()
         {
             if (cb_onControlReady_OnControlReady_V == null)
@@ -352,6 +361,7 @@ namespace pdftron.PDF.Tools
 
 #pragma warning disable 0169
 
+        static Delegate? cb_onCustomEvent_OnCustomEvent_Ljava_lang_Object__V;
         static Delegate? GetOnCustomEvent_Ljava_lang_Object_Handler ()
         {
             if (cb_onCustomEvent_OnCustomEvent_Ljava_lang_Object__V == null)
@@ -385,6 +395,7 @@ namespace pdftron.PDF.Tools
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_onDestroy_OnDestroy_V;
         static Delegate? GetOnDestroyHandler ()
         {
             if (cb_onDestroy_OnDestroy_V == null)
@@ -410,6 +421,7 @@ namespace pdftron.PDF.Tools
 
 #pragma warning disable 0169
 
+        static Delegate? cb_onDocumentDownloadEvent_OnDocumentDownloadEvent_Lcom_pdftron_pdf_PDFViewCtrl_DownloadState_IIILjava_lang_String__V;
         /// <summary>
         /// PPLIIIL reflects the Java order: a DownloadState object, three ints, then a String.
         /// </summary>
@@ -461,6 +473,7 @@ namespace pdftron.PDF.Tools
 
 #pragma warning disable 0169
 
+        static Delegate? cb_onDoubleTap_OnDoubleTap_Landroid_view_MotionEvent__Z;
         static Delegate? GetOnDoubleTap_Landroid_view_MotionEvent_Handler ()
         {
             if (cb_onDoubleTap_OnDoubleTap_Landroid_view_MotionEvent__Z == null)
@@ -498,6 +511,7 @@ namespace pdftron.PDF.Tools
 
 #pragma warning disable 0169
 
+        static Delegate? cb_onDoubleTapEnd_OnDoubleTapEnd_Landroid_view_MotionEvent__V;
         static Delegate? GetOnDoubleTapEnd_Landroid_view_MotionEvent_Handler ()
         {
             if (cb_onDoubleTapEnd_OnDoubleTapEnd_Landroid_view_MotionEvent__V == null)
@@ -528,6 +542,7 @@ namespace pdftron.PDF.Tools
 
 #pragma warning disable 0169
 
+        static Delegate? cb_onDoubleTapEvent_OnDoubleTapEvent_Landroid_view_MotionEvent__Z;
         static Delegate? GetOnDoubleTapEvent_Landroid_view_MotionEvent_Handler ()
         {
             if (cb_onDoubleTapEvent_OnDoubleTapEvent_Landroid_view_MotionEvent__Z == null)
@@ -563,6 +578,7 @@ namespace pdftron.PDF.Tools
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_onDoubleTapZoomAnimationBegin_OnDoubleTapZoomAnimationBegin_V;
         static Delegate? GetOnDoubleTapZoomAnimationBeginHandler ()
         {
             if (cb_onDoubleTapZoomAnimationBegin_OnDoubleTapZoomAnimationBegin_V == null)
@@ -585,6 +601,7 @@ namespace pdftron.PDF.Tools
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_onDoubleTapZoomAnimationEnd_OnDoubleTapZoomAnimationEnd_V;
         static Delegate? GetOnDoubleTapZoomAnimationEndHandler ()
         {
             if (cb_onDoubleTapZoomAnimationEnd_OnDoubleTapZoomAnimationEnd_V == null)

@@ -78,6 +78,7 @@ namespace pdftron.PDF.Tools
             return _members.InstanceMethods.InvokeVirtualBooleanMethod("onScale.(FF)Z", this, __args);
         }
 
+        static Delegate? cb_onScaleBegin_OnScaleBegin_FF_Z;
         /// <summary>
         /// This getter is named by the third argument of OnScaleBegin's Register attribute, and the
         /// runtime finds it by that name when it binds the Java method. Renaming one without the
@@ -120,6 +121,7 @@ namespace pdftron.PDF.Tools
             return _members.InstanceMethods.InvokeVirtualBooleanMethod("onScaleBegin.(FF)Z", this, __args);
         }
 
+        static Delegate? cb_onScaleEnd_OnScaleEnd_FF_Z;
         private static System.Delegate GetOnScaleEnd_FFHandler()
         {
             if (cb_onScaleEnd_OnScaleEnd_FF_Z == null)
@@ -152,6 +154,7 @@ namespace pdftron.PDF.Tools
             return _members.InstanceMethods.InvokeVirtualBooleanMethod("onScaleEnd.(FF)Z", this, __args);
         }
 
+        static Delegate? cb_onScrollChanged_OnScrollChanged_IIII_V;
         /// <summary>
         /// The getter name must stay in step with the handler argument in OnScrollChanged's
         /// Register attribute.
@@ -194,6 +197,7 @@ namespace pdftron.PDF.Tools
             _members.InstanceMethods.InvokeVirtualVoidMethod("onScrollChanged.(IIII)V", this, __args);
         }
 
+        static Delegate? cb_onSetDoc_OnSetDoc_V;
         private static System.Delegate GetOnSetDocHandler()
         {
             if (cb_onSetDoc_OnSetDoc_V == null)
@@ -220,6 +224,7 @@ namespace pdftron.PDF.Tools
             _members.InstanceMethods.InvokeVirtualVoidMethod("onSetDoc.()V", this, null);
         }
 
+        static Delegate? cb_onShowPress_OnShowPress_Landroid_view_MotionEvent__Z;
         private static System.Delegate GetOnShowPress_Landroid_view_MotionEvent_Handler()
         {
             if (cb_onShowPress_OnShowPress_Landroid_view_MotionEvent__Z == null)
@@ -264,6 +269,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_onShowQuickMenu_OnShowQuickMenu_Lcom_pdftron_pdf_tools_QuickMenu_Lcom_pdftron_pdf_Annot__Z;
         private static System.Delegate GetOnShowQuickMenu_Lcom_pdftron_pdf_tools_QuickMenu_Lcom_pdftron_pdf_Annot_Handler()
         {
             if (cb_onShowQuickMenu_OnShowQuickMenu_Lcom_pdftron_pdf_tools_QuickMenu_Lcom_pdftron_pdf_Annot__Z == null)
@@ -432,6 +438,7 @@ namespace pdftron.PDF.Tools
         #endregion
 
         #region Annotations Listener
+        static Delegate? cb_raiseAllAnnotationsRemovedEvent_RaiseAllAnnotationsRemovedEvent_V;
         private static System.Delegate GetRaiseAllAnnotationsRemovedEventHandler()
         {
             if (cb_raiseAllAnnotationsRemovedEvent_RaiseAllAnnotationsRemovedEvent_V == null)
@@ -458,6 +465,7 @@ namespace pdftron.PDF.Tools
             _members.InstanceMethods.InvokeVirtualVoidMethod("raiseAllAnnotationsRemovedEvent.()V", this, null);
         }
 
+        static Delegate? cb_raiseAnnotationActionEvent_RaiseAnnotationActionEvent_V;
         private static System.Delegate GetRaiseAnnotationActionEventHandler()
         {
             if (cb_raiseAnnotationActionEvent_RaiseAnnotationActionEvent_V == null)
@@ -482,6 +490,7 @@ namespace pdftron.PDF.Tools
             _members.InstanceMethods.InvokeVirtualVoidMethod("raiseAnnotationActionEvent.()V", this, null);
         }
 
+        static Delegate? cb_raiseAnnotationsAddedEvent_RaiseAnnotationsAddedEvent_Ljava_util_Map__V;
         private static System.Delegate GetRaiseAnnotationsAddedEvent_Ljava_util_Map_Handler()
         {
             if (cb_raiseAnnotationsAddedEvent_RaiseAnnotationsAddedEvent_Ljava_util_Map__V == null)
@@ -527,6 +536,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_raiseAnnotationsModifiedEvent_RaiseAnnotationsModifiedEvent_Ljava_util_Map_Landroid_os_Bundle__V;
         private static System.Delegate GetRaiseAnnotationsModifiedEvent_Ljava_util_Map_Landroid_os_Bundle_Handler()
         {
             if (cb_raiseAnnotationsModifiedEvent_RaiseAnnotationsModifiedEvent_Ljava_util_Map_Landroid_os_Bundle__V == null)
@@ -574,6 +584,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_raiseAnnotationsPreModifyEvent_RaiseAnnotationsPreModifyEvent_Ljava_util_Map__V;
         private static System.Delegate GetRaiseAnnotationsPreModifyEvent_Ljava_util_Map_Handler()
         {
             if (cb_raiseAnnotationsPreModifyEvent_RaiseAnnotationsPreModifyEvent_Ljava_util_Map__V == null)
@@ -615,6 +626,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_raiseAnnotationsPreRemoveEvent_RaiseAnnotationsPreRemoveEvent_Ljava_util_Map__V;
         private static System.Delegate GetRaiseAnnotationsPreRemoveEvent_Ljava_util_Map_Handler()
         {
             if (cb_raiseAnnotationsPreRemoveEvent_RaiseAnnotationsPreRemoveEvent_Ljava_util_Map__V == null)
@@ -656,6 +668,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_raiseAnnotationsRemovedEvent_RaiseAnnotationsRemovedEvent_I_V;
         private static System.Delegate GetRaiseAnnotationsRemovedEvent_IHandler()
         {
             if (cb_raiseAnnotationsRemovedEvent_RaiseAnnotationsRemovedEvent_I_V == null)

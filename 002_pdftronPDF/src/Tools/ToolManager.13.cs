@@ -28,6 +28,7 @@ namespace pdftron.PDF.Tools
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
+        static Delegate? cb_raiseAnnotationsRemovedEvent_RaiseAnnotationsRemovedEvent_Ljava_util_Map__V;
         /// <summary>
         /// The Register attribute on the matching method refers to this connector by name. Renaming
         /// it without updating that string breaks the binding when the method is registered.
@@ -86,6 +87,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_raiseAnnotationsRemovedEvent_RaiseAnnotationsRemovedEvent_Ljava_util_Map_Landroid_os_Bundle__V;
         private static Delegate GetRaiseAnnotationsRemovedEvent_Ljava_util_Map_Landroid_os_Bundle_Handler()
         {
             if (cb_raiseAnnotationsRemovedEvent_RaiseAnnotationsRemovedEvent_Ljava_util_Map_Landroid_os_Bundle__V == null)
@@ -129,6 +131,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_raiseAnnotationsSelectionChangedEvent_RaiseAnnotationsSelectionChangedEvent_Ljava_util_HashMap__V;
         private static Delegate GetRaiseAnnotationsSelectionChangedEvent_Ljava_util_HashMap_Handler()
         {
             if (cb_raiseAnnotationsSelectionChangedEvent_RaiseAnnotationsSelectionChangedEvent_Ljava_util_HashMap__V == null)
@@ -170,6 +173,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_raiseBookmarkModified_RaiseBookmarkModified_Ljava_util_List__V;
         private static Delegate GetRaiseBookmarkModified_Ljava_util_List_Handler()
         {
             if (cb_raiseBookmarkModified_RaiseBookmarkModified_Ljava_util_List__V == null)
@@ -206,6 +210,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_raiseFullSaveRequired_RaiseFullSaveRequired_V;
         private static Delegate GetRaiseFullSaveRequiredHandler()
         {
             if (cb_raiseFullSaveRequired_RaiseFullSaveRequired_V == null)
@@ -229,6 +234,7 @@ namespace pdftron.PDF.Tools
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, null);
         }
 
+        static Delegate? cb_raiseInterceptAnnotationHandlingEvent_RaiseInterceptAnnotationHandlingEvent_Lcom_pdftron_pdf_Annot_Landroid_os_Bundle_Lcom_pdftron_pdf_tools_ToolManager_ToolMode__Z;
         private static Delegate GetRaiseInterceptAnnotationHandlingEvent_Lcom_pdftron_pdf_Annot_Landroid_os_Bundle_Lcom_pdftron_pdf_tools_ToolManager_ToolMode_Handler()
         {
             if (cb_raiseInterceptAnnotationHandlingEvent_RaiseInterceptAnnotationHandlingEvent_Lcom_pdftron_pdf_Annot_Landroid_os_Bundle_Lcom_pdftron_pdf_tools_ToolManager_ToolMode__Z == null)
@@ -291,6 +297,7 @@ namespace pdftron.PDF.Tools
         /// member does not raise warnings in generated glue.
         /// </summary>
         [System.Obsolete]
+        static Delegate? cb_raiseInterceptDialogEvent_RaiseInterceptDialogEvent_Landroid_app_AlertDialog__Z;
         private static Delegate GetRaiseInterceptDialogEvent_Landroid_app_AlertDialog_Handler()
         {
             if (cb_raiseInterceptDialogEvent_RaiseInterceptDialogEvent_Landroid_app_AlertDialog__Z == null)
@@ -327,6 +334,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_raiseInterceptDialogFragmentEvent_RaiseInterceptDialogFragmentEvent_Landroidx_fragment_app_DialogFragment__Z;
         private static Delegate GetRaiseInterceptDialogFragmentEvent_Landroidx_fragment_app_DialogFragment_Handler()
         {
             if (cb_raiseInterceptDialogFragmentEvent_RaiseInterceptDialogFragmentEvent_Landroidx_fragment_app_DialogFragment__Z == null)
@@ -361,6 +369,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_raisePageLabelChangedEvent_RaisePageLabelChangedEvent_V;
         private static Delegate GetRaisePageLabelChangedEventHandler()
         {
             if (cb_raisePageLabelChangedEvent_RaisePageLabelChangedEvent_V == null)
@@ -382,6 +391,7 @@ namespace pdftron.PDF.Tools
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, null);
         }
 
+        static Delegate? cb_raisePageMoved_RaisePageMoved_II_V;
         private static Delegate GetRaisePageMoved_IIHandler()
         {
             if (cb_raisePageMoved_RaisePageMoved_II_V == null)
@@ -411,6 +421,7 @@ namespace pdftron.PDF.Tools
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
+        static Delegate? cb_raisePagesAdded_RaisePagesAdded_Ljava_util_List__V;
         private static Delegate GetRaisePagesAdded_Ljava_util_List_Handler()
         {
             if (cb_raisePagesAdded_RaisePagesAdded_Ljava_util_List__V == null)
@@ -446,6 +457,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_raisePagesCropped_RaisePagesCropped_V;
         private static Delegate GetRaisePagesCroppedHandler()
         {
             if (cb_raisePagesCropped_RaisePagesCropped_V == null)
@@ -467,6 +479,7 @@ namespace pdftron.PDF.Tools
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, null);
         }
 
+        static Delegate? cb_raisePagesDeleted_RaisePagesDeleted_Ljava_util_List__V;
         private static Delegate GetRaisePagesDeleted_Ljava_util_List_Handler()
         {
             if (cb_raisePagesDeleted_RaisePagesDeleted_Ljava_util_List__V == null)
@@ -500,6 +513,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_raisePagesMoved_RaisePagesMoved_Ljava_util_List_II_V;
         private static Delegate GetRaisePagesMoved_Ljava_util_List_IIHandler()
         {
             if (cb_raisePagesMoved_RaisePagesMoved_Ljava_util_List_II_V == null)
@@ -543,6 +557,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_raisePagesRotated_RaisePagesRotated_Ljava_util_List__V;
         private static Delegate GetRaisePagesRotated_Ljava_util_List_Handler()
         {
             if (cb_raisePagesRotated_RaisePagesRotated_Ljava_util_List__V == null)

@@ -38,6 +38,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_raisePdfOutlineModified_RaisePdfOutlineModified_V;
 		/// <summary>
 		/// Returns the delegate that the runtime registers as the native body of
 		/// raisePdfOutlineModified for managed subclasses. It is built once and cached in the
@@ -79,6 +80,7 @@ namespace pdftron.PDF.Tools {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("raisePdfOutlineModified.()V", this, null);
 		}
 
+		static Delegate? cb_raisePdfTextModified_RaisePdfTextModified_V;
 		/// <summary>
 		/// Same caching pattern as the outline handler: one delegate is kept per process for
 		/// raisePdfTextModified, and it stays reachable through the static field for as long as
@@ -108,6 +110,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_removeActionGoBackListener_RemoveActionGoBackListener_Lcom_pdftron_pdf_tools_ToolManager_ActionGoBackListener__V;
 		static Delegate GetRemoveActionGoBackListener_Lcom_pdftron_pdf_tools_ToolManager_ActionGoBackListener_Handler ()
 		{
 			if (cb_removeActionGoBackListener_RemoveActionGoBackListener_Lcom_pdftron_pdf_tools_ToolManager_ActionGoBackListener__V == null)
@@ -151,6 +154,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_removeAnnotationModificationListener_RemoveAnnotationModificationListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationModificationListener__V;
 		static Delegate GetRemoveAnnotationModificationListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationModificationListener_Handler ()
 		{
 			if (cb_removeAnnotationModificationListener_RemoveAnnotationModificationListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationModificationListener__V == null)
@@ -181,6 +185,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_removeAnnotationsSelectionListener_RemoveAnnotationsSelectionListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationsSelectionListener__V;
 		static Delegate GetRemoveAnnotationsSelectionListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationsSelectionListener_Handler ()
 		{
 			if (cb_removeAnnotationsSelectionListener_RemoveAnnotationsSelectionListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationsSelectionListener__V == null)
@@ -211,6 +216,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_removeFullSaveListener_RemoveFullSaveListener_Lcom_pdftron_pdf_tools_ToolManager_FullSaveListener__V;
 		static Delegate GetRemoveFullSaveListener_Lcom_pdftron_pdf_tools_ToolManager_FullSaveListener_Handler ()
 		{
 			if (cb_removeFullSaveListener_RemoveFullSaveListener_Lcom_pdftron_pdf_tools_ToolManager_FullSaveListener__V == null)
@@ -241,6 +247,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_removeOnLayoutListener_RemoveOnLayoutListener_Lcom_pdftron_pdf_tools_ToolManager_OnLayoutListener__V;
 		static Delegate GetRemoveOnLayoutListener_Lcom_pdftron_pdf_tools_ToolManager_OnLayoutListener_Handler ()
 		{
 			if (cb_removeOnLayoutListener_RemoveOnLayoutListener_Lcom_pdftron_pdf_tools_ToolManager_OnLayoutListener__V == null)
@@ -271,6 +278,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_removePdfDocModificationListener_RemovePdfDocModificationListener_Lcom_pdftron_pdf_tools_ToolManager_PdfDocModificationListener__V;
 		static Delegate GetRemovePdfDocModificationListener_Lcom_pdftron_pdf_tools_ToolManager_PdfDocModificationListener_Handler ()
 		{
 			if (cb_removePdfDocModificationListener_RemovePdfDocModificationListener_Lcom_pdftron_pdf_tools_ToolManager_PdfDocModificationListener__V == null)
@@ -301,6 +309,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_removePdfOutlineModificationListener_RemovePdfOutlineModificationListener_Lcom_pdftron_pdf_tools_ToolManager_PdfOutlineModificationListener__V;
 		static Delegate GetRemovePdfOutlineModificationListener_Lcom_pdftron_pdf_tools_ToolManager_PdfOutlineModificationListener_Handler ()
 		{
 			if (cb_removePdfOutlineModificationListener_RemovePdfOutlineModificationListener_Lcom_pdftron_pdf_tools_ToolManager_PdfOutlineModificationListener__V == null)
@@ -331,6 +340,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_removePdfTextModificationListener_RemovePdfTextModificationListener_Lcom_pdftron_pdf_tools_ToolManager_PdfTextModificationListener__V;
 		static Delegate GetRemovePdfTextModificationListener_Lcom_pdftron_pdf_tools_ToolManager_PdfTextModificationListener_Handler ()
 		{
 			if (cb_removePdfTextModificationListener_RemovePdfTextModificationListener_Lcom_pdftron_pdf_tools_ToolManager_PdfTextModificationListener__V == null)
@@ -362,6 +372,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_removeToolChangedListener_RemoveToolChangedListener_Lcom_pdftron_pdf_tools_ToolManager_ToolChangedListener__V;
 		static Delegate GetRemoveToolChangedListener_Lcom_pdftron_pdf_tools_ToolManager_ToolChangedListener_Handler ()
 		{
 			if (cb_removeToolChangedListener_RemoveToolChangedListener_Lcom_pdftron_pdf_tools_ToolManager_ToolChangedListener__V == null)
@@ -390,6 +401,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_removeToolCreatedListener_RemoveToolCreatedListener_Lcom_pdftron_pdf_tools_ToolManager_ToolChangedListener__V;
 		/// <summary>
 		/// The name says ToolCreated, but the parameter type is ToolChangedListener, and both the
 		/// JNI signature and the handler name encode that type. Any edit must keep all three
@@ -428,6 +440,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_removeToolManagerChangedListener_RemoveToolManagerChangedListener_Lcom_pdftron_pdf_tools_ToolManager_ToolManagerChangedListener__V;
 		static Delegate GetRemoveToolManagerChangedListener_Lcom_pdftron_pdf_tools_ToolManager_ToolManagerChangedListener_Handler ()
 		{
 			if (cb_removeToolManagerChangedListener_RemoveToolManagerChangedListener_Lcom_pdftron_pdf_tools_ToolManager_ToolManagerChangedListener__V == null)
@@ -464,6 +477,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_removeToolSetListener_RemoveToolSetListener_Lcom_pdftron_pdf_tools_ToolManager_ToolSetListener__V;
 		/// <summary>
 		/// Cached delegate getter for removeToolSetListener. It references the static method
 		/// n_RemoveToolSetListener_Lcom_pdftron_pdf_tools_ToolManager_ToolSetListener_ by name;

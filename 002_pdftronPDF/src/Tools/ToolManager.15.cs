@@ -41,6 +41,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_reselectAnnot_ReselectAnnot_V;
 		static Delegate GetReselectAnnotHandler ()
 		{
 			// The delegate is built on first request and cached in a static field, so later
@@ -75,6 +76,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_resetIndicator_ResetIndicator_V;
 		static Delegate GetResetIndicatorHandler ()
 		{
 			if (cb_resetIndicator_ResetIndicator_V == null)
@@ -99,6 +101,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_resetSkipNextTapEvent_ResetSkipNextTapEvent_V;
 		static Delegate GetResetSkipNextTapEventHandler ()
 		{
 			if (cb_resetSkipNextTapEvent_ResetSkipNextTapEvent_V == null)
@@ -123,6 +126,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_safeCreateTool_SafeCreateTool_Lcom_pdftron_pdf_tools_ToolManager_ToolModeBase__Lcom_pdftron_pdf_tools_Tool_;
 		static Delegate GetSafeCreateTool_Lcom_pdftron_pdf_tools_ToolManager_ToolModeBase_Handler ()
 		{
 			// Func rather than Action because Java expects an object reference back. The four
@@ -165,6 +169,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_selectAnnot_SelectAnnot_Lcom_pdftron_pdf_Annot_I_V;
 		static Delegate GetSelectAnnot_Lcom_pdftron_pdf_Annot_IHandler ()
 		{
 			// The delegate shape (environment, this, annot handle, int page) must match
@@ -200,6 +205,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_selectAnnot_SelectAnnot_Ljava_lang_String_I_V;
 		static Delegate GetSelectAnnot_Ljava_lang_String_IHandler ()
 		{
 			// This overload is registered separately from the Annot overload because its JNI
@@ -239,6 +245,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_selectAnnots_SelectAnnots_arrayLcom_pdftron_pdf_Annot_I_V;
 		static Delegate GetSelectAnnots_arrayLcom_pdftron_pdf_Annot_IHandler ()
 		{
 			if (cb_selectAnnots_SelectAnnots_arrayLcom_pdftron_pdf_Annot_I_V == null)
@@ -290,6 +297,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_setAddImageStamperTool_SetAddImageStamperTool_Z_V;
 		static Delegate GetSetAddImageStamperTool_ZHandler ()
 		{
 			if (cb_setAddImageStamperTool_SetAddImageStamperTool_Z_V == null)
@@ -319,6 +327,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_setAdvancedAnnotationListener_SetAdvancedAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_AdvancedAnnotationListener__V;
 		static Delegate GetSetAdvancedAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_AdvancedAnnotationListener_Handler ()
 		{
 			if (cb_setAdvancedAnnotationListener_SetAdvancedAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_AdvancedAnnotationListener__V == null)
@@ -347,6 +356,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_setAnnotToolbarPrecedence_SetAnnotToolbarPrecedence_arrayLcom_pdftron_pdf_tools_ToolManager_ToolMode__V;
 		static Delegate GetSetAnnotToolbarPrecedence_arrayLcom_pdftron_pdf_tools_ToolManager_ToolMode_Handler ()
 		{
 			if (cb_setAnnotToolbarPrecedence_SetAnnotToolbarPrecedence_arrayLcom_pdftron_pdf_tools_ToolManager_ToolMode__V == null)
@@ -389,6 +399,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_setAnnotationToolbarListener_SetAnnotationToolbarListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationToolbarListener__V;
 		static Delegate GetSetAnnotationToolbarListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationToolbarListener_Handler ()
 		{
 			if (cb_setAnnotationToolbarListener_SetAnnotationToolbarListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationToolbarListener__V == null)
@@ -419,6 +430,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_setBasicAnnotationListener_SetBasicAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_BasicAnnotationListener__V;
 		static Delegate GetSetBasicAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_BasicAnnotationListener_Handler ()
 		{
 			if (cb_setBasicAnnotationListener_SetBasicAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_BasicAnnotationListener__V == null)
@@ -449,6 +461,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_setCanOpenEditToolbarFromPan_SetCanOpenEditToolbarFromPan_Z_V;
 		static Delegate GetSetCanOpenEditToolbarFromPan_ZHandler ()
 		{
 			if (cb_setCanOpenEditToolbarFromPan_SetCanOpenEditToolbarFromPan_Z_V == null)
@@ -475,6 +488,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_setCanResumePdfDocWithoutReloading_SetCanResumePdfDocWithoutReloading_Z_V;
 		static Delegate GetSetCanResumePdfDocWithoutReloading_ZHandler ()
 		{
 			if (cb_setCanResumePdfDocWithoutReloading_SetCanResumePdfDocWithoutReloading_Z_V == null)
@@ -501,6 +515,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		static Delegate? cb_setDefaultToolCLass_SetDefaultToolCLass_Ljava_lang_Class__V;
 		static Delegate GetSetDefaultToolCLass_Ljava_lang_Class_Handler ()
 		{
 			if (cb_setDefaultToolCLass_SetDefaultToolCLass_Ljava_lang_Class__V == null)

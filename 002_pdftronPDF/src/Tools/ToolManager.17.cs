@@ -29,6 +29,7 @@ namespace pdftron.PDF.Tools {
 	}
 
 #pragma warning disable 0169
+	static Delegate? cb_setSpecialAnnotationListener_SetSpecialAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_SpecialAnnotationListener__V;
 	static Delegate GetSetSpecialAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_SpecialAnnotationListener_Handler ()
 	{
 		// The marshalling delegate is created lazily and cached in a static field, so every
@@ -83,6 +84,7 @@ namespace pdftron.PDF.Tools {
 	}
 
 #pragma warning disable 0169
+	static Delegate? cb_setThemeProvider_SetThemeProvider_Lcom_pdftron_pdf_utils_ThemeProvider__V;
 	static Delegate GetSetThemeProvider_Lcom_pdftron_pdf_utils_ThemeProvider_Handler ()
 	{
 		if (cb_setThemeProvider_SetThemeProvider_Lcom_pdftron_pdf_utils_ThemeProvider__V == null)
@@ -117,6 +119,7 @@ namespace pdftron.PDF.Tools {
 	}
 
 #pragma warning disable 0169
+	static Delegate? cb_setUsePressureSensitiveSignatures_SetUsePressureSensitiveSignatures_Z_V;
 	static Delegate GetSetUsePressureSensitiveSignatures_ZHandler ()
 	{
 		if (cb_setUsePressureSensitiveSignatures_SetUsePressureSensitiveSignatures_Z_V == null)
@@ -145,6 +148,7 @@ namespace pdftron.PDF.Tools {
 	}
 
 #pragma warning disable 0169
+	static Delegate? cb_showBuiltInPageNumber_ShowBuiltInPageNumber_V;
 	static Delegate GetShowBuiltInPageNumberHandler () {
 		if (cb_showBuiltInPageNumber_ShowBuiltInPageNumber_V == null)
 			cb_showBuiltInPageNumber_ShowBuiltInPageNumber_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ShowBuiltInPageNumber);
@@ -167,6 +171,7 @@ namespace pdftron.PDF.Tools {
 	}
 
 #pragma warning disable 0169
+	static Delegate? cb_skipNextTapEvent_SkipNextTapEvent_V;
 	static Delegate GetSkipNextTapEventHandler () {
 		if (cb_skipNextTapEvent_SkipNextTapEvent_V == null)
 			cb_skipNextTapEvent_SkipNextTapEvent_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_SkipNextTapEvent);
@@ -189,6 +194,7 @@ namespace pdftron.PDF.Tools {
 	}
 
 #pragma warning disable 0169
+	static Delegate? cb_skipReadOnlyCheck_SkipReadOnlyCheck_Z;
 	static Delegate GetSkipReadOnlyCheckHandler () {
 		if (cb_skipReadOnlyCheck_SkipReadOnlyCheck_Z == null)
 			cb_skipReadOnlyCheck_SkipReadOnlyCheck_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_SkipReadOnlyCheck);

@@ -32,6 +32,7 @@ namespace pdftron.PDF.Tools {
 
 #pragma warning disable 0149
 
+		static Delegate? cb_isBuiltInPageNumberIndicatorVisible_IsBuiltInPageNumberIndicatorVisible_Z;
 		/// <summary>
 		/// The runtime finds this method by the name given in the Register attribute below. It is
 		/// used only when a managed subclass overrides the property, so that Java calls are routed
@@ -60,6 +61,7 @@ namespace pdftron.PDF.Tools {
 			return __this.BuiltInPageNumberIndicatorVisible;
 		}
 
+		static Delegate? cb_setBuiltInPageNumberIndicatorVisible_SetBuiltInPageNumberIndicatorVisible_Z_V;
 		static global::System.Delegate GetSetBuiltInPageNumberIndicatorVisible_ZHandler ()
 		{
 			if (cb_setBuiltInPageNumberIndicatorVisible_SetBuiltInPageNumberIndicatorVisible_Z_V == null)
@@ -98,6 +100,7 @@ namespace pdftron.PDF.Tools {
 
 #pragma warning disable 0149
 
+		static Delegate? cb_getCacheFileName_GetCacheFileName_Ljava_lang_String_;
 		static global::System.Delegate? GetGetCacheFileNameHandler ()
 		{
 			if (cb_getCacheFileName_GetCacheFileName_Ljava_lang_String_ == null)
@@ -113,6 +116,7 @@ namespace pdftron.PDF.Tools {
 			return JNIEnv.NewString (__this.CacheFileName);
 		}
 
+		static Delegate? cb_setCacheFileName_SetCacheFileName_Ljava_lang_String__V;
 		static global::System.Delegate GetSetCacheFileName_Ljava_lang_String_Handler ()
 		{
 			if (cb_setCacheFileName_SetCacheFileName_Ljava_lang_String__V == null)
@@ -165,6 +169,7 @@ namespace pdftron.PDF.Tools {
 
 #pragma warning disable 0149
 
+		static Delegate? cb_isCopyAnnotatedTextToNoteEnabled_IsCopyAnnotatedTextToNoteEnabled_Z;
 		static global::System.Delegate GetIsCopyAnnotatedTextToNoteEnabledHandler ()
 		{
 			if (cb_isCopyAnnotatedTextToNoteEnabled_IsCopyAnnotatedTextToNoteEnabled_Z == null)
@@ -178,6 +183,7 @@ namespace pdftron.PDF.Tools {
 			return __this.CopyAnnotatedTextToNoteEnabled;
 		}
 
+		static Delegate? cb_setCopyAnnotatedTextToNoteEnabled_SetCopyAnnotatedTextToNoteEnabled_Z_V;
 		static global::System.Delegate GetSetCopyAnnotatedTextToNoteEnabled_ZHandler ()
 		{
 			if (cb_setCopyAnnotatedTextToNoteEnabled_SetCopyAnnotatedTextToNoteEnabled_Z_V == null)
@@ -212,6 +218,7 @@ namespace pdftron.PDF.Tools {
 
 #pragma warning disable 0149
 
+		static Delegate? cb_getCurrentActivity_GetCurrentActivity_Landroidx_fragment_app_FragmentActivity_;
 		static global::System.Delegate GetGetCurrentActivityHandler ()
 		{
 			if (cb_getCurrentActivity_GetCurrentActivity_Landroidx_fragment_app_FragmentActivity_ == null)
@@ -227,6 +234,7 @@ namespace pdftron.PDF.Tools {
 			return JNIEnv.ToLocalJniHandle (__this.CurrentActivity);
 		}
 
+		static Delegate? cb_setCurrentActivity_SetCurrentActivity_Landroidx_fragment_app_FragmentActivity__V;
 		static global::System.Delegate GetSetCurrentActivity_Landroidx_fragment_app_FragmentActivity_Handler ()
 		{
 			if (cb_setCurrentActivity_SetCurrentActivity_Landroidx_fragment_app_FragmentActivity__V == null)
@@ -276,6 +284,7 @@ namespace pdftron.PDF.Tools {
 
 #pragma warning disable 0149
 
+		static Delegate? cb_getDefaultStoreNewSignature_GetDefaultStoreNewSignature_Z;
 		static global::System.Delegate GetGetDefaultStoreNewSignatureHandler ()
 		{
 			if (cb_getDefaultStoreNewSignature_GetDefaultStoreNewSignature_Z == null)
@@ -289,6 +298,7 @@ namespace pdftron.PDF.Tools {
 			return __this.DefaultStoreNewSignature;
 		}
 
+		static Delegate? cb_setDefaultStoreNewSignature_SetDefaultStoreNewSignature_Z_V;
 		static global::System.Delegate GetSetDefaultStoreNewSignature_ZHandler ()
 		{
 			if (cb_setDefaultStoreNewSignature_SetDefaultStoreNewSignature_Z_V == null)
@@ -323,6 +333,7 @@ namespace pdftron.PDF.Tools {
 
 #pragma warning disable 0149
 
+		static Delegate? cb_isDeleteEmptyFreeText_IsDeleteEmptyFreeText_Z;
 		static global::System.Delegate GetIsDeleteEmptyFreeTextHandler ()
 		{
 			if (cb_isDeleteEmptyFreeText_IsDeleteEmptyFreeText_Z == null)
@@ -336,6 +347,7 @@ namespace pdftron.PDF.Tools {
 			return __this.DeleteEmptyFreeText;
 		}
 
+		static Delegate? cb_setDeleteEmptyFreeText_SetDeleteEmptyFreeText_Z_V;
 		static global::System.Delegate GetSetDeleteEmptyFreeText_ZHandler ()
 		{
 			if (cb_setDeleteEmptyFreeText_SetDeleteEmptyFreeText_Z_V == null)
@@ -370,6 +382,7 @@ namespace pdftron.PDF.Tools {
 
 #pragma warning disable 0149
 
+		static Delegate? cb_getDigitalSignatureKeystore_GetDigitalSignatureKeystore_Ljava_lang_String_;
 		static global::System.Delegate GetGetDigitalSignatureKeystoreHandler ()
 		{
 			if (cb_getDigitalSignatureKeystore_GetDigitalSignatureKeystore_Ljava_lang_String_ == null)
@@ -401,6 +414,7 @@ namespace pdftron.PDF.Tools {
 
 #pragma warning disable 0149
 
+		static Delegate? cb_getDigitalSignatureKeystorePassword_GetDigitalSignatureKeystorePassword_Ljava_lang_String_;
 		static global::System.Delegate GetGetDigitalSignatureKeystorePasswordHandler ()
 		{
 			if (cb_getDigitalSignatureKeystorePassword_GetDigitalSignatureKeystorePassword_Ljava_lang_String_ == null)
@@ -416,6 +430,7 @@ namespace pdftron.PDF.Tools {
 			return JNIEnv.NewString (__this.DigitalSignatureKeystorePassword);
 		}
 
+		static Delegate? cb_setDigitalSignatureKeystorePassword_SetDigitalSignatureKeystorePassword_Ljava_lang_String__V;
 		static global::System.Delegate GetSetDigitalSignatureKeystorePassword_Ljava_lang_String_Handler ()
 		{
 			if (cb_setDigitalSignatureKeystorePassword_SetDigitalSignatureKeystorePassword_Ljava_lang_String__V == null)
@@ -458,6 +473,7 @@ namespace pdftron.PDF.Tools {
 
 #pragma warning disable 0149
 
+		static Delegate? cb_getDisabledToolModes_GetDisabledToolModes_Ljava_util_Set_;
 		static global::System.Delegate GetGetDisabledToolModesHandler ()
 		{
 			if (cb_getDisabledToolModes_GetDisabledToolModes_Ljava_util_Set_ == null)
@@ -491,6 +507,7 @@ namespace pdftron.PDF.Tools {
 
 #pragma warning disable 0149
 
+		static Delegate? cb_isDoubleTapToZoom_IsDoubleTapToZoom_Z;
 		static global::System.Delegate GetIsDoubleTapToZoomHandler ()
 		{
 			if (cb_isDoubleTapToZoom_IsDoubleTapToZoom_Z == null)
@@ -504,6 +521,7 @@ namespace pdftron.PDF.Tools {
 			return __this.DoubleTapToZoom;
 		}
 
+		static Delegate? cb_setDoubleTapToZoom_SetDoubleTapToZoom_Z_V;
 		static global::System.Delegate GetSetDoubleTapToZoom_ZHandler ()
 		{
 			if (cb_setDoubleTapToZoom_SetDoubleTapToZoom_Z_V == null)
@@ -538,6 +556,7 @@ namespace pdftron.PDF.Tools {
 
 #pragma warning disable 0149
 
+		static Delegate? cb_getEdgeEffectListener_GetEdgeEffectListener_Lcom_pdftron_pdf_tools_ToolManager_EdgeEffectListener_;
 		static global::System.Delegate GetGetEdgeEffectListenerHandler ()
 		{
 			if (cb_getEdgeEffectListener_GetEdgeEffectListener_Lcom_pdftron_pdf_tools_ToolManager_EdgeEffectListener_ == null)
@@ -551,6 +570,7 @@ namespace pdftron.PDF.Tools {
 			return JNIEnv.ToLocalJniHandle (__this.EdgeEffectListener);
 		}
 
+		static Delegate? cb_setEdgeEffectListener_SetEdgeEffectListener_Lcom_pdftron_pdf_tools_ToolManager_EdgeEffectListener__V;
 		static global::System.Delegate GetSetEdgeEffectListener_Lcom_pdftron_pdf_tools_ToolManager_EdgeEffectListener_Handler ()
 		{
 			if (cb_setEdgeEffectListener_SetEdgeEffectListener_Lcom_pdftron_pdf_tools_ToolManager_EdgeEffectListener__V == null)

@@ -227,6 +227,7 @@ namespace pdftron.PDF.Tools
                 get { return _members_com_pdftron_pdf_tools_ToolManager_PreFlingListener.ManagedPeerType; }
             }
 
+            static Delegate? cb_onFling_OnFling_Landroid_view_MotionEvent__Z;
             static Delegate GetOnFling_Landroid_view_MotionEvent_Handler ()
             {
                 // The marshalling delegate is created once and cached in a static field, so

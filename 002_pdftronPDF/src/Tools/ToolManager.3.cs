@@ -10,6 +10,7 @@ namespace pdftron.PDF.Tools
     /// </summary>
     public partial class ToolManager : global::Java.Lang.Object, ixratra.PDF.PDFViewCtrl.IActionCompletedListener, ixratra.PDF.PDFViewCtrl.IToolManager
     {
+        static Delegate? cb_isEditFreeTextOnTap_IsEditFreeTextOnTap_Z;
         /// <summary>
         /// Creates the marshalling delegate once and caches it in a static field, so every later
         /// registration lookup for this Java method reuses the same delegate instead of building a
@@ -34,6 +35,7 @@ namespace pdftron.PDF.Tools
             return global::Java.Lang.Object.GetObject<ToolManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).EditFreeTextOnTap;
         }
 
+        static Delegate? cb_setEditFreeTextOnTap_SetEditFreeTextOnTap_Z_V;
         private static Delegate GetSetEditFreeTextOnTap_ZHandler()
         {
             if (cb_setEditFreeTextOnTap_SetEditFreeTextOnTap_Z_V == null)
@@ -77,6 +79,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_isEditingExternalRichContentEnabled_IsEditingExternalRichContentEnabled_Z;
         private static Delegate GetIsEditingExternalRichContentEnabledHandler()
         {
             if (cb_isEditingExternalRichContentEnabled_IsEditingExternalRichContentEnabled_Z == null)
@@ -89,6 +92,7 @@ namespace pdftron.PDF.Tools
             return global::Java.Lang.Object.GetObject<ToolManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).EditingExternalRichContentEnabled;
         }
 
+        static Delegate? cb_setEditingExternalRichContentEnabled_SetEditingExternalRichContentEnabled_Z_V;
         private static Delegate GetSetEditingExternalRichContentEnabled_ZHandler()
         {
             if (cb_setEditingExternalRichContentEnabled_SetEditingExternalRichContentEnabled_Z_V == null)
@@ -119,6 +123,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_getEraserType_GetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType_;
         /// <summary>
         /// The cached delegate returns an object, so its result must be a JNI handle rather than a
         /// managed reference.
@@ -137,6 +142,7 @@ namespace pdftron.PDF.Tools
             return JNIEnv.ToLocalJniHandle(global::Java.Lang.Object.GetObject<ToolManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).EraserType);
         }
 
+        static Delegate? cb_setEraserType_SetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType__V;
         private static Delegate GetSetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType_Handler()
         {
             if (cb_setEraserType_SetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType__V == null)
@@ -186,6 +192,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_getFreeHighlighterAutoSmoothingRange_GetFreeHighlighterAutoSmoothingRange_F;
         private static Delegate GetGetFreeHighlighterAutoSmoothingRangeHandler()
         {
             if (cb_getFreeHighlighterAutoSmoothingRange_GetFreeHighlighterAutoSmoothingRange_F == null)
@@ -201,6 +208,7 @@ namespace pdftron.PDF.Tools
             return global::Java.Lang.Object.GetObject<ToolManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).FreeHighlighterAutoSmoothingRange;
         }
 
+        static Delegate? cb_setFreeHighlighterAutoSmoothingRange_SetFreeHighlighterAutoSmoothingRange_F_V;
         private static Delegate GetSetFreeHighlighterAutoSmoothingRange_FHandler()
         {
             if (cb_setFreeHighlighterAutoSmoothingRange_SetFreeHighlighterAutoSmoothingRange_F_V == null)
@@ -233,6 +241,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_getFreeTextCacheFileName_GetFreeTextCacheFileName_Ljava_lang_String_;
         private static Delegate GetGetFreeTextCacheFileNameHandler()
         {
             if (cb_getFreeTextCacheFileName_GetFreeTextCacheFileName_Ljava_lang_String_ == null)
@@ -263,6 +272,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_getFreeTextFonts_GetFreeTextFonts_Ljava_util_Set_;
         private static Delegate GetGetFreeTextFontsHandler()
         {
             if (cb_getFreeTextFonts_GetFreeTextFonts_Ljava_util_Set_ == null)
@@ -279,6 +289,7 @@ namespace pdftron.PDF.Tools
             return global::Android.Runtime.JavaSet<string>.ToLocalJniHandle(global::Java.Lang.Object.GetObject<ToolManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).FreeTextFonts);
         }
 
+        static Delegate? cb_setFreeTextFonts_SetFreeTextFonts_Ljava_util_Set__V;
         private static Delegate GetSetFreeTextFonts_Ljava_util_Set_Handler()
         {
             if (cb_setFreeTextFonts_SetFreeTextFonts_Ljava_util_Set__V == null)
@@ -330,6 +341,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_getFreeTextFontsFromAssets_GetFreeTextFontsFromAssets_Ljava_util_Set_;
         private static Delegate GetGetFreeTextFontsFromAssetsHandler()
         {
             if (cb_getFreeTextFontsFromAssets_GetFreeTextFontsFromAssets_Ljava_util_Set_ == null)
@@ -342,6 +354,7 @@ namespace pdftron.PDF.Tools
             return global::Android.Runtime.JavaSet<string>.ToLocalJniHandle(global::Java.Lang.Object.GetObject<ToolManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).FreeTextFontsFromAssets);
         }
 
+        static Delegate? cb_setFreeTextFontsFromAssets_SetFreeTextFontsFromAssets_Ljava_util_Set__V;
         private static Delegate GetSetFreeTextFontsFromAssets_Ljava_util_Set_Handler()
         {
             if (cb_setFreeTextFontsFromAssets_SetFreeTextFontsFromAssets_Ljava_util_Set__V == null)
@@ -390,6 +403,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_getFreeTextFontsFromStorage_GetFreeTextFontsFromStorage_Ljava_util_Set_;
         private static Delegate GetGetFreeTextFontsFromStorageHandler()
         {
             if (cb_getFreeTextFontsFromStorage_GetFreeTextFontsFromStorage_Ljava_util_Set_ == null)
@@ -402,6 +416,7 @@ namespace pdftron.PDF.Tools
             return global::Android.Runtime.JavaSet<string>.ToLocalJniHandle(global::Java.Lang.Object.GetObject<ToolManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).FreeTextFontsFromStorage);
         }
 
+        static Delegate? cb_setFreeTextFontsFromStorage_SetFreeTextFontsFromStorage_Ljava_util_Set__V;
         private static Delegate GetSetFreeTextFontsFromStorage_Ljava_util_Set_Handler()
         {
             if (cb_setFreeTextFontsFromStorage_SetFreeTextFontsFromStorage_Ljava_util_Set__V == null)
@@ -449,6 +464,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_getFreeTextToggleButtonColorInt_GetFreeTextToggleButtonColorInt_I;
         private static Delegate GetGetFreeTextToggleButtonColorIntHandler()
         {
             if (cb_getFreeTextToggleButtonColorInt_GetFreeTextToggleButtonColorInt_I == null)
@@ -465,6 +481,7 @@ namespace pdftron.PDF.Tools
             return global::Java.Lang.Object.GetObject<ToolManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).FreeTextToggleButtonColorInt;
         }
 
+        static Delegate? cb_setFreeTextToggleButtonColorInt_SetFreeTextToggleButtonColorInt_I_V;
         private static Delegate GetSetFreeTextToggleButtonColorInt_IHandler()
         {
             if (cb_setFreeTextToggleButtonColorInt_SetFreeTextToggleButtonColorInt_I_V == null)
@@ -495,6 +512,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_hasAnnotToolbarPrecedence_HasAnnotToolbarPrecedence_Z;
         /// <summary>
         /// Read-only state has only a getter callback; there is no setter registration for this
         /// property.
@@ -525,6 +543,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_hasCurrentActivity_HasCurrentActivity_Z;
         /// <summary>
         /// Reports activity state from the Java object; like the toolbar property, it is read-only
         /// in both directions.
@@ -555,6 +574,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_isInkMultiStrokeEnabled_IsInkMultiStrokeEnabled_Z;
         private static Delegate GetIsInkMultiStrokeEnabledHandler()
         {
             if (cb_isInkMultiStrokeEnabled_IsInkMultiStrokeEnabled_Z == null)
@@ -567,6 +587,7 @@ namespace pdftron.PDF.Tools
             return global::Java.Lang.Object.GetObject<ToolManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).InkMultiStrokeEnabled;
         }
 
+        static Delegate? cb_setInkMultiStrokeEnabled_SetInkMultiStrokeEnabled_Z_V;
         private static Delegate GetSetInkMultiStrokeEnabled_ZHandler()
         {
             if (cb_setInkMultiStrokeEnabled_SetInkMultiStrokeEnabled_Z_V == null)
@@ -601,6 +622,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_isInkSmoothingEnabled_IsInkSmoothingEnabled_Z;
         /// <summary>
         /// The delegate is built lazily on the first lookup and reused for every later one, like
         /// the other handlers.

@@ -16,6 +16,7 @@ namespace pdftron.PDF.Tools {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate? cb_setInkSmoothingEnabled_SetInkSmoothingEnabled_Z_V;
 		/// <summary>
 		/// Handler factories build the JNI delegate lazily and cache it in a static field, so the
 		/// delegate is created once and stays referenced for as long as Java may call it; a
@@ -67,6 +68,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_isInsertMultipleImagesEnabled_IsInsertMultipleImagesEnabled_Z;
 		static Delegate GetIsInsertMultipleImagesEnabledHandler ()
 		{
 			if (cb_isInsertMultipleImagesEnabled_IsInsertMultipleImagesEnabled_Z == null)
@@ -82,6 +84,7 @@ namespace pdftron.PDF.Tools {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate? cb_setInsertMultipleImagesEnabled_SetInsertMultipleImagesEnabled_Z_V;
 		static Delegate GetSetInsertMultipleImagesEnabled_ZHandler ()
 		{
 			if (cb_setInsertMultipleImagesEnabled_SetInsertMultipleImagesEnabled_Z_V == null)
@@ -118,6 +121,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_isCreatingAnnotation_IsCreatingAnnotation_Z;
 		static Delegate GetIsCreatingAnnotationHandler ()
 		{
 			if (cb_isCreatingAnnotation_IsCreatingAnnotation_Z == null)
@@ -146,6 +150,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_isFreehandTimerEnabled_IsFreehandTimerEnabled_Z;
 		static Delegate GetIsFreehandTimerEnabledHandler ()
 		{
 			if (cb_isFreehandTimerEnabled_IsFreehandTimerEnabled_Z == null)
@@ -170,6 +175,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_isOpenEditToolbarFromPan_IsOpenEditToolbarFromPan_Z;
 		static Delegate GetIsOpenEditToolbarFromPanHandler ()
 		{
 			if (cb_isOpenEditToolbarFromPan_IsOpenEditToolbarFromPan_Z == null)
@@ -194,6 +200,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_isPaused_IsPaused_Z;
 		static Delegate GetIsPausedHandler ()
 		{
 			if (cb_isPaused_IsPaused_Z == null)
@@ -222,6 +229,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_isQuickMenuDisabled_IsQuickMenuDisabled_Z;
 		static Delegate GetIsQuickMenuDisabledHandler ()
 		{
 			if (cb_isQuickMenuDisabled_IsQuickMenuDisabled_Z == null)
@@ -246,6 +254,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_isShowSavedSignature_IsShowSavedSignature_Z;
 		static Delegate GetIsShowSavedSignatureHandler ()
 		{
 			if (cb_isShowSavedSignature_IsShowSavedSignature_Z == null)
@@ -270,6 +279,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_isSkipNextTapEvent_IsSkipNextTapEvent_Z;
 		static Delegate GetIsSkipNextTapEventHandler ()
 		{
 			if (cb_isSkipNextTapEvent_IsSkipNextTapEvent_Z == null)
@@ -294,6 +304,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_isUsingPressureSensitiveSignatures_IsUsingPressureSensitiveSignatures_Z;
 		static Delegate GetIsUsingPressureSensitiveSignaturesHandler ()
 		{
 			if (cb_isUsingPressureSensitiveSignatures_IsUsingPressureSensitiveSignatures_Z == null)
@@ -318,6 +329,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_getLastAnnotAction_GetLastAnnotAction_Lcom_pdftron_pdf_tools_ToolManager_AnnotAction_;
 		static Delegate GetGetLastAnnotActionHandler ()
 		{
 			if (cb_getLastAnnotAction_GetLastAnnotAction_Lcom_pdftron_pdf_tools_ToolManager_AnnotAction_ == null)
@@ -351,6 +363,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_isLoupeEnabled_IsLoupeEnabled_Z;
 		static Delegate GetIsLoupeEnabledHandler ()
 		{
 			if (cb_isLoupeEnabled_IsLoupeEnabled_Z == null)
@@ -366,6 +379,7 @@ namespace pdftron.PDF.Tools {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate? cb_setLoupeEnabled_SetLoupeEnabled_Z_V;
 		static Delegate GetSetLoupeEnabled_ZHandler ()
 		{
 			if (cb_setLoupeEnabled_SetLoupeEnabled_Z_V == null)
@@ -398,6 +412,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_getMenuResForPan_GetMenuResForPan_I;
 		static Delegate GetGetMenuResForPanHandler ()
 		{
 			if (cb_getMenuResForPan_GetMenuResForPan_I == null)
@@ -413,6 +428,7 @@ namespace pdftron.PDF.Tools {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate? cb_setMenuResForPan_SetMenuResForPan_I_V;
 		static Delegate GetSetMenuResForPan_IHandler ()
 		{
 			if (cb_setMenuResForPan_SetMenuResForPan_I_V == null)
@@ -449,6 +465,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_getMenuResForTextSelect_GetMenuResForTextSelect_I;
 		static Delegate GetGetMenuResForTextSelectHandler ()
 		{
 			if (cb_getMenuResForTextSelect_GetMenuResForTextSelect_I == null)
@@ -464,6 +481,7 @@ namespace pdftron.PDF.Tools {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate? cb_setMenuResForTextSelect_SetMenuResForTextSelect_I_V;
 		static Delegate GetSetMenuResForTextSelect_IHandler ()
 		{
 			if (cb_setMenuResForTextSelect_SetMenuResForTextSelect_I_V == null)
@@ -500,6 +518,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_isMoveAnnotationBetweenPages_IsMoveAnnotationBetweenPages_Z;
 		static Delegate GetIsMoveAnnotationBetweenPagesHandler ()
 		{
 			if (cb_isMoveAnnotationBetweenPages_IsMoveAnnotationBetweenPages_Z == null)
@@ -515,6 +534,7 @@ namespace pdftron.PDF.Tools {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate? cb_setMoveAnnotationBetweenPages_SetMoveAnnotationBetweenPages_Z_V;
 		static Delegate GetSetMoveAnnotationBetweenPages_ZHandler ()
 		{
 			if (cb_setMoveAnnotationBetweenPages_SetMoveAnnotationBetweenPages_Z_V == null)
@@ -551,6 +571,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_getMultiSelectMode_GetMultiSelectMode_Lcom_pdftron_pdf_tools_AnnotEditRectGroup_SelectionMode_;
 		static Delegate GetGetMultiSelectModeHandler ()
 		{
 			if (cb_getMultiSelectMode_GetMultiSelectMode_Lcom_pdftron_pdf_tools_AnnotEditRectGroup_SelectionMode_ == null)
@@ -568,6 +589,7 @@ namespace pdftron.PDF.Tools {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate? cb_setMultiSelectMode_SetMultiSelectMode_Lcom_pdftron_pdf_tools_AnnotEditRectGroup_SelectionMode__V;
 		static Delegate GetSetMultiSelectMode_Lcom_pdftron_pdf_tools_AnnotEditRectGroup_SelectionMode_Handler ()
 		{
 			if (cb_setMultiSelectMode_SetMultiSelectMode_Lcom_pdftron_pdf_tools_AnnotEditRectGroup_SelectionMode__V == null)
@@ -620,6 +642,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_isNightMode_IsNightMode_Z;
 		static Delegate GetIsNightModeHandler ()
 		{
 			if (cb_isNightMode_IsNightMode_Z == null)
@@ -635,6 +658,7 @@ namespace pdftron.PDF.Tools {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate? cb_setNightMode_SetNightMode_Z_V;
 		static Delegate GetSetNightMode_ZHandler ()
 		{
 			if (cb_setNightMode_SetNightMode_Z_V == null)
@@ -671,6 +695,7 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate? cb_getOldTools_GetOldTools_Ljava_util_ArrayList_;
 		/// <summary>
 		/// The handler is registered for a method that returns a Java ArrayList as an object
 		/// reference, using the same lazy cached delegate pattern as the other getters.

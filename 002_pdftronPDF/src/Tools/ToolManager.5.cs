@@ -29,6 +29,7 @@ namespace pdftron.PDF.Tools
 			}
 		}
 
+		static Delegate? cb_getOnStyleChangedListener_GetOnStyleChangedListener_Lcom_pdftron_pdf_interfaces_OnAnnotStyleChangedListener_;
 		static Delegate GetGetOnStyleChangedListenerHandler ()
 		{
 		    // The delegate is created once and cached in a static field, so repeated registrations
@@ -48,6 +49,7 @@ namespace pdftron.PDF.Tools
 			return JNIEnv.ToLocalJniHandle (__this.OnStyleChangedListener);
 		}
 
+		static Delegate? cb_setOnStyleChangedListener_SetOnStyleChangedListener_Lcom_pdftron_pdf_interfaces_OnAnnotStyleChangedListener__V;
 		static Delegate GetSetOnStyleChangedListener_Lcom_pdftron_pdf_interfaces_OnAnnotStyleChangedListener_Handler ()
 		{
 		    if (cb_setOnStyleChangedListener_SetOnStyleChangedListener_Lcom_pdftron_pdf_interfaces_OnAnnotStyleChangedListener__V == null)
@@ -90,6 +92,7 @@ namespace pdftron.PDF.Tools
 			}
 		}
 
+		static Delegate? cb_getPDFViewCtrl_GetPDFViewCtrl_Lcom_pdftron_pdf_PDFViewCtrl_;
 		static Delegate GetGetPDFViewCtrlHandler ()
 		{
 		    if (cb_getPDFViewCtrl_GetPDFViewCtrl_Lcom_pdftron_pdf_PDFViewCtrl_ == null)
@@ -117,6 +120,7 @@ namespace pdftron.PDF.Tools
 			}
 		}
 
+		static Delegate? cb_isPdfContentEditingEnabled_IsPdfContentEditingEnabled_Z;
 		static Delegate GetIsPdfContentEditingEnabledHandler ()
 		{
 		    if (cb_isPdfContentEditingEnabled_IsPdfContentEditingEnabled_Z == null)
@@ -133,6 +137,7 @@ namespace pdftron.PDF.Tools
 			return __this.PdfContentEditingEnabled;
 		}
 
+		static Delegate? cb_setPdfContentEditingEnabled_SetPdfContentEditingEnabled_Z_V;
 		static Delegate GetSetPdfContentEditingEnabled_ZHandler ()
 		{
 		    if (cb_setPdfContentEditingEnabled_SetPdfContentEditingEnabled_Z_V == null)
@@ -167,6 +172,7 @@ namespace pdftron.PDF.Tools
 			}
 		}
 
+		static Delegate? cb_isPersistStoreSignatureSetting_IsPersistStoreSignatureSetting_Z;
 		static Delegate GetIsPersistStoreSignatureSettingHandler ()
 		{
 		    if (cb_isPersistStoreSignatureSetting_IsPersistStoreSignatureSetting_Z == null)
@@ -180,6 +186,7 @@ namespace pdftron.PDF.Tools
 			return __this.PersistStoreSignatureSetting;
 		}
 
+		static Delegate? cb_setPersistStoreSignatureSetting_SetPersistStoreSignatureSetting_Z_V;
 		static Delegate GetSetPersistStoreSignatureSetting_ZHandler ()
 		{
 		    if (cb_setPersistStoreSignatureSetting_SetPersistStoreSignatureSetting_Z_V == null)
@@ -213,6 +220,7 @@ namespace pdftron.PDF.Tools
 			}
 		}
 
+		static Delegate? cb_getPresetsListener_GetPresetsListener_Lcom_pdftron_pdf_tools_ToolManager_PresetsListener_;
 		static Delegate GetGetPresetsListenerHandler ()
 		{
 		    if (cb_getPresetsListener_GetPresetsListener_Lcom_pdftron_pdf_tools_ToolManager_PresetsListener_ == null)
@@ -226,6 +234,7 @@ namespace pdftron.PDF.Tools
 			return JNIEnv.ToLocalJniHandle (__this.PresetsListener);
 		}
 
+		static Delegate? cb_setPresetsListener_SetPresetsListener_Lcom_pdftron_pdf_tools_ToolManager_PresetsListener__V;
 		static Delegate GetSetPresetsListener_Lcom_pdftron_pdf_tools_ToolManager_PresetsListener_Handler ()
 		{
 		    if (cb_setPresetsListener_SetPresetsListener_Lcom_pdftron_pdf_tools_ToolManager_PresetsListener__V == null)
@@ -269,6 +278,7 @@ namespace pdftron.PDF.Tools
 			}
 		}
 
+		static Delegate? cb_isQuickMenuAllowOverflowForMaxItemCount_IsQuickMenuAllowOverflowForMaxItemCount_Z;
 		static Delegate GetIsQuickMenuAllowOverflowForMaxItemCountHandler ()
 		{
 		    if (cb_isQuickMenuAllowOverflowForMaxItemCount_IsQuickMenuAllowOverflowForMaxItemCount_Z == null)
@@ -282,6 +292,7 @@ namespace pdftron.PDF.Tools
 			return __this.QuickMenuAllowOverflowForMaxItemCount;
 		}
 
+		static Delegate? cb_setQuickMenuAllowOverflowForMaxItemCount_SetQuickMenuAllowOverflowForMaxItemCount_Z_V;
 		static Delegate GetSetQuickMenuAllowOverflowForMaxItemCount_ZHandler ()
 		{
 		    if (cb_setQuickMenuAllowOverflowForMaxItemCount_SetQuickMenuAllowOverflowForMaxItemCount_Z_V == null)
@@ -316,6 +327,7 @@ namespace pdftron.PDF.Tools
 			}
 		}
 
+		static Delegate? cb_isQuickMenuJustClosed_IsQuickMenuJustClosed_Z;
 		static Delegate GetIsQuickMenuJustClosedHandler ()
 		{
 		    if (cb_isQuickMenuJustClosed_IsQuickMenuJustClosed_Z == null)
@@ -329,6 +341,7 @@ namespace pdftron.PDF.Tools
 			return __this.QuickMenuJustClosed;
 		}
 
+		static Delegate? cb_setQuickMenuJustClosed_SetQuickMenuJustClosed_Z_V;
 		static Delegate GetSetQuickMenuJustClosed_ZHandler ()
 		{
 		    if (cb_setQuickMenuJustClosed_SetQuickMenuJustClosed_Z_V == null)
@@ -362,6 +375,7 @@ namespace pdftron.PDF.Tools
 			}
 		}
 
+		static Delegate? cb_isReadOnly_IsReadOnly_Z;
 		static Delegate GetIsReadOnlyHandler ()
 		{
 		    if (cb_isReadOnly_IsReadOnly_Z == null)
@@ -375,6 +389,7 @@ namespace pdftron.PDF.Tools
 			return __this.ReadOnly;
 		}
 
+		static Delegate? cb_setReadOnly_SetReadOnly_Z_V;
 		static Delegate GetSetReadOnly_ZHandler ()
 		{
 		    if (cb_setReadOnly_SetReadOnly_Z_V == null)
@@ -408,6 +423,7 @@ namespace pdftron.PDF.Tools
 			}
 		}
 
+		static Delegate? cb_isRealTimeAnnotEdit_IsRealTimeAnnotEdit_Z;
 		static Delegate GetIsRealTimeAnnotEditHandler ()
 		{
 		    if (cb_isRealTimeAnnotEdit_IsRealTimeAnnotEdit_Z == null)
@@ -421,6 +437,7 @@ namespace pdftron.PDF.Tools
 			return __this.RealTimeAnnotEdit;
 		}
 
+		static Delegate? cb_setRealTimeAnnotEdit_SetRealTimeAnnotEdit_Z_V;
 		static Delegate GetSetRealTimeAnnotEdit_ZHandler ()
 		{
 		    if (cb_setRealTimeAnnotEdit_SetRealTimeAnnotEdit_Z_V == null)
@@ -453,6 +470,7 @@ namespace pdftron.PDF.Tools
 			}
 		}
 
+		static Delegate? cb_getRedactionManager_GetRedactionManager_Lcom_pdftron_pdf_utils_RedactionManager_;
 		static Delegate GetGetRedactionManagerHandler ()
 		{
 		    if (cb_getRedactionManager_GetRedactionManager_Lcom_pdftron_pdf_utils_RedactionManager_ == null)
@@ -480,6 +498,7 @@ namespace pdftron.PDF.Tools
 			}
 		}
 
+		static Delegate? cb_isReflowTextSelectionMenuEnabled_IsReflowTextSelectionMenuEnabled_Z;
 		static Delegate GetIsReflowTextSelectionMenuEnabledHandler ()
 		{
 		    if (cb_isReflowTextSelectionMenuEnabled_IsReflowTextSelectionMenuEnabled_Z == null)
@@ -493,6 +512,7 @@ namespace pdftron.PDF.Tools
 			return __this.ReflowTextSelectionMenuEnabled;
 		}
 
+		static Delegate? cb_setReflowTextSelectionMenuEnabled_SetReflowTextSelectionMenuEnabled_Z_V;
 		static Delegate GetSetReflowTextSelectionMenuEnabled_ZHandler ()
 		{
 		    if (cb_setReflowTextSelectionMenuEnabled_SetReflowTextSelectionMenuEnabled_Z_V == null)
@@ -525,6 +545,7 @@ namespace pdftron.PDF.Tools
 			}
 		}
 
+		static Delegate? cb_isRestrictedTapAnnotCreation_IsRestrictedTapAnnotCreation_Z;
 		/// <summary>
 		/// Getter-only registration here: this handler wires only isRestrictedTapAnnotCreation to
 		/// the managed property.

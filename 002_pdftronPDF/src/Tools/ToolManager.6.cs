@@ -14,6 +14,7 @@ namespace pdftron.PDF.Tools {
 		/// bind a Java override or call back into .NET.
 		/// </summary>
 		[global::Android.Runtime.Register ("setRestrictedTapAnnotCreation", "(Z)V", "GetSetRestrictedTapAnnotCreation_ZHandler")]
+		static Delegate? cb_setRestrictedTapAnnotCreation_SetRestrictedTapAnnotCreation_Z_V;
 		static Delegate GetSetRestrictedTapAnnotCreation_ZHandler ()
 		{
 			// The delegate is built on first request and kept in a static field, so later requests
@@ -77,6 +78,7 @@ namespace pdftron.PDF.Tools {
 		/// all agree.
 		/// </summary>
 		[global::Android.Runtime.Register ("isRichContentEnabledForFreeText", "()Z", "GetIsRichContentEnabledForFreeTextHandler")]
+		static Delegate? cb_isRichContentEnabledForFreeText_IsRichContentEnabledForFreeText_Z;
 		static Delegate GetIsRichContentEnabledForFreeTextHandler ()
 		{
 			if (cb_isRichContentEnabledForFreeText_IsRichContentEnabledForFreeText_Z == null)
@@ -95,6 +97,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 		[global::Android.Runtime.Register ("setRichContentEnabledForFreeText", "(Z)V", "GetSetRichContentEnabledForFreeText_ZHandler")]
+		static Delegate? cb_setRichContentEnabledForFreeText_SetRichContentEnabledForFreeText_Z_V;
 		static Delegate GetSetRichContentEnabledForFreeText_ZHandler ()
 		{
 			if (cb_setRichContentEnabledForFreeText_SetRichContentEnabledForFreeText_Z_V == null)
@@ -139,6 +142,7 @@ namespace pdftron.PDF.Tools {
 		/// call and string conversion rather than a primitive call.
 		/// </summary>
 		[global::Android.Runtime.Register ("getSelectedAnnotId", "()Ljava/lang/String;", "GetGetSelectedAnnotIdHandler")]
+		static Delegate? cb_getSelectedAnnotId_GetSelectedAnnotId_Ljava_lang_String_;
 		static Delegate GetGetSelectedAnnotIdHandler ()
 		{
 			if (cb_getSelectedAnnotId_GetSelectedAnnotId_Ljava_lang_String_ == null)
@@ -181,6 +185,7 @@ namespace pdftron.PDF.Tools {
 		/// "()I" means no arguments and a 32-bit int result.
 		/// </summary>
 		[global::Android.Runtime.Register ("getSelectedAnnotPageNum", "()I", "GetGetSelectedAnnotPageNumHandler")]
+		static Delegate? cb_getSelectedAnnotPageNum_GetSelectedAnnotPageNum_I;
 		static Delegate GetGetSelectedAnnotPageNumHandler ()
 		{
 			if (cb_getSelectedAnnotPageNum_GetSelectedAnnotPageNum_I == null)
@@ -215,6 +220,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 		[global::Android.Runtime.Register ("getSelectionBoxMargin", "()I", "GetGetSelectionBoxMarginHandler")]
+		static Delegate? cb_getSelectionBoxMargin_GetSelectionBoxMargin_I;
 		static Delegate GetGetSelectionBoxMarginHandler ()
 		{
 			if (cb_getSelectionBoxMargin_GetSelectionBoxMargin_I == null)
@@ -229,6 +235,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 		[global::Android.Runtime.Register ("setSelectionBoxMargin", "(I)V", "GetSetSelectionBoxMargin_IHandler")]
+		static Delegate? cb_setSelectionBoxMargin_SetSelectionBoxMargin_I_V;
 		static Delegate GetSetSelectionBoxMargin_IHandler ()
 		{
 			if (cb_setSelectionBoxMargin_SetSelectionBoxMargin_I_V == null)
@@ -277,6 +284,7 @@ namespace pdftron.PDF.Tools {
 		/// n_ callback for Java, and a virtual property that forwards to Java.
 		/// </summary>
 		[global::Android.Runtime.Register ("isShowAnnotIndicators", "()Z", "GetIsShowAnnotIndicatorsHandler")]
+		static Delegate? cb_isShowAnnotIndicators_IsShowAnnotIndicators_Z;
 		static Delegate GetIsShowAnnotIndicatorsHandler ()
 		{
 			if (cb_isShowAnnotIndicators_IsShowAnnotIndicators_Z == null)
@@ -291,6 +299,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 		[global::Android.Runtime.Register ("setShowAnnotIndicators", "(Z)V", "GetSetShowAnnotIndicators_ZHandler")]
+		static Delegate? cb_setShowAnnotIndicators_SetShowAnnotIndicators_Z_V;
 		static Delegate GetSetShowAnnotIndicators_ZHandler ()
 		{
 			if (cb_setShowAnnotIndicators_SetShowAnnotIndicators_Z_V == null)
@@ -335,6 +344,7 @@ namespace pdftron.PDF.Tools {
 		/// per process.
 		/// </summary>
 		[global::Android.Runtime.Register ("isShowAuthorDialog", "()Z", "GetIsShowAuthorDialogHandler")]
+		static Delegate? cb_isShowAuthorDialog_IsShowAuthorDialog_Z;
 		static Delegate GetIsShowAuthorDialogHandler ()
 		{
 			if (cb_isShowAuthorDialog_IsShowAuthorDialog_Z == null)
@@ -349,6 +359,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 		[global::Android.Runtime.Register ("setShowAuthorDialog", "(Z)V", "GetSetShowAuthorDialog_ZHandler")]
+		static Delegate? cb_setShowAuthorDialog_SetShowAuthorDialog_Z_V;
 		static Delegate GetSetShowAuthorDialog_ZHandler ()
 		{
 			if (cb_setShowAuthorDialog_SetShowAuthorDialog_Z_V == null)
@@ -392,6 +403,7 @@ namespace pdftron.PDF.Tools {
 		/// sync.
 		/// </summary>
 		[global::Android.Runtime.Register ("isShowRichContentOption", "()Z", "GetIsShowRichContentOptionHandler")]
+		static Delegate? cb_isShowRichContentOption_IsShowRichContentOption_Z;
 		static Delegate GetIsShowRichContentOptionHandler ()
 		{
 			if (cb_isShowRichContentOption_IsShowRichContentOption_Z == null)
@@ -406,6 +418,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 		[global::Android.Runtime.Register ("setShowRichContentOption", "(Z)V", "GetSetShowRichContentOption_ZHandler")]
+		static Delegate? cb_setShowRichContentOption_SetShowRichContentOption_Z_V;
 		static Delegate GetSetShowRichContentOption_ZHandler ()
 		{
 			if (cb_setShowRichContentOption_SetShowRichContentOption_Z_V == null)
@@ -445,6 +458,7 @@ namespace pdftron.PDF.Tools {
 		/// The Java getter is named isShowRotateHandle, and that exact name is bound here.
 		/// </summary>
 		[global::Android.Runtime.Register ("isShowRotateHandle", "()Z", "GetIsShowRotateHandleHandler")]
+		static Delegate? cb_isShowRotateHandle_IsShowRotateHandle_Z;
 		static Delegate GetIsShowRotateHandleHandler ()
 		{
 			if (cb_isShowRotateHandle_IsShowRotateHandle_Z == null)
@@ -459,6 +473,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 		[global::Android.Runtime.Register ("setShowRotateHandle", "(Z)V", "GetSetShowRotateHandle_ZHandler")]
+		static Delegate? cb_setShowRotateHandle_SetShowRotateHandle_Z_V;
 		static Delegate GetSetShowRotateHandle_ZHandler ()
 		{
 			if (cb_setShowRotateHandle_SetShowRotateHandle_Z_V == null)
@@ -502,6 +517,7 @@ namespace pdftron.PDF.Tools {
 		/// The name, signature and handler must agree, as for the other properties.
 		/// </summary>
 		[global::Android.Runtime.Register ("isShowSignatureFromImage", "()Z", "GetIsShowSignatureFromImageHandler")]
+		static Delegate? cb_isShowSignatureFromImage_IsShowSignatureFromImage_Z;
 		static Delegate GetIsShowSignatureFromImageHandler ()
 		{
 			if (cb_isShowSignatureFromImage_IsShowSignatureFromImage_Z == null)
@@ -516,6 +532,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 		[global::Android.Runtime.Register ("setShowSignatureFromImage", "(Z)V", "GetSetShowSignatureFromImage_ZHandler")]
+		static Delegate? cb_setShowSignatureFromImage_SetShowSignatureFromImage_Z_V;
 		static Delegate GetSetShowSignatureFromImage_ZHandler ()
 		{
 			if (cb_setShowSignatureFromImage_SetShowSignatureFromImage_Z_V == null)
@@ -556,6 +573,7 @@ namespace pdftron.PDF.Tools {
 		/// out for the getter.
 		/// </summary>
 		[global::Android.Runtime.Register ("isShowSignaturePresets", "()Z", "GetIsShowSignaturePresetsHandler")]
+		static Delegate? cb_isShowSignaturePresets_IsShowSignaturePresets_Z;
 		static Delegate GetIsShowSignaturePresetsHandler ()
 		{
 			if (cb_isShowSignaturePresets_IsShowSignaturePresets_Z == null)
@@ -570,6 +588,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 		[global::Android.Runtime.Register ("setShowSignaturePresets", "(Z)V", "GetSetShowSignaturePresets_ZHandler")]
+		static Delegate? cb_setShowSignaturePresets_SetShowSignaturePresets_Z_V;
 		static Delegate GetSetShowSignaturePresets_ZHandler ()
 		{
 			if (cb_setShowSignaturePresets_SetShowSignaturePresets_Z_V == null)
@@ -609,6 +628,7 @@ namespace pdftron.PDF.Tools {
 		/// The handler is cached in a static field after its first creation.
 		/// </summary>
 		[global::Android.Runtime.Register ("isShowTypedSignature", "()Z", "GetIsShowTypedSignatureHandler")]
+		static Delegate? cb_isShowTypedSignature_IsShowTypedSignature_Z;
 		static Delegate GetIsShowTypedSignatureHandler ()
 		{
 			if (cb_isShowTypedSignature_IsShowTypedSignature_Z == null)
@@ -623,6 +643,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 		[global::Android.Runtime.Register ("setShowTypedSignature", "(Z)V", "GetSetShowTypedSignature_ZHandler")]
+		static Delegate? cb_setShowTypedSignature_SetShowTypedSignature_Z_V;
 		static Delegate GetSetShowTypedSignature_ZHandler ()
 		{
 			if (cb_setShowTypedSignature_SetShowTypedSignature_Z_V == null)
@@ -662,6 +683,7 @@ namespace pdftron.PDF.Tools {
 		/// The getter and setter map to isShowUndoRedo and setShowUndoRedo respectively.
 		/// </summary>
 		[global::Android.Runtime.Register ("isShowUndoRedo", "()Z", "GetIsShowUndoRedoHandler")]
+		static Delegate? cb_isShowUndoRedo_IsShowUndoRedo_Z;
 		static Delegate GetIsShowUndoRedoHandler ()
 		{
 			if (cb_isShowUndoRedo_IsShowUndoRedo_Z == null)
@@ -676,6 +698,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 		[global::Android.Runtime.Register ("setShowUndoRedo", "(Z)V", "GetSetShowUndoRedo_ZHandler")]
+		static Delegate? cb_setShowUndoRedo_SetShowUndoRedo_Z_V;
 		static Delegate GetSetShowUndoRedo_ZHandler ()
 		{
 			if (cb_setShowUndoRedo_SetShowUndoRedo_Z_V == null)
@@ -716,6 +739,7 @@ namespace pdftron.PDF.Tools {
 		/// not the C# property name, are what JNI looks up.
 		/// </summary>
 		[global::Android.Runtime.Register ("isSignSignatureFieldsWithStamps", "()Z", "GetIsSignSignatureFieldsWithStampsHandler")]
+		static Delegate? cb_isSignSignatureFieldsWithStamps_IsSignSignatureFieldsWithStamps_Z;
 		static Delegate GetIsSignSignatureFieldsWithStampsHandler ()
 		{
 			if (cb_isSignSignatureFieldsWithStamps_IsSignSignatureFieldsWithStamps_Z == null)
@@ -730,6 +754,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 		[global::Android.Runtime.Register ("setSignSignatureFieldsWithStamps", "(Z)V", "GetSetSignSignatureFieldsWithStamps_ZHandler")]
+		static Delegate? cb_setSignSignatureFieldsWithStamps_SetSignSignatureFieldsWithStamps_Z_V;
 		static Delegate GetSetSignSignatureFieldsWithStamps_ZHandler ()
 		{
 			if (cb_setSignSignatureFieldsWithStamps_SetSignSignatureFieldsWithStamps_Z_V == null)

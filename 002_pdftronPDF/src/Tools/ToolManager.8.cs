@@ -36,6 +36,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_createTool_CreateTool_Lcom_pdftron_pdf_tools_ToolManager_ToolModeBase_Lcom_pdftron_pdf_tools_ToolManager_Tool_Landroid_os_Bundle__Lcom_pdftron_pdf_tools_ToolManager_Tool_;
         /// <summary>
         /// The Android runtime calls this when Java invokes createTool on a managed subclass. The
         /// delegate is built on the first request and then reused from the cached field.
@@ -87,6 +88,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_createTool_CreateTool_Lcom_pdftron_pdf_tools_ToolManager_ToolModeBase_Lcom_pdftron_pdf_tools_ToolManager_Tool_Landroid_os_Bundle_Z_Lcom_pdftron_pdf_tools_ToolManager_Tool_;
         /// <summary>
         /// This handler is kept separate from the three-argument one because the cached delegate
         /// and marshal type (PPLLLZ_L) must match the "Z" signature exactly.
@@ -131,6 +133,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_createTool_CreateTool_Lcom_pdftron_pdf_tools_ToolManager_ToolModeBase_Lcom_pdftron_pdf_tools_ToolManager_Tool_Z_Lcom_pdftron_pdf_tools_ToolManager_Tool_;
         /// <summary>
         /// The marshal type PPLLZ_L corresponds to two object arguments, one boolean and an object
         /// return. It must agree with the n_ method's parameter list.
@@ -175,6 +178,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_defineTranslateSelected_DefineTranslateSelected_Ljava_lang_String_Landroid_graphics_RectF_Z_V;
         static Delegate GetDefineTranslateSelected_Ljava_lang_String_Landroid_graphics_RectF_ZHandler ()
         {
             if (cb_defineTranslateSelected_DefineTranslateSelected_Ljava_lang_String_Landroid_graphics_RectF_Z_V == null)
@@ -201,6 +205,7 @@ namespace pdftron.PDF.Tools
             _members.InstanceMethods.InvokeVirtualVoidMethod ("deselectAll.()V", this, null);
         }
 
+        static Delegate? cb_deselectAll_DeselectAll_V;
         static Delegate GetDeselectAllHandler ()
         {
             if (cb_deselectAll_DeselectAll_V == null)
@@ -222,6 +227,7 @@ namespace pdftron.PDF.Tools
             _members.InstanceMethods.InvokeVirtualVoidMethod ("destroy.()V", this, null);
         }
 
+        static Delegate? cb_destroy_Destroy_V;
         static Delegate GetDestroyHandler ()
         {
             if (cb_destroy_Destroy_V == null)
@@ -262,6 +268,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_disableAnnotEditing_DisableAnnotEditing_arrayLjava_lang_Integer__V;
         static Delegate GetDisableAnnotEditing_arrayLjava_lang_Integer_Handler ()
         {
             if (cb_disableAnnotEditing_DisableAnnotEditing_arrayLjava_lang_Integer__V == null)
@@ -303,6 +310,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_disableToolMode_DisableToolMode_arrayLcom_pdftron_pdf_tools_ToolManager_ToolMode__V;
         static Delegate GetDisableToolMode_arrayLcom_pdftron_pdf_tools_ToolManager_ToolMode_Handler ()
         {
             if (cb_disableToolMode_DisableToolMode_arrayLcom_pdftron_pdf_tools_ToolManager_ToolMode__V == null)
@@ -341,6 +349,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_disableUpdateModifyDateAnnotTypes_DisableUpdateModifyDateAnnotTypes_arrayI_V;
         static Delegate GetDisableUpdateModifyDateAnnotTypes_arrayIHandler ()
         {
             if (cb_disableUpdateModifyDateAnnotTypes_DisableUpdateModifyDateAnnotTypes_arrayI_V == null)
@@ -379,6 +388,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_disableUpdateModifyDateFieldTypes_DisableUpdateModifyDateFieldTypes_arrayI_V;
         static Delegate GetDisableUpdateModifyDateFieldTypes_arrayIHandler ()
         {
             if (cb_disableUpdateModifyDateFieldTypes_DisableUpdateModifyDateFieldTypes_arrayI_V == null)
@@ -406,6 +416,7 @@ namespace pdftron.PDF.Tools
             return _members.InstanceMethods.InvokeVirtualBooleanMethod ("editInkAnnots.()Z", this, null);
         }
 
+        static Delegate? cb_editInkAnnots_EditInkAnnots_Z;
         static Delegate GetEditInkAnnotsHandler ()
         {
             if (cb_editInkAnnots_EditInkAnnots_Z == null)
@@ -444,6 +455,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_enableAnnotEditing_EnableAnnotEditing_arrayLjava_lang_Integer__V;
         static Delegate GetEnableAnnotEditing_arrayLjava_lang_Integer_Handler ()
         {
             if (cb_enableAnnotEditing_EnableAnnotEditing_arrayLjava_lang_Integer__V == null)
@@ -460,6 +472,7 @@ namespace pdftron.PDF.Tools
                 JNIEnv.CopyArray (annotTypes, native_annotTypes);
         }
 
+        static Delegate? cb_enableAnnotManager_EnableAnnotManager_Ljava_lang_String__V;
         /// <summary>
         /// This is the Java-to-managed route for enableAnnotManager with a String argument. It must
         /// stay paired with the Register attribute that names this handler.

@@ -26,6 +26,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_enableAnnotManager_EnableAnnotManager_Ljava_lang_String_Lcom_pdftron_pdf_tools_AnnotManager_AnnotationSyncingListener__V;
         /// <summary>
         /// This handler name does not match the connector named in any Register attribute shown
         /// here. The two-argument overload's attribute names a handler without the listener suffix.
@@ -76,6 +77,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_enableAnnotManager_EnableAnnotManager_Ljava_lang_String_Ljava_lang_String_Lcom_pdftron_pdf_PDFViewCtrl_AnnotationManagerMode_Lcom_pdftron_pdf_tools_AnnotManager_EditPermissionMode_Lcom_pdftron_pdf_tools_AnnotManager_AnnotationSyncingListener__V;
         private static Delegate GetEnableAnnotManager_Ljava_lang_String_Ljava_lang_String_Lcom_pdftron_pdf_PDFViewCtrl_AnnotationManagerMode_Lcom_pdftron_pdf_tools_AnnotManager_EditPermissionMode_Lcom_pdftron_pdf_tools_AnnotManager_AnnotationSyncingListener_Handler()
         {
             if (cb_enableAnnotManager_EnableAnnotManager_Ljava_lang_String_Ljava_lang_String_Lcom_pdftron_pdf_PDFViewCtrl_AnnotationManagerMode_Lcom_pdftron_pdf_tools_AnnotManager_EditPermissionMode_Lcom_pdftron_pdf_tools_AnnotManager_AnnotationSyncingListener__V == null)
@@ -131,6 +133,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_enableAnnotManager_EnableAnnotManager_Ljava_lang_String_Ljava_lang_String_Lcom_pdftron_pdf_tools_AnnotManager_AnnotationSyncingListener__V;
         private static Delegate GetEnableAnnotManager_Ljava_lang_String_Ljava_lang_String_Lcom_pdftron_pdf_tools_AnnotManager_AnnotationSyncingListener_Handler()
         {
             if (cb_enableAnnotManager_EnableAnnotManager_Ljava_lang_String_Ljava_lang_String_Lcom_pdftron_pdf_tools_AnnotManager_AnnotationSyncingListener__V == null)
@@ -170,6 +173,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_enableAnnotationLayer_EnableAnnotationLayer_V;
         private static Delegate GetEnableAnnotationLayerHandler()
         {
             if (cb_enableAnnotationLayer_EnableAnnotationLayer_V == null)
@@ -192,6 +196,7 @@ namespace pdftron.PDF.Tools
             _members.InstanceMethods.InvokeVirtualVoidMethod("enableAnnotationLayer.()V", this, null);
         }
 
+        static Delegate? cb_enableToolMode_EnableToolMode_arrayLcom_pdftron_pdf_tools_ToolManager_ToolMode__V;
         private static Delegate GetEnableToolMode_arrayLcom_pdftron_pdf_tools_ToolManager_ToolMode_Handler()
         {
             if (cb_enableToolMode_EnableToolMode_arrayLcom_pdftron_pdf_tools_ToolManager_ToolMode__V == null)
@@ -246,6 +251,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_freeTextInlineToggleEnabled_FreeTextInlineToggleEnabled_Z_V;
         private static Delegate GetFreeTextInlineToggleEnabled_ZHandler()
         {
             if (cb_freeTextInlineToggleEnabled_FreeTextInlineToggleEnabled_Z_V == null)
@@ -270,6 +276,7 @@ namespace pdftron.PDF.Tools
             _members.InstanceMethods.InvokeVirtualVoidMethod("freeTextInlineToggleEnabled.(Z)V", this, __args);
         }
 
+        static Delegate? cb_generateKey_GenerateKey_Ljava_lang_String_;
         private static Delegate GetGenerateKeyHandler()
         {
             if (cb_generateKey_GenerateKey_Ljava_lang_String_ == null)
@@ -297,6 +304,7 @@ namespace pdftron.PDF.Tools
             return JNIEnv.GetString(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_getAnnotationAt_GetAnnotationAt_II_Lcom_pdftron_pdf_Annot_;
         private static Delegate GetGetAnnotationAt_IIHandler()
         {
             if (cb_getAnnotationAt_GetAnnotationAt_II_Lcom_pdftron_pdf_Annot_ == null)
@@ -367,6 +375,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_getSignatureColors_GetSignatureColors_arrayI;
         private static Delegate GetGetSignatureColorsHandler()
         {
             if (cb_getSignatureColors_GetSignatureColors_arrayI == null)
@@ -394,6 +403,7 @@ namespace pdftron.PDF.Tools
             return (int[]?)JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(int));
         }
 
+        static Delegate? cb_hideBuiltInPageNumber_HideBuiltInPageNumber_V;
         private static Delegate GetHideBuiltInPageNumberHandler()
         {
             if (cb_hideBuiltInPageNumber_HideBuiltInPageNumber_V == null)
@@ -415,6 +425,7 @@ namespace pdftron.PDF.Tools
             _members.InstanceMethods.InvokeVirtualVoidMethod("hideBuiltInPageNumber.()V", this, null);
         }
 
+        static Delegate? cb_initTTS_InitTTS_V;
         private static Delegate GetInitTTSHandler()
         {
             if (cb_initTTS_InitTTS_V == null)
@@ -436,6 +447,7 @@ namespace pdftron.PDF.Tools
             _members.InstanceMethods.InvokeVirtualVoidMethod("initTTS.()V", this, null);
         }
 
+        static Delegate? cb_isAnnotEditingDisabled_IsAnnotEditingDisabled_I_Z;
         private static Delegate GetIsAnnotEditingDisabled_IHandler()
         {
             if (cb_isAnnotEditingDisabled_IsAnnotEditingDisabled_I_Z == null)
@@ -463,6 +475,7 @@ namespace pdftron.PDF.Tools
             return _members.InstanceMethods.InvokeVirtualBooleanMethod("isAnnotEditingDisabled.(I)Z", this, __args);
         }
 
+        static Delegate? cb_isToolModeDisabled_IsToolModeDisabled_Lcom_pdftron_pdf_tools_ToolManager_ToolMode__Z;
         private static Delegate GetIsToolModeDisabled_Lcom_pdftron_pdf_tools_ToolManager_ToolMode_Handler()
         {
             if (cb_isToolModeDisabled_IsToolModeDisabled_Lcom_pdftron_pdf_tools_ToolManager_ToolMode__Z == null)
@@ -498,6 +511,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_isfreeTextInlineToggleEnabled_IsfreeTextInlineToggleEnabled_Z;
         /// <summary>
         /// The lowercase "f" in this name follows the Java method name. The name must stay exactly
         /// like this to match the registered connector.

@@ -99,6 +99,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_isAlwaysDrawWithFingerAndStylus_IsAlwaysDrawWithFingerAndStylus_Z;
 		/// <summary>
 		/// The connector handlers build the delegate only once and cache it in a static field; that
 		/// field must stay alive as long as Java may call the registered native method.
@@ -120,6 +121,7 @@ namespace pdftron.PDF.Tools {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate? cb_setAlwaysDrawWithFingerAndStylus_SetAlwaysDrawWithFingerAndStylus_Z_V;
 		static Delegate GetSetAlwaysDrawWithFingerAndStylus_ZHandler ()
 		{
 			if (cb_setAlwaysDrawWithFingerAndStylus_SetAlwaysDrawWithFingerAndStylus_Z_V == null)
@@ -163,6 +165,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_getAnnotManager_GetAnnotManager_Lcom_pdftron_pdf_tools_AnnotManager_;
 		static Delegate GetGetAnnotManagerHandler ()
 		{
 			if (cb_getAnnotManager_GetAnnotManager_Lcom_pdftron_pdf_tools_AnnotManager_ == null)
@@ -195,6 +198,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_isAnnotPermissionCheckEnabled_IsAnnotPermissionCheckEnabled_Z;
 		static Delegate GetIsAnnotPermissionCheckEnabledHandler ()
 		{
 			if (cb_isAnnotPermissionCheckEnabled_IsAnnotPermissionCheckEnabled_Z == null)
@@ -210,6 +214,7 @@ namespace pdftron.PDF.Tools {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate? cb_setAnnotPermissionCheckEnabled_SetAnnotPermissionCheckEnabled_Z_V;
 		static Delegate GetSetAnnotPermissionCheckEnabled_ZHandler ()
 		{
 			if (cb_setAnnotPermissionCheckEnabled_SetAnnotPermissionCheckEnabled_Z_V == null)
@@ -249,6 +254,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_getAnnotSnappingManager_GetAnnotSnappingManager_Lcom_pdftron_pdf_utils_AnnotSnappingManager_;
 		static Delegate GetGetAnnotSnappingManagerHandler ()
 		{
 			if (cb_getAnnotSnappingManager_GetAnnotSnappingManager_Lcom_pdftron_pdf_utils_AnnotSnappingManager_ == null)
@@ -277,6 +283,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_getAnnotStyleProperties_GetAnnotStyleProperties_Ljava_util_HashMap_;
 		static Delegate GetGetAnnotStylePropertiesHandler ()
 		{
 			if (cb_getAnnotStyleProperties_GetAnnotStyleProperties_Ljava_util_HashMap_ == null)
@@ -309,6 +316,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_getAnnotToolbarPrecedence_GetAnnotToolbarPrecedence_Ljava_util_ArrayList_;
 		static Delegate GetGetAnnotToolbarPrecedenceHandler ()
 		{
 			if (cb_getAnnotToolbarPrecedence_GetAnnotToolbarPrecedence_Ljava_util_ArrayList_ == null)
@@ -341,6 +349,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_getAnnotationPermissionListener_GetAnnotationPermissionListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationPermissionListener_;
 		static Delegate GetGetAnnotationPermissionListenerHandler ()
 		{
 			if (cb_getAnnotationPermissionListener_GetAnnotationPermissionListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationPermissionListener_ == null)
@@ -356,6 +365,7 @@ namespace pdftron.PDF.Tools {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate? cb_setAnnotationPermissionListener_SetAnnotationPermissionListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationPermissionListener__V;
 		static Delegate GetSetAnnotationPermissionListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationPermissionListener_Handler ()
 		{
 			if (cb_setAnnotationPermissionListener_SetAnnotationPermissionListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationPermissionListener__V == null)
@@ -407,6 +417,7 @@ namespace pdftron.PDF.Tools {
 		/// warnings for the deprecated getter.
 		/// </summary>
 		[global::System.Obsolete]
+		static Delegate? cb_getAnnotationToolbarHeight_GetAnnotationToolbarHeight_I;
 		static Delegate GetGetAnnotationToolbarHeightHandler ()
 		{
 			if (cb_getAnnotationToolbarHeight_GetAnnotationToolbarHeight_I == null)
@@ -439,6 +450,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_getAuthorId_GetAuthorId_Ljava_lang_String_;
 		static Delegate GetGetAuthorIdHandler ()
 		{
 			if (cb_getAuthorId_GetAuthorId_Ljava_lang_String_ == null)
@@ -456,6 +468,7 @@ namespace pdftron.PDF.Tools {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate? cb_setAuthorId_SetAuthorId_Ljava_lang_String__V;
 		static Delegate GetSetAuthorId_Ljava_lang_String_Handler ()
 		{
 			if (cb_setAuthorId_SetAuthorId_Ljava_lang_String__V == null)
@@ -506,6 +519,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_getAuthorName_GetAuthorName_Ljava_lang_String_;
 		static Delegate GetGetAuthorNameHandler ()
 		{
 			if (cb_getAuthorName_GetAuthorName_Ljava_lang_String_ == null)
@@ -523,6 +537,7 @@ namespace pdftron.PDF.Tools {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate? cb_setAuthorName_SetAuthorName_Ljava_lang_String__V;
 		static Delegate GetSetAuthorName_Ljava_lang_String_Handler ()
 		{
 			if (cb_setAuthorName_SetAuthorName_Ljava_lang_String__V == null)
@@ -567,6 +582,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_isAutoResizeFreeText_IsAutoResizeFreeText_Z;
 		static Delegate GetIsAutoResizeFreeTextHandler ()
 		{
 			if (cb_isAutoResizeFreeText_IsAutoResizeFreeText_Z == null)
@@ -582,6 +598,7 @@ namespace pdftron.PDF.Tools {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate? cb_setAutoResizeFreeText_SetAutoResizeFreeText_Z_V;
 		static Delegate GetSetAutoResizeFreeText_ZHandler ()
 		{
 			if (cb_setAutoResizeFreeText_SetAutoResizeFreeText_Z_V == null)
@@ -623,6 +640,7 @@ namespace pdftron.PDF.Tools {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_isAutoSelectAnnotation_IsAutoSelectAnnotation_Z;
 		static Delegate GetIsAutoSelectAnnotationHandler ()
 		{
 			if (cb_isAutoSelectAnnotation_IsAutoSelectAnnotation_Z == null)
@@ -638,6 +656,7 @@ namespace pdftron.PDF.Tools {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate? cb_setAutoSelectAnnotation_SetAutoSelectAnnotation_Z_V;
 		static Delegate GetSetAutoSelectAnnotation_ZHandler ()
 		{
 			if (cb_setAutoSelectAnnotation_SetAutoSelectAnnotation_Z_V == null)
