@@ -17,6 +17,7 @@ namespace pdftron.PDF.Tools
 		// IPdfDocModificationListener
 		//
 
+		WeakReference? weak_implementor_AddPdfDocModificationListener;
 		public event global::System.EventHandler AnnotationAction {
 			add {
 				// All eight document modification events share one implementor, held through
@@ -196,6 +197,7 @@ namespace pdftron.PDF.Tools
 			return new IPdfDocModificationListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor_AddPdfOutlineModificationListener;
 		/// <summary>
 		/// The outline listener interface has a single callback, so its implementor exposes one
 		/// Handler rather than named per-callback handlers.
@@ -224,6 +226,7 @@ namespace pdftron.PDF.Tools
 			return new IPdfOutlineModificationListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor_AddPdfTextModificationListener;
 		/// <summary>
 		/// The text modification listener has its own implementor and weak field, apart from the
 		/// document modification listener, so it is registered and unregistered on its own.
@@ -250,6 +253,7 @@ namespace pdftron.PDF.Tools
 			return new IPdfTextModificationListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor_AddToolChangedListener;
 		/// <summary>
 		/// The first handler registers the implementor through AddToolChangedListener, and removing
 		/// the last one unregisters it through RemoveToolChangedListener.
@@ -271,6 +275,7 @@ namespace pdftron.PDF.Tools
 			}
 		}
 
+		WeakReference? weak_implementor_AddToolCreatedListener;
 		public event global::System.EventHandler<ToolChangedEventArgs> ToolCreated {
 			add {
 				// ToolCreated reuses the IToolChangedListener implementor type but keeps its own
@@ -299,6 +304,7 @@ namespace pdftron.PDF.Tools
 			return new IToolChangedListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor_AddToolManagerChangedListener;
 		/// <summary>
 		/// DisabledToolModeChanged and UndoRedoShownChanged share one tool manager changed
 		/// listener. It is registered on the first add to either event and removed only when both
@@ -347,6 +353,7 @@ namespace pdftron.PDF.Tools
 			return new IToolManagerChangedListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor_AddToolSetListener;
 		/// <summary>
 		/// The tool set listener has one callback, so this event alone decides when the implementor
 		/// is registered and unregistered.
@@ -373,6 +380,7 @@ namespace pdftron.PDF.Tools
 			return new IToolSetListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor_SetAdvancedAnnotationListener;
 		public event global::System.EventHandler<AttachFileSelectedEventArgs> AttachFileSelected {
 			add {
 				// All four advanced annotation events share one implementor held in

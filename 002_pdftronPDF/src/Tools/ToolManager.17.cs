@@ -5,6 +5,8 @@ using Java.Interop;
 namespace pdftron.PDF.Tools {
 	public partial class ToolManager {
 
+	WeakReference? weak_implementor_AddActionGoBackListener;
+	WeakReference? weak_implementor_AddAnnotationModificationListener;
 	public event EventHandler ActionGoBack {
 		add {
 			// All handlers of this event share one implementor, held through the weak_implementor
@@ -281,6 +283,7 @@ namespace pdftron.PDF.Tools {
 		}
 	}
 
+	WeakReference? weak_implementor_AddAnnotationsSelectionListener;
 	public event EventHandler<pdftron.PDF.Tools.ToolManager.AnnotationsRemovedOnPageEventArgs> AnnotationsRemovedOnPage {
 		add {
 			EventHelper.AddEventHandler<pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, IAnnotationModificationListenerImplementor> (ref weak_implementor_AddAnnotationModificationListener, __CreateIAnnotationModificationListenerImplementor, AddAnnotationModificationListener, __h => __h.OnAnnotationsRemovedOnPageHandler += value);
@@ -299,6 +302,7 @@ namespace pdftron.PDF.Tools {
 		return new IAnnotationModificationListenerImplementor (this);
 	}
 
+	WeakReference? weak_implementor_AddDialogListener;
 	public event EventHandler<pdftron.PDF.Tools.ToolManager.AnnotationsSelectionEventArgs> AnnotationsSelection {
 		add {
 			// All selection handlers share one implementor and one Java registration.
@@ -314,6 +318,7 @@ namespace pdftron.PDF.Tools {
 		return new IAnnotationsSelectionListenerImplementor (this);
 	}
 
+	WeakReference? weak_implementor_AddFullSaveListener;
 	public event EventHandler<pdftron.PDF.Tools.ToolManager.DialogEventArgs> Dialog {
 		add {
 			// After the first add the implementor stays registered with Java for the rest of this
@@ -333,6 +338,7 @@ namespace pdftron.PDF.Tools {
 		return new IDialogListenerImplementor (this);
 	}
 
+	WeakReference? weak_implementor_AddOnLayoutListener;
 	public event EventHandler FullSave {
 		add {
 			// FullSave follows the same shared-implementor scheme and is unregistered only when it

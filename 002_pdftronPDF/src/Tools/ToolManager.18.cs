@@ -5,6 +5,7 @@ namespace pdftron.PDF.Tools
 {
     public partial class ToolManager
     {
+        WeakReference? weak_implementor_SetPreToolManagerListener;
         /// <summary>
         /// Handlers added here run on the thread that delivers the native callback; the event
         /// itself adds no marshalling.
@@ -225,6 +226,7 @@ namespace pdftron.PDF.Tools
 			return new IPreToolManagerListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor_SetQuickMenuListener;
 		/// <summary>
 		/// The four quick-menu events share one implementor stored in
 		/// weak_implementor_SetQuickMenuListener, separate from the gesture listener, so
@@ -314,6 +316,7 @@ namespace pdftron.PDF.Tools
 			return new IQuickMenuListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor_SetSpecialAnnotationListener;
 		/// <summary>
 		/// The special-annotation listener has a single callback, so the implementor exposes one
 		/// Handler and is released as soon as that handler list empties.
@@ -341,6 +344,7 @@ namespace pdftron.PDF.Tools
 			return new ISpecialAnnotationListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor___SetAnnotationPermissionListener;
 		public event EventHandler<AnnotationPermissionEventArgs> AnnotationPermission
         {
 			add {
@@ -370,6 +374,7 @@ namespace pdftron.PDF.Tools
 			return new IAnnotationPermissionListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor___SetEdgeEffectListener;
 		public event EventHandler<PreDrawEdgeEffectsEventArgs> PreDrawEdgeEffects
         {
 			add {

@@ -6,6 +6,7 @@ using Java.Interop;
 namespace pdftron.PDF.Tools {
 	public partial class ToolManager : global::Java.Lang.Object, global::ixratra.PDF.PDFViewCtrl.IActionCompletedListener, global::ixratra.PDF.PDFViewCtrl.IToolManager {
 
+		WeakReference? weak_implementor___SetOnStyleChangedListener;
 		public event global::System.EventHandler<global::pdftron.PDF.Interfaces.AnnotStyleDismissEventArgs> AnnotStyleDismiss {
 			add {
 				// Dismiss and color-change events share one implementor, held through
@@ -62,6 +63,7 @@ namespace pdftron.PDF.Tools {
 			return new global::pdftron.PDF.Interfaces.IOnAnnotStyleChangedListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor___SetPresetsListener;
 		public event global::System.EventHandler<global::pdftron.PDF.Tools.ToolManager.PresetsEventArgs> Presets {
 			add {
 				// The implementor is created lazily on the first subscription and held weakly.
@@ -89,6 +91,7 @@ namespace pdftron.PDF.Tools {
 			return new global::pdftron.PDF.Tools.ToolManager.IPresetsListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor___SetSnackbarListener;
 		public event global::System.EventHandler<global::pdftron.PDF.Tools.ToolManager.SnackbarEventArgs> Snackbar {
 			add {
 				// Same pattern as Presets: a single Java-side listener fans out to every
@@ -113,6 +116,7 @@ namespace pdftron.PDF.Tools {
 			return new global::pdftron.PDF.Tools.ToolManager.ISnackbarListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor___SetStampDialogListener;
 		public event global::System.EventHandler<global::pdftron.PDF.Tools.ToolManager.StampDialogEventArgs> StampDialog {
 			add {
 				// Same pattern as Presets: a single Java-side listener fans out to every

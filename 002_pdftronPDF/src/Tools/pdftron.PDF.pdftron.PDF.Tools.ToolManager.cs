@@ -92,6 +92,7 @@ namespace pdftron.PDF.Tools
 				return new ToolManager.IAdvancedAnnotationListenerImplementor (this);
 			}
 
+			global::System.WeakReference? weak_implementor_AnnotationToolbarHeightEvent;
 			/// <summary>
 			/// This property is backed by its own weak reference, separate from
 			/// weak_implementor_SetAnnotationToolbarListener. It returns null when no reference was
@@ -131,6 +132,7 @@ namespace pdftron.PDF.Tools
 				}
 			}
 
+			global::System.WeakReference? weak_implementor_SetAnnotationToolbarListener;
 			/// <summary>
 			/// The three toolbar events share one implementor through
 			/// weak_implementor_SetAnnotationToolbarListener. The Java listener is cleared only
@@ -187,6 +189,7 @@ namespace pdftron.PDF.Tools
 				}
 			}
 
+			global::System.WeakReference? weak_implementor_ToolbarHeightEvent;
 			/// <summary>
 			/// This property mirrors ImplAnnotationToolbarHeightEvent but keeps its own weak
 			/// reference. The two height handlers may therefore end up on different implementor
@@ -224,6 +227,7 @@ namespace pdftron.PDF.Tools
 				return new ToolManager.IAnnotationToolbarListenerImplementor (this);
 			}
 
+			global::System.WeakReference? weak_implementor_SetBasicAnnotationListener;
 			/// <summary>
 			/// The four basic-annotation events share one implementor through
 			/// weak_implementor_SetBasicAnnotationListener. Removing the last handler of any one of
@@ -302,6 +306,7 @@ namespace pdftron.PDF.Tools
 				return new ToolManager.IBasicAnnotationListenerImplementor (this);
 			}
 
+			global::System.WeakReference? weak_implementor_ExternalAnnotationManager;
 			/// <summary>
 			/// The same weak-reference pattern as the toolbar height properties applies here. A
 			/// collected target yields null, and the next assignment through
@@ -345,6 +350,7 @@ namespace pdftron.PDF.Tools
 				return new ToolManager.IExternalAnnotationManagerListenerImplementor ();
 			}
 
+			global::System.WeakReference? weak_implementor_SetFileAttachmentAnnotationListener;
 			/// <summary>
 			/// This is the only event on the file-attachment listener, so removing its last handler
 			/// always makes __IsEmpty true and calls SetFileAttachmentAnnotationListener(null).
@@ -371,6 +377,7 @@ namespace pdftron.PDF.Tools
 				return new ToolManager.IFileAttachmentAnnotationListenerImplementor (this);
 			}
 
+			global::System.WeakReference? weak_implementor_SetOnGenericMotionEventListener;
 			/// <summary>
 			/// ChangePointerIcon and GenericMotionEvent share one implementor through
 			/// weak_implementor_SetOnGenericMotionEventListener. The Java listener stays registered
@@ -415,6 +422,7 @@ namespace pdftron.PDF.Tools
 				return new ToolManager.IOnGenericMotionEventListenerImplementor (this);
 			}
 
+			global::System.WeakReference? weak_implementor_SetPreFlingListener;
 			/// <summary>
 			/// Fling and FlingStop share one implementor through
 			/// weak_implementor_SetPreFlingListener. Unsubscribing from one keeps the listener
