@@ -3,7 +3,483 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace pdftron.PDF.Tools {
+	[global::Android.Runtime.Register ("com/pdftron/pdf/tools/Tool", DoNotGenerateAcw=true)]
 	public abstract partial class Tool : global::Java.Lang.Object, global::pdftron.PDF.Tools.ToolManager.ITool {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/tools/Tool", typeof (Tool));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Tool (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// The members of the ToolManager.Tool interface. Java reaches a managed override through the
+		// interface's connectors, which the Invoker holds.
+		public virtual unsafe int CreateAnnotType {
+			[global::Android.Runtime.Register ("getCreateAnnotType", "()I", "GetGetCreateAnnotTypeHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+			get {
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("getCreateAnnotType.()I", this, null);
+			}
+		}
+
+		public virtual unsafe bool IsCreatingAnnotation
+		{
+			[global::Android.Runtime.Register ("isCreatingAnnotation", "()Z", "GetIsCreatingAnnotationHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+			get {
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isCreatingAnnotation.()Z", this, null);
+			}
+		}
+
+		public virtual unsafe global::pdftron.PDF.Tools.ToolManager.IToolModeBase? NextToolMode {
+			[global::Android.Runtime.Register ("getNextToolMode", "()Lcom/pdftron/pdf/tools/ToolManager$ToolModeBase;", "GetGetNextToolModeHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+			get {
+				return global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager.IToolModeBase> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getNextToolMode.()Lcom/pdftron/pdf/tools/ToolManager$ToolModeBase;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public virtual unsafe global::pdftron.PDF.Tools.ToolManager.IToolModeBase ToolMode {
+			[global::Android.Runtime.Register ("getToolMode", "()Lcom/pdftron/pdf/tools/ToolManager$ToolModeBase;", "GetGetToolModeHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+			get {
+				return global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager.IToolModeBase> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getToolMode.()Lcom/pdftron/pdf/tools/ToolManager$ToolModeBase;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		[global::Android.Runtime.Register ("onAnnotPainterUpdated", "(IJLcom/pdftron/pdf/CurvePainter;)V", "GetOnAnnotPainterUpdated_IJLcom_pdftron_pdf_CurvePainter_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnAnnotPainterUpdated (int page, long which, global::ixratra.PDF.CurvePainter painter)
+		{
+			const string __id = "onAnnotPainterUpdated.(IJLcom/pdftron/pdf/CurvePainter;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (page);
+				__args [1] = new JniArgumentValue (which);
+				__args [2] = new JniArgumentValue ((painter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) painter).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (painter);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onClose", "()V", "GetOnCloseHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnClose ()
+		{
+			const string __id = "onClose.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.Register ("onConfigurationChanged", "(Landroid/content/res/Configuration;)V", "GetOnConfigurationChanged_Landroid_content_res_Configuration_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnConfigurationChanged (global::Android.Content.Res.Configuration? newConfig)
+		{
+			const string __id = "onConfigurationChanged.(Landroid/content/res/Configuration;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((newConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) newConfig).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (newConfig);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onCustomEvent", "(Ljava/lang/Object;)V", "GetOnCustomEvent_Ljava_lang_Object_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnCustomEvent (global::Java.Lang.Object? obj)
+		{
+			const string __id = "onCustomEvent.(Ljava/lang/Object;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (obj);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onDocumentDownloadEvent", "(Lcom/pdftron/pdf/PDFViewCtrl$DownloadState;IIILjava/lang/String;)V", "GetOnDocumentDownloadEvent_Lcom_pdftron_pdf_PDFViewCtrl_DownloadState_IIILjava_lang_String_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnDocumentDownloadEvent (global::ixratra.PDF.PDFViewCtrl.DownloadState state, int page_num, int page_downloaded, int page_count, string? message)
+		{
+			const string __id = "onDocumentDownloadEvent.(Lcom/pdftron/pdf/PDFViewCtrl$DownloadState;IIILjava/lang/String;)V";
+			IntPtr native_message = JNIEnv.NewString (message);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
+				__args [0] = new JniArgumentValue ((state == null) ? IntPtr.Zero : ((global::Java.Lang.Object) state).Handle);
+				__args [1] = new JniArgumentValue (page_num);
+				__args [2] = new JniArgumentValue (page_downloaded);
+				__args [3] = new JniArgumentValue (page_count);
+				__args [4] = new JniArgumentValue (native_message);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_message);
+				GC.KeepAlive (state);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onDoubleTap", "(Landroid/view/MotionEvent;)Z", "GetOnDoubleTap_Landroid_view_MotionEvent_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnDoubleTap (global::Android.Views.MotionEvent? e)
+		{
+			const string __id = "onDoubleTap.(Landroid/view/MotionEvent;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				GC.KeepAlive (e);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onDoubleTapEnd", "(Landroid/view/MotionEvent;)V", "GetOnDoubleTapEnd_Landroid_view_MotionEvent_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnDoubleTapEnd (global::Android.Views.MotionEvent? e)
+		{
+			const string __id = "onDoubleTapEnd.(Landroid/view/MotionEvent;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (e);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onDoubleTapEvent", "(Landroid/view/MotionEvent;)Z", "GetOnDoubleTapEvent_Landroid_view_MotionEvent_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnDoubleTapEvent (global::Android.Views.MotionEvent? e)
+		{
+			const string __id = "onDoubleTapEvent.(Landroid/view/MotionEvent;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				GC.KeepAlive (e);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onDoubleTapZoomAnimationBegin", "()V", "GetOnDoubleTapZoomAnimationBeginHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnDoubleTapZoomAnimationBegin ()
+		{
+			const string __id = "onDoubleTapZoomAnimationBegin.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.Register ("onDoubleTapZoomAnimationEnd", "()V", "GetOnDoubleTapZoomAnimationEndHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnDoubleTapZoomAnimationEnd ()
+		{
+			const string __id = "onDoubleTapZoomAnimationEnd.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.Register ("onDown", "(Landroid/view/MotionEvent;)Z", "GetOnDown_Landroid_view_MotionEvent_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnDown (global::Android.Views.MotionEvent? e)
+		{
+			const string __id = "onDown.(Landroid/view/MotionEvent;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				GC.KeepAlive (e);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onDraw", "(Landroid/graphics/Canvas;Landroid/graphics/Matrix;)V", "GetOnDraw_Landroid_graphics_Canvas_Landroid_graphics_Matrix_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnDraw (global::Android.Graphics.Canvas? canvas, global::Android.Graphics.Matrix? tfm)
+		{
+			const string __id = "onDraw.(Landroid/graphics/Canvas;Landroid/graphics/Matrix;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((canvas == null) ? IntPtr.Zero : ((global::Java.Lang.Object) canvas).Handle);
+				__args [1] = new JniArgumentValue ((tfm == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tfm).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (canvas);
+				GC.KeepAlive (tfm);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onDrawEdgeEffects", "(Landroid/graphics/Canvas;II)Z", "GetOnDrawEdgeEffects_Landroid_graphics_Canvas_IIHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnDrawEdgeEffects (global::Android.Graphics.Canvas? canvas, int width, int verticalOffset)
+		{
+			const string __id = "onDrawEdgeEffects.(Landroid/graphics/Canvas;II)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue ((canvas == null) ? IntPtr.Zero : ((global::Java.Lang.Object) canvas).Handle);
+				__args [1] = new JniArgumentValue (width);
+				__args [2] = new JniArgumentValue (verticalOffset);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				GC.KeepAlive (canvas);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onFlingStop", "()Z", "GetOnFlingStopHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnFlingStop ()
+		{
+			const string __id = "onFlingStop.()Z";
+			try {
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.Register ("onKeyUp", "(ILandroid/view/KeyEvent;)Z", "GetOnKeyUp_ILandroid_view_KeyEvent_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnKeyUp (int keyCode, global::Android.Views.KeyEvent? e)
+		{
+			const string __id = "onKeyUp.(ILandroid/view/KeyEvent;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (keyCode);
+				__args [1] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				GC.KeepAlive (e);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onLayout", "(ZIIII)V", "GetOnLayout_ZIIIIHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnLayout (bool changed, int l, int t, int r, int b)
+		{
+			const string __id = "onLayout.(ZIIII)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
+				__args [0] = new JniArgumentValue (changed);
+				__args [1] = new JniArgumentValue (l);
+				__args [2] = new JniArgumentValue (t);
+				__args [3] = new JniArgumentValue (r);
+				__args [4] = new JniArgumentValue (b);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.Register ("onLongPress", "(Landroid/view/MotionEvent;)Z", "GetOnLongPress_Landroid_view_MotionEvent_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnLongPress (global::Android.Views.MotionEvent? e)
+		{
+			const string __id = "onLongPress.(Landroid/view/MotionEvent;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				GC.KeepAlive (e);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onMove", "(Landroid/view/MotionEvent;Landroid/view/MotionEvent;FF)Z", "GetOnMove_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FFHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnMove (global::Android.Views.MotionEvent e1, global::Android.Views.MotionEvent e2, float x_dist, float y_dist)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue ((e1 == null) ? IntPtr.Zero : ((Java.Lang.Object) e1).Handle);
+				__args [1] = new JniArgumentValue ((e2 == null) ? IntPtr.Zero : ((Java.Lang.Object) e2).Handle);
+				__args [2] = new JniArgumentValue (x_dist);
+				__args [3] = new JniArgumentValue (y_dist);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("onMove.(Landroid/view/MotionEvent;Landroid/view/MotionEvent;FF)Z", this, __args);
+				return __rm;
+			} finally {
+				GC.KeepAlive (e1);
+				GC.KeepAlive (e2);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onNightModeUpdated", "(Z)V", "GetOnNightModeUpdated_ZHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnNightModeUpdated (bool isNightMode)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (isNightMode);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("onNightModeUpdated.(Z)V", this, __args);
+		}
+
+		[global::Android.Runtime.Register ("onPageTurning", "(II)V", "GetOnPageTurning_IIHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnPageTurning (int old_page, int cur_page)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (old_page);
+			__args [1] = new JniArgumentValue (cur_page);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("onPageTurning.(II)V", this, __args);
+		}
+
+		[global::Android.Runtime.Register ("onPointerDown", "(Landroid/view/MotionEvent;)Z", "GetOnPointerDown_Landroid_view_MotionEvent_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnPointerDown (global::Android.Views.MotionEvent e)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((Java.Lang.Object) e).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("onPointerDown.(Landroid/view/MotionEvent;)Z", this, __args);
+				return __rm;
+			} finally {
+				GC.KeepAlive (e);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onPostSingleTapConfirmed", "()V", "GetOnPostSingleTapConfirmedHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnPostSingleTapConfirmed ()
+		{
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("onPostSingleTapConfirmed.()V", this, null);
+		}
+
+		[global::Android.Runtime.Register ("onPullEdgeEffects", "(IF)V", "GetOnPullEdgeEffects_IFHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnPullEdgeEffects (int which_edge, float delta_distance)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (which_edge);
+			__args [1] = new JniArgumentValue (delta_distance);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("onPullEdgeEffects.(IF)V", this, __args);
+		}
+
+		[global::Android.Runtime.Register ("onReleaseEdgeEffects", "()V", "GetOnReleaseEdgeEffectsHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnReleaseEdgeEffects ()
+		{
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("onReleaseEdgeEffects.()V", this, null);
+		}
+
+		[global::Android.Runtime.Register ("onRenderingFinished", "()V", "GetOnRenderingFinishedHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnRenderingFinished ()
+		{
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("onRenderingFinished.()V", this, null);
+		}
+
+		[global::Android.Runtime.Register ("onScale", "(FF)Z", "GetOnScale_FFHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnScale (float x, float y)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (x);
+			__args [1] = new JniArgumentValue (y);
+			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("onScale.(FF)Z", this, __args);
+			return __rm;
+		}
+
+		[global::Android.Runtime.Register ("onScaleBegin", "(FF)Z", "GetOnScaleBegin_FFHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnScaleBegin (float x, float y)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (x);
+			__args [1] = new JniArgumentValue (y);
+			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("onScaleBegin.(FF)Z", this, __args);
+			return __rm;
+		}
+
+		[global::Android.Runtime.Register ("onScaleEnd", "(FF)Z", "GetOnScaleEnd_FFHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnScaleEnd (float x, float y)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (x);
+			__args [1] = new JniArgumentValue (y);
+			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("onScaleEnd.(FF)Z", this, __args);
+			return __rm;
+		}
+
+		[global::Android.Runtime.Register ("onScrollChanged", "(IIII)V", "GetOnScrollChanged_IIIIHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnScrollChanged (int l, int t, int oldl, int oldt)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+			__args [0] = new JniArgumentValue (l);
+			__args [1] = new JniArgumentValue (t);
+			__args [2] = new JniArgumentValue (oldl);
+			__args [3] = new JniArgumentValue (oldt);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("onScrollChanged.(IIII)V", this, __args);
+		}
+
+		[global::Android.Runtime.Register ("onSetDoc", "()V", "GetOnSetDocHandler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe void OnSetDoc ()
+		{
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("onSetDoc.()V", this, null);
+		}
+
+		[global::Android.Runtime.Register ("onShowPress", "(Landroid/view/MotionEvent;)Z", "GetOnShowPress_Landroid_view_MotionEvent_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnShowPress (global::Android.Views.MotionEvent e)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((Java.Lang.Object) e).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("onShowPress.(Landroid/view/MotionEvent;)Z", this, __args);
+				return __rm;
+			} finally {
+				GC.KeepAlive (e);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onSingleTapConfirmed", "(Landroid/view/MotionEvent;)Z", "GetOnSingleTapConfirmed_Landroid_view_MotionEvent_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnSingleTapConfirmed (global::Android.Views.MotionEvent e)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((Java.Lang.Object) e).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("onSingleTapConfirmed.(Landroid/view/MotionEvent;)Z", this, __args);
+				return __rm;
+			} finally {
+				GC.KeepAlive (e);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onSingleTapUp", "(Landroid/view/MotionEvent;)Z", "GetOnSingleTapUp_Landroid_view_MotionEvent_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnSingleTapUp (global::Android.Views.MotionEvent e)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((Java.Lang.Object) e).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("onSingleTapUp.(Landroid/view/MotionEvent;)Z", this, __args);
+				return __rm;
+			} finally {
+				GC.KeepAlive (e);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onUp", "(Landroid/view/MotionEvent;Lcom/pdftron/pdf/PDFViewCtrl$PriorEventMode;)Z", "GetOnUp_Landroid_view_MotionEvent_Lcom_pdftron_pdf_PDFViewCtrl_PriorEventMode_Handler:pdftron.PDF.Tools.ToolManager/IToolInvoker, PDFViewCtrlTools")]
+		public virtual unsafe bool OnUp (global::Android.Views.MotionEvent e, global::ixratra.PDF.PDFViewCtrl.PriorEventType priorEventMode)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((Java.Lang.Object) e).Handle);
+				__args [1] = new JniArgumentValue ((priorEventMode == null) ? IntPtr.Zero : ((Java.Lang.Object) priorEventMode).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("onUp.(Landroid/view/MotionEvent;Lcom/pdftron/pdf/PDFViewCtrl$PriorEventMode;)Z", this, __args);
+				return __rm;
+			} finally {
+				GC.KeepAlive (e);
+				GC.KeepAlive (priorEventMode);
+			}
+		}
+
+		static Delegate? cb_removeRotateHandle;
+#pragma warning disable 0169
+		static Delegate GetRemoveRotateHandleHandler ()
+		{
+			if (cb_removeRotateHandle == null)
+				cb_removeRotateHandle = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_RemoveRotateHandle);
+			return cb_removeRotateHandle;
+		}
+#pragma warning restore 0169
 
 #pragma warning disable 0169
 		/// <summary>
@@ -530,6 +1006,27 @@ namespace pdftron.PDF.Tools {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (canDrawShape);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("setSnapCanDrawShapeIfEnabled.(Z)V", this, __args);
+		}
+	}
+
+	[global::Android.Runtime.Register ("com/pdftron/pdf/tools/Tool", DoNotGenerateAcw=true)]
+	internal partial class ToolInvoker : Tool {
+		public ToolInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/tools/Tool", typeof (ToolInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
 		}
 	}
 }
