@@ -62,8 +62,8 @@ namespace pdftron.PDF.Tools {
 		/// The handler carries the same Obsolete marking as the public method, so that wiring the
 		/// deprecated callback does not raise warnings of its own.
 		/// </summary>
-		[Obsolete]
 		static Delegate? cb_onOpenAnnotationToolbar_OnOpenAnnotationToolbar_Lcom_pdftron_pdf_tools_ToolManager_ToolMode__V;
+		[Obsolete]
 		static Delegate GetOnOpenAnnotationToolbar_Lcom_pdftron_pdf_tools_ToolManager_ToolMode_Handler ()
 		{
 			if (cb_onOpenAnnotationToolbar_OnOpenAnnotationToolbar_Lcom_pdftron_pdf_tools_ToolManager_ToolMode__V == null)

@@ -2,7 +2,6 @@ using System;
 using Java.Interop;
 
 namespace pdftron.PDF.Tools {
-	[global::Android.Runtime.Register ("com/pdftron/pdf/tools/AnnotEdit", DoNotGenerateAcw=true)]
 	public partial class AnnotEdit : global::pdftron.PDF.Tools.BaseTool, global::Android.Text.ITextWatcher, global::Android.Text.INoCopySpan, global::pdftron.PDF.Model.AnnotStyle.IOnAnnotStyleChangeListener, DialogAnnotNote.IDialogAnnotNoteListener, global::pdftron.PDF.Tools.Utils.InlineEditText.IInlineEditTextListener {
 		/// <summary>
 		/// This method is found by its name string in the Register attribute on EditFillColor, so

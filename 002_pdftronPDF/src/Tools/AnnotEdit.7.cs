@@ -7,7 +7,7 @@ using Android.Text;
 using Android.Views.InputMethods;
 using Android.Content;
 using pdftron.PDF.Model;
-using DialogAnnotNote = pdftron.PDF.Dialog.Annotnote.DialogAnnotNote;
+using DialogAnnotNote = pdftron.PDF.Tools.DialogAnnotNote;
 using pdftron.PDF.Tools.Utils;
 
 namespace pdftron.PDF.Tools

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace pdftron.PDF.Tools {
 
-	public partial class AnnotEdit : pdftron.PDF.Tools.BaseTool, global::Android.Text.ITextWatcher, global::Android.Text.INoCopySpan, global::pdftron.PDF.Model.AnnotStyle.IOnAnnotStyleChangeListener, global::DialogAnnotNote.IDialogAnnotNoteListener, global::pdftron.PDF.Tools.Utils.InlineEditText.IInlineEditTextListener {
+	public partial class AnnotEdit : pdftron.PDF.Tools.BaseTool, global::Android.Text.ITextWatcher, global::Android.Text.INoCopySpan, global::pdftron.PDF.Model.AnnotStyle.IOnAnnotStyleChangeListener, global::pdftron.PDF.Tools.DialogAnnotNote.IDialogAnnotNoteListener, global::pdftron.PDF.Tools.Utils.InlineEditText.IInlineEditTextListener {
 		/// <summary>
 		/// Creates the marshalling delegate once and caches it in a static field, so the delegate
 		/// given to the runtime stays alive and every registration gets the same instance.

@@ -20,7 +20,7 @@ namespace pdftron.PDF.Tools {
         /// <summary>
         /// Places the layout on page pageNum of parent at position (x, y).
         /// </summary>
-        public CustomRelativeLayout(Android.Content.Context context, pdftron.PDF.PDFViewCtrl parent, double x, double y, int pageNum) : base(context, parent, x, y, pageNum)
+        public CustomRelativeLayout(Android.Content.Context context, ixratra.PDF.PDFViewCtrl parent, double x, double y, int pageNum) : base(context, parent, x, y, pageNum)
         {
 
         }

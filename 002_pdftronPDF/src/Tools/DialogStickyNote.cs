@@ -163,7 +163,6 @@ public class DialogStickyNote : global::pdftron.PDF.Tools.DialogAnnotNote {
 		return cb_isExistingNote_IsExistingNote_Z;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 	static bool n_IsExistingNote (IntPtr jnienv, IntPtr native__this)
 	{
 		// DoNotTransfer leaves the reference owned by the JNI caller. The wrapper found here must
@@ -198,7 +197,6 @@ public class DialogStickyNote : global::pdftron.PDF.Tools.DialogAnnotNote {
 		return cb_prepareDismiss_PrepareDismiss_V;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_V))]
 	static void n_PrepareDismiss (IntPtr jnienv, IntPtr native__this)
 	{
 		global::pdftron.PDF.Tools.DialogStickyNote __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.DialogStickyNote> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -229,7 +227,6 @@ public class DialogStickyNote : global::pdftron.PDF.Tools.DialogAnnotNote {
 		return cb_setAnnotAppearanceChangeListener_SetAnnotAppearanceChangeListener_Lcom_pdftron_pdf_model_AnnotStyle_OnAnnotStyleChangeListener__V;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 	static void n_SetAnnotAppearanceChangeListener_Lcom_pdftron_pdf_model_AnnotStyle_OnAnnotStyleChangeListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
 	{
 		global::pdftron.PDF.Tools.DialogStickyNote __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.DialogStickyNote> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

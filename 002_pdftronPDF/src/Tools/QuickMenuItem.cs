@@ -1909,6 +1909,10 @@ namespace pdftron.PDF.Tools
         /// managed class of their own. Java calls reach it through the annotation methods below.
         /// </summary>
         [global::Android.Runtime.Register ("com/pdftron/pdf/tools/QuickMenuItem$MenuDisplayMode", DoNotGenerateAcw=true)]
+        public interface IMenuDisplayMode : global::Java.Lang.Annotation.IAnnotation {
+        }
+
+        [global::Android.Runtime.Register ("com/pdftron/pdf/tools/QuickMenuItem$MenuDisplayMode", DoNotGenerateAcw=true)]
         internal class IMenuDisplayModeInvoker : global::Java.Lang.Object, IMenuDisplayMode {
             /// <summary>
             /// Member tables keyed by each interface name the invoker is registered under. Only the

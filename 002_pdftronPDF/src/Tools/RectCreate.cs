@@ -9,11 +9,6 @@ using pdftron.PDF.Config;
 using pdftron.PDF.Controls;
 using pdftron.PDF.Utils;
 using pdftron.Filters;
-using pdftron.FDF;
-using pdftron.SDF;
-using pdftron.Common;
-using pdftron.XOD;
-using pdftron.XOD.Common;
 using pdftron.PDF.Tools.Utils;
 
 namespace pdftron.PDF.Tools

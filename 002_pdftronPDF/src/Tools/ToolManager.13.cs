@@ -296,8 +296,8 @@ namespace pdftron.PDF.Tools
         /// The connector and the callback carry Obsolete as well, so that binding to the deprecated
         /// member does not raise warnings in generated glue.
         /// </summary>
-        [System.Obsolete]
         static Delegate? cb_raiseInterceptDialogEvent_RaiseInterceptDialogEvent_Landroid_app_AlertDialog__Z;
+        [System.Obsolete]
         private static Delegate GetRaiseInterceptDialogEvent_Landroid_app_AlertDialog_Handler()
         {
             if (cb_raiseInterceptDialogEvent_RaiseInterceptDialogEvent_Landroid_app_AlertDialog__Z == null)

@@ -5,7 +5,6 @@ using System;
 
 namespace pdftron.PDF.Tools
 {
-    [Register("com/pdftron/pdf/tools/ToolManager", DoNotGenerateAcw = true)]
     public partial class ToolManager : Java.Lang.Object, PDFViewCtrl.IActionCompletedListener, PDFViewCtrl.IToolManager
     {
         private static Delegate? cb_setDigitalSignatureKeystorePath_SetDigitalSignatureKeystorePath_Ljava_lang_String__V;

@@ -623,7 +623,6 @@ namespace pdftron.PDF.Tools
 
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.tools']/interface[@name='ToolManager.ImageStampAnnotationListener']"
-		[Register("com/pdftron/pdf/tools/ToolManager$ImageStampAnnotationListener", DoNotGenerateAcw = true)]
 		internal unsafe partial class IImageStampAnnotationListenerInvoker : global::Java.Lang.Object, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener
 		{
 			/// <summary>

@@ -4,10 +4,8 @@ using Java.Interop;
 
 namespace pdftron.PDF.Tools {
 
-	[global::Android.Runtime.Register ("com/pdftron/pdf/tools/ToolManager", DoNotGenerateAcw=true)]
 	public partial class ToolManager : global::Java.Lang.Object, global::ixratra.PDF.PDFViewCtrl.IActionCompletedListener, global::ixratra.PDF.PDFViewCtrl.IToolManager {
 
-		[Register ("com/pdftron/pdf/tools/ToolManager$Tool", DoNotGenerateAcw=true)]
 		internal partial class IToolInvoker : global::Java.Lang.Object, global::pdftron.PDF.Tools.ToolManager.ITool {
 			/// <summary>
 			/// Each read calls the Java getToolMode() afresh and wraps the returned local

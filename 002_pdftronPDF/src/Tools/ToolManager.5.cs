@@ -278,6 +278,64 @@ namespace pdftron.PDF.Tools
 			}
 		}
 
+		static Delegate? cb_setSnackbarListener_SetSnackbarListener_Lcom_pdftron_pdf_tools_ToolManager_SnackbarListener__V;
+		static Delegate GetSetSnackbarListener_Lcom_pdftron_pdf_tools_ToolManager_SnackbarListener_Handler ()
+		{
+			if (cb_setSnackbarListener_SetSnackbarListener_Lcom_pdftron_pdf_tools_ToolManager_SnackbarListener__V == null)
+				cb_setSnackbarListener_SetSnackbarListener_Lcom_pdftron_pdf_tools_ToolManager_SnackbarListener__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetSnackbarListener_Lcom_pdftron_pdf_tools_ToolManager_SnackbarListener_);
+			return cb_setSnackbarListener_SetSnackbarListener_Lcom_pdftron_pdf_tools_ToolManager_SnackbarListener__V;
+		}
+
+		static void n_SetSnackbarListener_Lcom_pdftron_pdf_tools_ToolManager_SnackbarListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
+		{
+			global::pdftron.PDF.Tools.ToolManager __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::pdftron.PDF.Tools.ToolManager.ISnackbarListener? value = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager.ISnackbarListener> (native_listener, JniHandleOwnership.DoNotTransfer);
+			__this.SnackbarListener = value;
+		}
+
+		public virtual unsafe global::pdftron.PDF.Tools.ToolManager.ISnackbarListener? SnackbarListener {
+			[Register("setSnackbarListener", "(Lcom/pdftron/pdf/tools/ToolManager$SnackbarListener;)V", "GetSetSnackbarListener_Lcom_pdftron_pdf_tools_ToolManager_SnackbarListener_Handler")]
+			set {
+				IntPtr native_value = (value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle;
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod ("setSnackbarListener.(Lcom/pdftron/pdf/tools/ToolManager$SnackbarListener;)V", this, __args);
+				} finally {
+					GC.KeepAlive (value);
+				}
+			}
+		}
+
+		static Delegate? cb_setStampDialogListener_SetStampDialogListener_Lcom_pdftron_pdf_tools_ToolManager_StampDialogListener__V;
+		static Delegate GetSetStampDialogListener_Lcom_pdftron_pdf_tools_ToolManager_StampDialogListener_Handler ()
+		{
+			if (cb_setStampDialogListener_SetStampDialogListener_Lcom_pdftron_pdf_tools_ToolManager_StampDialogListener__V == null)
+				cb_setStampDialogListener_SetStampDialogListener_Lcom_pdftron_pdf_tools_ToolManager_StampDialogListener__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetStampDialogListener_Lcom_pdftron_pdf_tools_ToolManager_StampDialogListener_);
+			return cb_setStampDialogListener_SetStampDialogListener_Lcom_pdftron_pdf_tools_ToolManager_StampDialogListener__V;
+		}
+
+		static void n_SetStampDialogListener_Lcom_pdftron_pdf_tools_ToolManager_StampDialogListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
+		{
+			global::pdftron.PDF.Tools.ToolManager __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::pdftron.PDF.Tools.ToolManager.IStampDialogListener? value = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager.IStampDialogListener> (native_listener, JniHandleOwnership.DoNotTransfer);
+			__this.StampDialogListener = value;
+		}
+
+		public virtual unsafe global::pdftron.PDF.Tools.ToolManager.IStampDialogListener? StampDialogListener {
+			[Register("setStampDialogListener", "(Lcom/pdftron/pdf/tools/ToolManager$StampDialogListener;)V", "GetSetStampDialogListener_Lcom_pdftron_pdf_tools_ToolManager_StampDialogListener_Handler")]
+			set {
+				IntPtr native_value = (value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle;
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod ("setStampDialogListener.(Lcom/pdftron/pdf/tools/ToolManager$StampDialogListener;)V", this, __args);
+				} finally {
+					GC.KeepAlive (value);
+				}
+			}
+		}
+
 		static Delegate? cb_isQuickMenuAllowOverflowForMaxItemCount_IsQuickMenuAllowOverflowForMaxItemCount_Z;
 		static Delegate GetIsQuickMenuAllowOverflowForMaxItemCountHandler ()
 		{

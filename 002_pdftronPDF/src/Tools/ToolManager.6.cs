@@ -13,7 +13,6 @@ namespace pdftron.PDF.Tools {
 		/// below that supplies the callback delegate. If any of them drifts, the runtime cannot
 		/// bind a Java override or call back into .NET.
 		/// </summary>
-		[global::Android.Runtime.Register ("setRestrictedTapAnnotCreation", "(Z)V", "GetSetRestrictedTapAnnotCreation_ZHandler")]
 		static Delegate? cb_setRestrictedTapAnnotCreation_SetRestrictedTapAnnotCreation_Z_V;
 		static Delegate GetSetRestrictedTapAnnotCreation_ZHandler ()
 		{
@@ -77,7 +76,6 @@ namespace pdftron.PDF.Tools {
 		/// This follows the same Register triple rule: name, "()Z" signature and handler name must
 		/// all agree.
 		/// </summary>
-		[global::Android.Runtime.Register ("isRichContentEnabledForFreeText", "()Z", "GetIsRichContentEnabledForFreeTextHandler")]
 		static Delegate? cb_isRichContentEnabledForFreeText_IsRichContentEnabledForFreeText_Z;
 		static Delegate GetIsRichContentEnabledForFreeTextHandler ()
 		{
@@ -96,7 +94,6 @@ namespace pdftron.PDF.Tools {
 			return __this.RichContentEnabledForFreeText;
 		}
 
-		[global::Android.Runtime.Register ("setRichContentEnabledForFreeText", "(Z)V", "GetSetRichContentEnabledForFreeText_ZHandler")]
 		static Delegate? cb_setRichContentEnabledForFreeText_SetRichContentEnabledForFreeText_Z_V;
 		static Delegate GetSetRichContentEnabledForFreeText_ZHandler ()
 		{
@@ -141,7 +138,6 @@ namespace pdftron.PDF.Tools {
 		/// The signature returns a Java String object. That is why this property uses an object
 		/// call and string conversion rather than a primitive call.
 		/// </summary>
-		[global::Android.Runtime.Register ("getSelectedAnnotId", "()Ljava/lang/String;", "GetGetSelectedAnnotIdHandler")]
 		static Delegate? cb_getSelectedAnnotId_GetSelectedAnnotId_Ljava_lang_String_;
 		static Delegate GetGetSelectedAnnotIdHandler ()
 		{
@@ -184,7 +180,6 @@ namespace pdftron.PDF.Tools {
 		/// <summary>
 		/// "()I" means no arguments and a 32-bit int result.
 		/// </summary>
-		[global::Android.Runtime.Register ("getSelectedAnnotPageNum", "()I", "GetGetSelectedAnnotPageNumHandler")]
 		static Delegate? cb_getSelectedAnnotPageNum_GetSelectedAnnotPageNum_I;
 		static Delegate GetGetSelectedAnnotPageNumHandler ()
 		{
@@ -219,7 +214,6 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
-		[global::Android.Runtime.Register ("getSelectionBoxMargin", "()I", "GetGetSelectionBoxMarginHandler")]
 		static Delegate? cb_getSelectionBoxMargin_GetSelectionBoxMargin_I;
 		static Delegate GetGetSelectionBoxMarginHandler ()
 		{
@@ -234,7 +228,6 @@ namespace pdftron.PDF.Tools {
 			return __this.SelectionBoxMargin;
 		}
 
-		[global::Android.Runtime.Register ("setSelectionBoxMargin", "(I)V", "GetSetSelectionBoxMargin_IHandler")]
 		static Delegate? cb_setSelectionBoxMargin_SetSelectionBoxMargin_I_V;
 		static Delegate GetSetSelectionBoxMargin_IHandler ()
 		{
@@ -283,7 +276,6 @@ namespace pdftron.PDF.Tools {
 		/// The following boolean properties repeat the same pattern: a cached handler delegate, an
 		/// n_ callback for Java, and a virtual property that forwards to Java.
 		/// </summary>
-		[global::Android.Runtime.Register ("isShowAnnotIndicators", "()Z", "GetIsShowAnnotIndicatorsHandler")]
 		static Delegate? cb_isShowAnnotIndicators_IsShowAnnotIndicators_Z;
 		static Delegate GetIsShowAnnotIndicatorsHandler ()
 		{
@@ -298,7 +290,6 @@ namespace pdftron.PDF.Tools {
 			return __this.ShowAnnotIndicators;
 		}
 
-		[global::Android.Runtime.Register ("setShowAnnotIndicators", "(Z)V", "GetSetShowAnnotIndicators_ZHandler")]
 		static Delegate? cb_setShowAnnotIndicators_SetShowAnnotIndicators_Z_V;
 		static Delegate GetSetShowAnnotIndicators_ZHandler ()
 		{
@@ -343,7 +334,6 @@ namespace pdftron.PDF.Tools {
 		/// This uses the same handler caching as the other flags; the static field is filled once
 		/// per process.
 		/// </summary>
-		[global::Android.Runtime.Register ("isShowAuthorDialog", "()Z", "GetIsShowAuthorDialogHandler")]
 		static Delegate? cb_isShowAuthorDialog_IsShowAuthorDialog_Z;
 		static Delegate GetIsShowAuthorDialogHandler ()
 		{
@@ -358,7 +348,6 @@ namespace pdftron.PDF.Tools {
 			return __this.ShowAuthorDialog;
 		}
 
-		[global::Android.Runtime.Register ("setShowAuthorDialog", "(Z)V", "GetSetShowAuthorDialog_ZHandler")]
 		static Delegate? cb_setShowAuthorDialog_SetShowAuthorDialog_Z_V;
 		static Delegate GetSetShowAuthorDialog_ZHandler ()
 		{
@@ -402,7 +391,6 @@ namespace pdftron.PDF.Tools {
 		/// The flag is read and written in Java each time; there is no managed copy to get out of
 		/// sync.
 		/// </summary>
-		[global::Android.Runtime.Register ("isShowRichContentOption", "()Z", "GetIsShowRichContentOptionHandler")]
 		static Delegate? cb_isShowRichContentOption_IsShowRichContentOption_Z;
 		static Delegate GetIsShowRichContentOptionHandler ()
 		{
@@ -417,7 +405,6 @@ namespace pdftron.PDF.Tools {
 			return __this.ShowRichContentOption;
 		}
 
-		[global::Android.Runtime.Register ("setShowRichContentOption", "(Z)V", "GetSetShowRichContentOption_ZHandler")]
 		static Delegate? cb_setShowRichContentOption_SetShowRichContentOption_Z_V;
 		static Delegate GetSetShowRichContentOption_ZHandler ()
 		{
@@ -457,7 +444,6 @@ namespace pdftron.PDF.Tools {
 		/// <summary>
 		/// The Java getter is named isShowRotateHandle, and that exact name is bound here.
 		/// </summary>
-		[global::Android.Runtime.Register ("isShowRotateHandle", "()Z", "GetIsShowRotateHandleHandler")]
 		static Delegate? cb_isShowRotateHandle_IsShowRotateHandle_Z;
 		static Delegate GetIsShowRotateHandleHandler ()
 		{
@@ -472,7 +458,6 @@ namespace pdftron.PDF.Tools {
 			return __this.ShowRotateHandle;
 		}
 
-		[global::Android.Runtime.Register ("setShowRotateHandle", "(Z)V", "GetSetShowRotateHandle_ZHandler")]
 		static Delegate? cb_setShowRotateHandle_SetShowRotateHandle_Z_V;
 		static Delegate GetSetShowRotateHandle_ZHandler ()
 		{
@@ -516,7 +501,6 @@ namespace pdftron.PDF.Tools {
 		/// <summary>
 		/// The name, signature and handler must agree, as for the other properties.
 		/// </summary>
-		[global::Android.Runtime.Register ("isShowSignatureFromImage", "()Z", "GetIsShowSignatureFromImageHandler")]
 		static Delegate? cb_isShowSignatureFromImage_IsShowSignatureFromImage_Z;
 		static Delegate GetIsShowSignatureFromImageHandler ()
 		{
@@ -531,7 +515,6 @@ namespace pdftron.PDF.Tools {
 			return __this.ShowSignatureFromImage;
 		}
 
-		[global::Android.Runtime.Register ("setShowSignatureFromImage", "(Z)V", "GetSetShowSignatureFromImage_ZHandler")]
 		static Delegate? cb_setShowSignatureFromImage_SetShowSignatureFromImage_Z_V;
 		static Delegate GetSetShowSignatureFromImage_ZHandler ()
 		{
@@ -572,7 +555,6 @@ namespace pdftron.PDF.Tools {
 		/// The same binding pattern applies: a boolean in, void out for the setter, and a boolean
 		/// out for the getter.
 		/// </summary>
-		[global::Android.Runtime.Register ("isShowSignaturePresets", "()Z", "GetIsShowSignaturePresetsHandler")]
 		static Delegate? cb_isShowSignaturePresets_IsShowSignaturePresets_Z;
 		static Delegate GetIsShowSignaturePresetsHandler ()
 		{
@@ -587,7 +569,6 @@ namespace pdftron.PDF.Tools {
 			return __this.ShowSignaturePresets;
 		}
 
-		[global::Android.Runtime.Register ("setShowSignaturePresets", "(Z)V", "GetSetShowSignaturePresets_ZHandler")]
 		static Delegate? cb_setShowSignaturePresets_SetShowSignaturePresets_Z_V;
 		static Delegate GetSetShowSignaturePresets_ZHandler ()
 		{
@@ -627,7 +608,6 @@ namespace pdftron.PDF.Tools {
 		/// <summary>
 		/// The handler is cached in a static field after its first creation.
 		/// </summary>
-		[global::Android.Runtime.Register ("isShowTypedSignature", "()Z", "GetIsShowTypedSignatureHandler")]
 		static Delegate? cb_isShowTypedSignature_IsShowTypedSignature_Z;
 		static Delegate GetIsShowTypedSignatureHandler ()
 		{
@@ -642,7 +622,6 @@ namespace pdftron.PDF.Tools {
 			return __this.ShowTypedSignature;
 		}
 
-		[global::Android.Runtime.Register ("setShowTypedSignature", "(Z)V", "GetSetShowTypedSignature_ZHandler")]
 		static Delegate? cb_setShowTypedSignature_SetShowTypedSignature_Z_V;
 		static Delegate GetSetShowTypedSignature_ZHandler ()
 		{
@@ -682,7 +661,6 @@ namespace pdftron.PDF.Tools {
 		/// <summary>
 		/// The getter and setter map to isShowUndoRedo and setShowUndoRedo respectively.
 		/// </summary>
-		[global::Android.Runtime.Register ("isShowUndoRedo", "()Z", "GetIsShowUndoRedoHandler")]
 		static Delegate? cb_isShowUndoRedo_IsShowUndoRedo_Z;
 		static Delegate GetIsShowUndoRedoHandler ()
 		{
@@ -697,7 +675,6 @@ namespace pdftron.PDF.Tools {
 			return __this.ShowUndoRedo;
 		}
 
-		[global::Android.Runtime.Register ("setShowUndoRedo", "(Z)V", "GetSetShowUndoRedo_ZHandler")]
 		static Delegate? cb_setShowUndoRedo_SetShowUndoRedo_Z_V;
 		static Delegate GetSetShowUndoRedo_ZHandler ()
 		{
@@ -738,7 +715,6 @@ namespace pdftron.PDF.Tools {
 		/// The Java names use the "is" prefix for the getter and "set" for the setter. Those names,
 		/// not the C# property name, are what JNI looks up.
 		/// </summary>
-		[global::Android.Runtime.Register ("isSignSignatureFieldsWithStamps", "()Z", "GetIsSignSignatureFieldsWithStampsHandler")]
 		static Delegate? cb_isSignSignatureFieldsWithStamps_IsSignSignatureFieldsWithStamps_Z;
 		static Delegate GetIsSignSignatureFieldsWithStampsHandler ()
 		{
@@ -753,7 +729,6 @@ namespace pdftron.PDF.Tools {
 			return __this.SignSignatureFieldsWithStamps;
 		}
 
-		[global::Android.Runtime.Register ("setSignSignatureFieldsWithStamps", "(Z)V", "GetSetSignSignatureFieldsWithStamps_ZHandler")]
 		static Delegate? cb_setSignSignatureFieldsWithStamps_SetSignSignatureFieldsWithStamps_Z_V;
 		static Delegate GetSetSignSignatureFieldsWithStamps_ZHandler ()
 		{

@@ -5,7 +5,6 @@ using Java.Interop;
 namespace pdftron.PDF.Tools
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.pdftron.pdf.tools']/class[@name='ToolManager']"
-	[global::Android.Runtime.Register ("com/pdftron/pdf/tools/ToolManager", DoNotGenerateAcw=true)]
 	public partial class ToolManager : global::Java.Lang.Object, global::ixratra.PDF.PDFViewCtrl.IActionCompletedListener, global::ixratra.PDF.PDFViewCtrl.IToolManager {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.tools']/class[@name='ToolManager']/method[@name='addFullSaveListener' and count(parameter)=1 and parameter[1][@type='com.pdftron.pdf.tools.ToolManager.FullSaveListener']]"
 		[Register ("addFullSaveListener", "(Lcom/pdftron/pdf/tools/ToolManager$FullSaveListener;)V", "GetAddFullSaveListener_Lcom_pdftron_pdf_tools_ToolManager_FullSaveListener_Handler")]

@@ -416,8 +416,8 @@ namespace pdftron.PDF.Tools {
 		/// The handler keeps the obsolete mark so building the registration path does not raise
 		/// warnings for the deprecated getter.
 		/// </summary>
-		[global::System.Obsolete]
 		static Delegate? cb_getAnnotationToolbarHeight_GetAnnotationToolbarHeight_I;
+		[global::System.Obsolete]
 		static Delegate GetGetAnnotationToolbarHeightHandler ()
 		{
 			if (cb_getAnnotationToolbarHeight_GetAnnotationToolbarHeight_I == null)

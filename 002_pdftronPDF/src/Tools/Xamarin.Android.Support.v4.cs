@@ -268,6 +268,10 @@ namespace pdftron.PDF.Tools
 		/// Its members forward to java.lang.annotation.Annotation methods.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/pdftron/pdf/tools/DialogLinkEditor$LinkOption", DoNotGenerateAcw=true)]
+		public interface ILinkOption : global::Java.Lang.Annotation.IAnnotation {
+		}
+
+		[global::Android.Runtime.Register ("com/pdftron/pdf/tools/DialogLinkEditor$LinkOption", DoNotGenerateAcw=true)]
 		internal class ILinkOptionInvoker : global::Java.Lang.Object, ILinkOption
 		{
 			static readonly global::Java.Interop.JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (ILinkOptionInvoker));

@@ -6,7 +6,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace pdftron.PDF.Tools {
-	[Register ("com/pdftron/pdf/tools/ToolManager", DoNotGenerateAcw=true)]
 	public partial class ToolManager : global::Java.Lang.Object, global::ixratra.PDF.PDFViewCtrl.IActionCompletedListener, global::ixratra.PDF.PDFViewCtrl.IToolManager {
 		[global::Android.Runtime.Register ("com/pdftron/pdf/tools/ToolManager$ImageStampAnnotationListener", DoNotGenerateAcw=true)]
 		internal partial class IImageStampAnnotationListenerInvoker : global::Java.Lang.Object, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener {
@@ -457,6 +456,7 @@ namespace pdftron.PDF.Tools {
 
 		[Register ("com/pdftron/pdf/tools/ToolManager$PdfDocModificationListener", DoNotGenerateAcw=true)]
 		internal partial class IPdfDocModificationListenerInvoker : global::Java.Lang.Object, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener {
+			static readonly JniPeerMembers _members_com_pdftron_pdf_tools_ToolManager_PdfDocModificationListener = new XAPeerMembers ("com/pdftron/pdf/tools/ToolManager$PdfDocModificationListener", typeof (IPdfDocModificationListenerInvoker));
 
 			static IntPtr java_class_ref {
 				get {
@@ -690,11 +690,122 @@ namespace pdftron.PDF.Tools {
 					cb_onPagesCropped_OnPagesCropped_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnPagesCropped);
 				return cb_onPagesCropped_OnPagesCropped_V;
 			}
+
+			static void n_OnPagesCropped (IntPtr jnienv, IntPtr native__this)
+			{
+				global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				__this.OnPagesCropped ();
+			}
 #pragma warning restore 0169
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.tools']/interface[@name='ToolManager.PdfDocModificationListener']/method[@name='onPagesCropped' and count(parameter)=0]"
+			[Register ("onPagesCropped", "()V", "GetOnPagesCroppedHandler")]
+			public unsafe void OnPagesCropped ()
+			{
+				const string __id = "onPagesCropped.()V";
+				_members_com_pdftron_pdf_tools_ToolManager_PdfDocModificationListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+			}
+
 			static Delegate cb_onPagesDeleted_OnPagesDeleted_Ljava_util_List__V;
-			static Delegate cb_onPagesMoved_OnPagesMoved_Ljava_util_List_II_V;
+#pragma warning disable 0169
+			static Delegate GetOnPagesDeleted_Ljava_util_List_Handler ()
+			{
+				if (cb_onPagesDeleted_OnPagesDeleted_Ljava_util_List__V == null)
+					cb_onPagesDeleted_OnPagesDeleted_Ljava_util_List__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnPagesDeleted_Ljava_util_List_);
+				return cb_onPagesDeleted_OnPagesDeleted_Ljava_util_List__V;
+			}
+
+			static void n_OnPagesDeleted_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pageList)
+			{
+				global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::System.Collections.Generic.IList<global::Java.Lang.Integer> pageList = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.FromJniHandle (native_pageList, JniHandleOwnership.DoNotTransfer)!;
+				__this.OnPagesDeleted (pageList);
+			}
+#pragma warning restore 0169
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.tools']/interface[@name='ToolManager.PdfDocModificationListener']/method[@name='onPagesDeleted' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;java.lang.Integer&gt;']]"
+			[Register ("onPagesDeleted", "(Ljava/util/List;)V", "GetOnPagesDeleted_Ljava_util_List_Handler")]
+			public unsafe void OnPagesDeleted (global::System.Collections.Generic.IList<global::Java.Lang.Integer>? pageList)
+			{
+				const string __id = "onPagesDeleted.(Ljava/util/List;)V";
+				IntPtr native_pageList = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (pageList);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_pageList);
+					_members_com_pdftron_pdf_tools_ToolManager_PdfDocModificationListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_pageList);
+					GC.KeepAlive (pageList);
+				}
+			}
+
 			static Delegate cb_onPagesRotated_OnPagesRotated_Ljava_util_List__V;
+#pragma warning disable 0169
+			static Delegate GetOnPagesRotated_Ljava_util_List_Handler ()
+			{
+				if (cb_onPagesRotated_OnPagesRotated_Ljava_util_List__V == null)
+					cb_onPagesRotated_OnPagesRotated_Ljava_util_List__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnPagesRotated_Ljava_util_List_);
+				return cb_onPagesRotated_OnPagesRotated_Ljava_util_List__V;
+			}
+
+			static void n_OnPagesRotated_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pageList)
+			{
+				global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::System.Collections.Generic.IList<global::Java.Lang.Integer> pageList = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.FromJniHandle (native_pageList, JniHandleOwnership.DoNotTransfer)!;
+				__this.OnPagesRotated (pageList);
+			}
+#pragma warning restore 0169
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.tools']/interface[@name='ToolManager.PdfDocModificationListener']/method[@name='onPagesRotated' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;java.lang.Integer&gt;']]"
+			[Register ("onPagesRotated", "(Ljava/util/List;)V", "GetOnPagesRotated_Ljava_util_List_Handler")]
+			public unsafe void OnPagesRotated (global::System.Collections.Generic.IList<global::Java.Lang.Integer>? pageList)
+			{
+				const string __id = "onPagesRotated.(Ljava/util/List;)V";
+				IntPtr native_pageList = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (pageList);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_pageList);
+					_members_com_pdftron_pdf_tools_ToolManager_PdfDocModificationListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_pageList);
+					GC.KeepAlive (pageList);
+				}
+			}
+
+			static Delegate cb_onPagesMoved_OnPagesMoved_Ljava_util_List_II_V;
+#pragma warning disable 0169
+			static Delegate GetOnPagesMoved_Ljava_util_List_IIHandler ()
+			{
+				if (cb_onPagesMoved_OnPagesMoved_Ljava_util_List_II_V == null)
+					cb_onPagesMoved_OnPagesMoved_Ljava_util_List_II_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLII_V) n_OnPagesMoved_Ljava_util_List_II);
+				return cb_onPagesMoved_OnPagesMoved_Ljava_util_List_II_V;
+			}
+
+			static void n_OnPagesMoved_Ljava_util_List_II (IntPtr jnienv, IntPtr native__this, IntPtr native_pagesMoved, int to, int currentPage)
+			{
+				global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::System.Collections.Generic.IList<global::Java.Lang.Integer> pagesMoved = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.FromJniHandle (native_pagesMoved, JniHandleOwnership.DoNotTransfer)!;
+				__this.OnPagesMoved (pagesMoved, to, currentPage);
+			}
+#pragma warning restore 0169
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.tools']/interface[@name='ToolManager.PdfDocModificationListener']/method[@name='onPagesMoved' and count(parameter)=3 and parameter[1][@type='java.util.List&lt;java.lang.Integer&gt;'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
+			[Register ("onPagesMoved", "(Ljava/util/List;II)V", "GetOnPagesMoved_Ljava_util_List_IIHandler")]
+			public unsafe void OnPagesMoved (global::System.Collections.Generic.IList<global::Java.Lang.Integer>? pagesMoved, int to, int currentPage)
+			{
+				const string __id = "onPagesMoved.(Ljava/util/List;II)V";
+				IntPtr native_pagesMoved = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (pagesMoved);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+					__args [0] = new JniArgumentValue (native_pagesMoved);
+					__args [1] = new JniArgumentValue (to);
+					__args [2] = new JniArgumentValue (currentPage);
+					_members_com_pdftron_pdf_tools_ToolManager_PdfDocModificationListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_pagesMoved);
+					GC.KeepAlive (pagesMoved);
+				}
+			}
 		}
 	}
 }

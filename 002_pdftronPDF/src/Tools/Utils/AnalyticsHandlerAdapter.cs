@@ -2072,6 +2072,10 @@ namespace pdftron.PDF.Tools.Utils
 		/// java.lang.annotation.Annotation.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/pdftron/pdf/utils/AnalyticsHandlerAdapter$CropPageAction", DoNotGenerateAcw=true)]
+		public interface ICropPageAction : global::Java.Lang.Annotation.IAnnotation {
+		}
+
+		[global::Android.Runtime.Register ("com/pdftron/pdf/utils/AnalyticsHandlerAdapter$CropPageAction", DoNotGenerateAcw=true)]
 		internal class ICropPageActionInvoker : Java.Lang.Object, ICropPageAction, Java.Lang.Annotation.IAnnotation {
 			/// <summary>
 			/// Two tables are kept: one identifies the annotation type for dispatch checks, and the
@@ -2206,6 +2210,10 @@ namespace pdftron.PDF.Tools.Utils
 		/// Same shape as the CropPageAction wrapper, for the CropPageDetails annotation.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/pdftron/pdf/utils/AnalyticsHandlerAdapter$CropPageDetails", DoNotGenerateAcw=true)]
+		public interface ICropPageDetails : global::Java.Lang.Annotation.IAnnotation {
+		}
+
+		[global::Android.Runtime.Register ("com/pdftron/pdf/utils/AnalyticsHandlerAdapter$CropPageDetails", DoNotGenerateAcw=true)]
 		internal class ICropPageDetailsInvoker : Java.Lang.Object, ICropPageDetails, Java.Lang.Annotation.IAnnotation {
 			static readonly JniPeerMembers _members_com_pdftron_pdf_utils_AnalyticsHandlerAdapter_CropPageDetails = new XAPeerMembers ("com/pdftron/pdf/utils/AnalyticsHandlerAdapter$CropPageDetails", typeof (ICropPageDetailsInvoker));
 			static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (ICropPageDetailsInvoker));
@@ -2315,6 +2323,10 @@ namespace pdftron.PDF.Tools.Utils
 		/// <summary>
 		/// Same shape as the CropPageAction wrapper, for the QuickMenuType annotation.
 		/// </summary>
+		[global::Android.Runtime.Register ("com/pdftron/pdf/utils/AnalyticsHandlerAdapter$QuickMenuType", DoNotGenerateAcw=true)]
+		public interface IQuickMenuType : global::Java.Lang.Annotation.IAnnotation {
+		}
+
 		[global::Android.Runtime.Register ("com/pdftron/pdf/utils/AnalyticsHandlerAdapter$QuickMenuType", DoNotGenerateAcw=true)]
 		internal class IQuickMenuTypeInvoker : Java.Lang.Object, IQuickMenuType, Java.Lang.Annotation.IAnnotation {
 			static readonly JniPeerMembers _members_com_pdftron_pdf_utils_AnalyticsHandlerAdapter_QuickMenuType = new XAPeerMembers ("com/pdftron/pdf/utils/AnalyticsHandlerAdapter$QuickMenuType", typeof (IQuickMenuTypeInvoker));
@@ -2426,6 +2438,10 @@ namespace pdftron.PDF.Tools.Utils
 		/// Same shape as the CropPageAction wrapper, for the StylePickerLocation annotation.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/pdftron/pdf/utils/AnalyticsHandlerAdapter$StylePickerLocation", DoNotGenerateAcw=true)]
+		public interface IStylePickerLocation : global::Java.Lang.Annotation.IAnnotation {
+		}
+
+		[global::Android.Runtime.Register ("com/pdftron/pdf/utils/AnalyticsHandlerAdapter$StylePickerLocation", DoNotGenerateAcw=true)]
 		internal class IStylePickerLocationInvoker : Java.Lang.Object, IStylePickerLocation, Java.Lang.Annotation.IAnnotation {
 			static readonly JniPeerMembers _members_com_pdftron_pdf_utils_AnalyticsHandlerAdapter_StylePickerLocation = new XAPeerMembers ("com/pdftron/pdf/utils/AnalyticsHandlerAdapter$StylePickerLocation", typeof (IStylePickerLocationInvoker));
 			static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (IStylePickerLocationInvoker));
@@ -2535,6 +2551,10 @@ namespace pdftron.PDF.Tools.Utils
 		/// <summary>
 		/// Same shape as the CropPageAction wrapper, for the StylePickerOpenedLocation annotation.
 		/// </summary>
+		[global::Android.Runtime.Register ("com/pdftron/pdf/utils/AnalyticsHandlerAdapter$StylePickerOpenedLocation", DoNotGenerateAcw=true)]
+		public interface IStylePickerOpenedLocation : global::Java.Lang.Annotation.IAnnotation {
+		}
+
 		[global::Android.Runtime.Register ("com/pdftron/pdf/utils/AnalyticsHandlerAdapter$StylePickerOpenedLocation", DoNotGenerateAcw=true)]
 		internal class IStylePickerOpenedLocationInvoker : Java.Lang.Object, IStylePickerOpenedLocation, Java.Lang.Annotation.IAnnotation {
 			static readonly JniPeerMembers _members_com_pdftron_pdf_utils_AnalyticsHandlerAdapter_StylePickerOpenedLocation = new XAPeerMembers ("com/pdftron/pdf/utils/AnalyticsHandlerAdapter$StylePickerOpenedLocation", typeof (IStylePickerOpenedLocationInvoker));

@@ -1083,6 +1083,10 @@ namespace pdftron.PDF.Tools.Utils {
 		
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.utils']/class[@name='ColorPickerGridViewAdapter.GRID_COLOR_TYPE']"
 		[global::Android.Runtime.Register ("com/pdftron/pdf/utils/ColorPickerGridViewAdapter$GRID_COLOR_TYPE", DoNotGenerateAcw=true)]
+		public interface IGRID_COLOR_TYPE : global::Java.Lang.Annotation.IAnnotation {
+		}
+
+		[global::Android.Runtime.Register ("com/pdftron/pdf/utils/ColorPickerGridViewAdapter$GRID_COLOR_TYPE", DoNotGenerateAcw=true)]
 		internal class IGRID_COLOR_TYPEInvoker : global::Java.Lang.Object, IGRID_COLOR_TYPE {
 			/// <summary>
 			/// Annotation methods are looked up on java/lang/annotation/Annotation, because they

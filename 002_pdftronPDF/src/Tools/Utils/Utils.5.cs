@@ -1,7 +1,6 @@
 using System;
 
 namespace pdftron.PDF.Tools.Utils {
-	[Android.Runtime.Register ("com/pdftron/pdf/utils/Utils", DoNotGenerateAcw=true)]
 	public partial class Utils : Java.Lang.Object {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.utils']/class[@name='Utils']/method[@name='requestRecordAudioPermissions' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='android.view.View'] and parameter[3][@type='int']]"
