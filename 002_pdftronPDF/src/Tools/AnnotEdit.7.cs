@@ -4,7 +4,6 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 using Android.Text;
-using Android.Views.InputMethods;
 using Android.Content;
 using pdftron.PDF.Model;
 using DialogAnnotNote = pdftron.PDF.Tools.DialogAnnotNote;

@@ -3,17 +3,14 @@ using System.Collections.Generic;
 using System;
 using Java.Lang;
 using Java.Util;
-using Java.Util.Concurrent;
 using Java.IO;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
 using Android.Graphics;
-using Android.Provider;
 using Android.Text;
 using Android.OS;
 using Android.Net;
-using Android.Database;
 
 using Java.Interop;
 namespace pdftron.PDF.Tools

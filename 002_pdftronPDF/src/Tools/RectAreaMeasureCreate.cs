@@ -2,13 +2,11 @@ using System;
 
 using Android.Runtime;
 using Android.Content;
-using AndroidX.DocumentFile.Provider;
 using Java.Interop;
 using pdftron.PDF;
 using pdftron.PDF.Config;
 using pdftron.PDF.Controls;
 using pdftron.PDF.Utils;
-using pdftron.Filters;
 using pdftron.PDF.Tools.Utils;
 
 namespace pdftron.PDF.Tools

@@ -6,7 +6,6 @@ using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
 using Android.Text;
-using Android.Text.Style;
 using Android.Widget;
 using Java.Lang;
 using Java.Interop;
