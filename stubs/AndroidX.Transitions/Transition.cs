@@ -20,6 +20,27 @@ namespace AndroidX.Transitions
 		protected Transition (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("androidx/transition/Transition$TransitionListener", "", "AndroidX.Transitions.Transition/ITransitionListenerInvoker")]
+		public partial interface ITransitionListener : IJavaObject, IJavaPeerable
+		{
+		}
+
+		[Register ("androidx/transition/Transition$TransitionListener", DoNotGenerateAcw = true)]
+		internal partial class ITransitionListenerInvoker : global::Java.Lang.Object, ITransitionListener
+		{
+			static readonly JniPeerMembers _members_TransitionListener = new XAPeerMembers ("androidx/transition/Transition$TransitionListener", typeof (ITransitionListenerInvoker));
+
+			public override JniPeerMembers JniPeerMembers => _members_TransitionListener;
+
+			protected override IntPtr ThresholdClass => _members_TransitionListener.JniPeerType.PeerReference.Handle;
+
+			protected override Type ThresholdType => _members_TransitionListener.ManagedPeerType;
+
+			public ITransitionListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
+		}
 	}
 
 	[Register ("androidx/transition/Transition", DoNotGenerateAcw = true)]

@@ -46,7 +46,7 @@ namespace pdftron.PDF.Tools {
 		/// The Java getter returns an enum object. A null result comes back as null, which is why
 		/// the property type is nullable.
 		/// </summary>
-		public virtual global::pdftron.PDF.Tools.AnnotManager.EditPermissionMode? EditMode {
+		public virtual unsafe global::pdftron.PDF.Tools.AnnotManager.EditPermissionMode? EditMode {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.tools']/class[@name='AnnotManager']/method[@name='getEditMode' and count(parameter)=0]"
 			[Register ("getEditMode", "()Lcom/pdftron/pdf/tools/AnnotManager$EditPermissionMode;", "GetGetEditModeHandler")]
 			get {
@@ -57,7 +57,7 @@ namespace pdftron.PDF.Tools {
 				return global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.AnnotManager.EditPermissionMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-		public virtual global::ixratra.PDF.PDFViewCtrl.AnnotationManagerMode? UndoMode {
+		public virtual unsafe global::ixratra.PDF.PDFViewCtrl.AnnotationManagerMode? UndoMode {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.tools']/class[@name='AnnotManager']/method[@name='getUndoMode' and count(parameter)=0]"
 			[Register ("getUndoMode", "()Lcom/pdftron/pdf/PDFViewCtrl$AnnotationManagerMode;", "GetGetUndoModeHandler")]
 			get {

@@ -13,7 +13,7 @@ namespace pdftron.PDF.Tools
         /// class exactly, or binding fails at runtime.
         /// </summary>
         [Register ("isfreeTextInlineToggleEnabled", "()Z", "GetIsfreeTextInlineToggleEnabledHandler")]
-        public virtual bool IsfreeTextInlineToggleEnabled()
+        public virtual unsafe bool IsfreeTextInlineToggleEnabled()
         {
             // The lookup key is "name.signature". A typo here is not caught at compile time; it
             // only fails when the method is first called. No argument buffer is needed because the

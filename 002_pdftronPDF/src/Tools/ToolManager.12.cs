@@ -315,6 +315,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_onSingleTapConfirmed_OnSingleTapConfirmed_Landroid_view_MotionEvent__Z;
         private static System.Delegate GetOnSingleTapConfirmed_Landroid_view_MotionEvent_Handler()
         {
             if (cb_onSingleTapConfirmed_OnSingleTapConfirmed_Landroid_view_MotionEvent__Z == null)
@@ -354,6 +355,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_onSingleTapUp_OnSingleTapUp_Landroid_view_MotionEvent__Z;
         private static System.Delegate GetOnSingleTapUp_Landroid_view_MotionEvent_Handler()
         {
             if (cb_onSingleTapUp_OnSingleTapUp_Landroid_view_MotionEvent__Z == null)
@@ -391,6 +393,7 @@ namespace pdftron.PDF.Tools
             }
         }
 
+        static Delegate? cb_onUp_OnUp_Landroid_view_MotionEvent_Lcom_pdftron_pdf_PDFViewCtrl_PriorEventMode__Z;
         private static System.Delegate GetOnUp_Landroid_view_MotionEvent_Lcom_pdftron_pdf_PDFViewCtrl_PriorEventMode_Handler()
         {
             if (cb_onUp_OnUp_Landroid_view_MotionEvent_Lcom_pdftron_pdf_PDFViewCtrl_PriorEventMode__Z == null)

@@ -156,7 +156,7 @@ namespace pdftron.PDF.Tools
 			/// Callback bridge between the Java AnnotationToolbarListener and managed delegates;
 			/// every callback is forwarded with the sender given to the constructor.
 			/// </summary>
-			public IAnnotationToolbarListenerImplementor (object sender) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			public unsafe IAnnotationToolbarListenerImplementor (object sender) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				// A non-zero Handle here means a Java peer already exists for this object, so no
 				// new Java instance is made. On that path the method returns before sender is
@@ -500,7 +500,7 @@ namespace pdftron.PDF.Tools
 			/// Same construction rules as the toolbar listener. sender is set only when this
 			/// constructor creates the Java instance.
 			/// </summary>
-			public IBasicAnnotationListenerImplementor (object sender) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			public unsafe IBasicAnnotationListenerImplementor (object sender) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != global::System.IntPtr.Zero)
 					return;
@@ -674,7 +674,7 @@ namespace pdftron.PDF.Tools
 			/// <summary>
 			/// Same construction order and early-return rule as the other implementors.
 			/// </summary>
-			public IDialogListenerImplementor (object sender) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			public unsafe IDialogListenerImplementor (object sender) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != global::System.IntPtr.Zero)
 					return;

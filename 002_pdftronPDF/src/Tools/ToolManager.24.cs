@@ -13,7 +13,7 @@ public partial class ToolManager : global::Java.Lang.Object, global::ixratra.PDF
 		/// <summary>
 		/// Each read calls the Java getter, and nothing is cached on the managed side.
 		/// </summary>
-		public int CreateAnnotType {
+		public unsafe int CreateAnnotType {
 			get {
 				return _members_com_pdftron_pdf_tools_ToolManager_Tool.InstanceMethods.InvokeAbstractInt32Method ("getCreateAnnotType.()I", this, null);
 			}
@@ -40,7 +40,7 @@ public partial class ToolManager : global::Java.Lang.Object, global::ixratra.PDF
 		/// <summary>
 		/// Reads the Java tool's current state on every access, so successive reads can differ.
 		/// </summary>
-		public bool IsCreatingAnnotation
+		public unsafe bool IsCreatingAnnotation
 		{
 			get {
 				return _members_com_pdftron_pdf_tools_ToolManager_Tool.InstanceMethods.InvokeAbstractBooleanMethod ("isCreatingAnnotation.()Z", this, null);
@@ -63,7 +63,7 @@ public partial class ToolManager : global::Java.Lang.Object, global::ixratra.PDF
 		}
 #pragma warning restore 0169
 
-		public global::pdftron.PDF.Tools.ToolManager.IToolModeBase? NextToolMode {
+		public unsafe global::pdftron.PDF.Tools.ToolManager.IToolModeBase? NextToolMode {
 			get {
 				// TransferLocalRef hands the local reference returned by the Java getter to
 				// GetObject, which releases it after wrapping. A null result from Java comes back

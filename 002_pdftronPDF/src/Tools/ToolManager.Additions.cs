@@ -63,7 +63,7 @@ public partial class ToolManager : Java.Lang.Object, ixratra.PDF.PDFViewCtrl.IAc
 
 		object sender;
 
-		public IAnnotationModificationListenerImplementor (object sender)
+		public unsafe IAnnotationModificationListenerImplementor (object sender)
 			: base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A peer that already has a Java handle must not create a second Java object, so
@@ -371,7 +371,7 @@ public partial class ToolManager : Java.Lang.Object, ixratra.PDF.PDFViewCtrl.IAc
         public EventHandler<AnnotationPermissionEventArgs>? Handler;
 		object sender;
 		
-		public IAnnotationPermissionListenerImplementor (object sender)
+		public unsafe IAnnotationPermissionListenerImplementor (object sender)
 			: base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if ((Handle != global::System.IntPtr.Zero))
@@ -522,7 +522,7 @@ public partial class ToolManager : Java.Lang.Object, ixratra.PDF.PDFViewCtrl.IAc
         public EventHandler<AnnotationsSelectionEventArgs>? Handler;
 		object sender;
 		
-		public IAnnotationsSelectionListenerImplementor (object sender)
+		public unsafe IAnnotationsSelectionListenerImplementor (object sender)
 			: base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if ((Handle != global::System.IntPtr.Zero))

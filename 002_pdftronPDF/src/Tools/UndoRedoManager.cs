@@ -1858,7 +1858,7 @@ public IUndoRedoStateChangeListenerInvoker (IntPtr handle, JniHandleOwnership tr
 			/// Passing IntPtr.Zero with DoNotTransfer defers peer creation to the body below. The
 			/// Register attribute on this class names the Java type that gets created.
 			/// </summary>
-			public IUndoRedoStateChangeListenerImplementor (object sender) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			public unsafe IUndoRedoStateChangeListenerImplementor (object sender) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != global::System.IntPtr.Zero)
 					return;

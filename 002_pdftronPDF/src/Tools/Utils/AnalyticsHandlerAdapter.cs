@@ -868,11 +868,11 @@ namespace pdftron.PDF.Tools.Utils
 			get {
 				// The field id string is the Java name plus its type descriptor. Both must match
 				// the Java declaration exactly.
-				var field = _members.StaticFields.GetObjectValue ("sLock.Ljava/lang/Object;");
+				var @field = _members.StaticFields.GetObjectValue ("sLock.Ljava/lang/Object;");
 				// TransferLocalRef hands the local reference from GetObjectValue to the wrapper,
 				// which releases it. Using DoNotTransfer here would leak one local reference per
 				// read.
-				return Java.Lang.Object.GetObject<Java.Lang.Object> (field.Handle, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Java.Lang.Object> (@field.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

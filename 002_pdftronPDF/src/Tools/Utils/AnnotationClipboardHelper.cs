@@ -71,7 +71,7 @@ namespace pdftron.PDF.Tools.Utils
 		/// Reads the clipboard state of the Java library; no Context is needed for this, unlike
 		/// IsItemCopied.
 		/// </summary>
-		public static bool IsAnnotCopied {
+		public static unsafe bool IsAnnotCopied {
 			[Register ("isAnnotCopied", "()Z", "")]
 			get
 			{
@@ -80,7 +80,7 @@ namespace pdftron.PDF.Tools.Utils
 		}
 
 		[Register ("clearClipboard", "()V", "")]
-		public static void ClearClipboard ()
+		public static unsafe void ClearClipboard ()
 		{
 			_members.StaticMethods.InvokeVoidMethod ("clearClipboard.()V", null);
 		}
@@ -307,7 +307,7 @@ namespace pdftron.PDF.Tools.Utils
 			object? sender;
 
 			public EventHandler<ClipboardTaskEventArgs>? Handler;
-			public IOnClipboardTaskListenerImplementor (object? sender)
+			public unsafe IOnClipboardTaskListenerImplementor (object? sender)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)

@@ -126,6 +126,23 @@ namespace pdftron.PDF.Tools.Utils
 			get { return _members.ManagedPeerType; }
 		}
 
+		static Delegate? cb_doInBackground_DoInBackground_arrayLjava_lang_Object__Ljava_lang_Object_;
+#pragma warning disable 0169
+		static Delegate GetDoInBackground_arrayLjava_lang_Object_Handler ()
+		{
+			if (cb_doInBackground_DoInBackground_arrayLjava_lang_Object__Ljava_lang_Object_ == null)
+				cb_doInBackground_DoInBackground_arrayLjava_lang_Object__Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_DoInBackground_arrayLjava_lang_Object_);
+			return cb_doInBackground_DoInBackground_arrayLjava_lang_Object__Ljava_lang_Object_;
+		}
+
+		static IntPtr n_DoInBackground_arrayLjava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native__params)
+		{
+			global::pdftron.PDF.Tools.Utils.CustomAsyncTaskInvoker __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.Utils.CustomAsyncTaskInvoker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var @params = (global::Java.Lang.Object[]?) JNIEnv.GetArray (native__params, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Object));
+			return JNIEnv.ToLocalJniHandle (__this.DoInBackground (@params));
+		}
+#pragma warning restore 0169
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.utils']/class[@name='CustomAsyncTask']/method[@name='doInBackground' and count(parameter)=1 and parameter[1][@type='Params...']]"
 		[Register ("doInBackground", "([Ljava/lang/Object;)Ljava/lang/Object;", "GetDoInBackground_arrayLjava_lang_Object_Handler")]
 		protected override unsafe global::Java.Lang.Object? DoInBackground (params global::Java.Lang.Object?[]? @params)

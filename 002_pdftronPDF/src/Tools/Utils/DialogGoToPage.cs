@@ -214,7 +214,7 @@ namespace pdftron.PDF.Tools.Utils {
 			object sender;
 
 			[MethodImpl (MethodImplOptions.AggressiveInlining)]
-			public IDialogGoToPageListenerImplementor (object sender) :
+			public unsafe IDialogGoToPageListenerImplementor (object sender) :
 				base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)

@@ -317,7 +317,7 @@ namespace pdftron.PDF.Tools.Utils
         /// All the *Key properties below ask Java for the key string on every read. They return a
         /// new managed string each time, so compare them by value, not by reference.
         /// </summary>
-        public static global::System.String AreaKey {
+        public static unsafe global::System.String AreaKey {
             [global::Android.Runtime.Register("getAreaKey", "()Ljava/lang/String;", "")]
             get
             {
@@ -329,7 +329,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::System.String AxisKey {
+        public static unsafe global::System.String AxisKey {
             [global::Android.Runtime.Register("getAxisKey", "()Ljava/lang/String;", "")]
             get
             {
@@ -345,7 +345,7 @@ namespace pdftron.PDF.Tools.Utils
         /// This is a nested map from a source unit to a target unit to a factor. Values are boxed
         /// Java doubles, so a missing pair reads as an absent key, not as zero.
         /// </summary>
-        public static global::System.Collections.Generic.IDictionary<global::System.String, global::System.Collections.Generic.IDictionary<global::System.String, global::Java.Lang.Double>> ConversionDictionary {
+        public static unsafe global::System.Collections.Generic.IDictionary<global::System.String, global::System.Collections.Generic.IDictionary<global::System.String, global::Java.Lang.Double>> ConversionDictionary {
             [global::Android.Runtime.Register("getConversionDictionary", "()Ljava/util/Map;", "")]
             get
             {
@@ -359,7 +359,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::System.String DecimalSymbolKey {
+        public static unsafe global::System.String DecimalSymbolKey {
             [global::Android.Runtime.Register("getDecimalSymbolKey", "()Ljava/lang/String;", "")]
             get
             {
@@ -376,7 +376,7 @@ namespace pdftron.PDF.Tools.Utils
         /// returned object rather than reading the property repeatedly when the same instance is
         /// needed.
         /// </summary>
-        public static global::pdftron.PDF.Model.MeasureInfo DefaultArea {
+        public static unsafe global::pdftron.PDF.Model.MeasureInfo DefaultArea {
             [global::Android.Runtime.Register("getDefaultArea", "()Lcom/pdftron/pdf/model/MeasureInfo;", "")]
             get
             {
@@ -388,7 +388,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::pdftron.PDF.Model.MeasureInfo DefaultAxisInfo {
+        public static unsafe global::pdftron.PDF.Model.MeasureInfo DefaultAxisInfo {
             [global::Android.Runtime.Register("getDefaultAxisInfo", "()Lcom/pdftron/pdf/model/MeasureInfo;", "")]
             get
             {
@@ -400,7 +400,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::pdftron.PDF.Model.MeasureInfo DefaultDistance {
+        public static unsafe global::pdftron.PDF.Model.MeasureInfo DefaultDistance {
             [global::Android.Runtime.Register("getDefaultDistance", "()Lcom/pdftron/pdf/model/MeasureInfo;", "")]
             get
             {
@@ -416,7 +416,7 @@ namespace pdftron.PDF.Tools.Utils
         /// This property returns a string, while GetDefaultMeasureInfo(int) returns a MeasureInfo.
         /// They share a Java base name but differ in both arity and return type.
         /// </summary>
-        public static global::System.String DefaultMeasureInfo {
+        public static unsafe global::System.String DefaultMeasureInfo {
             [global::Android.Runtime.Register("getDefaultMeasureInfo", "()Ljava/lang/String;", "")]
             get
             {
@@ -428,7 +428,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::System.String DisplayKey {
+        public static unsafe global::System.String DisplayKey {
             [global::Android.Runtime.Register("getDisplayKey", "()Ljava/lang/String;", "")]
             get
             {
@@ -440,7 +440,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::System.String DistanceKey {
+        public static unsafe global::System.String DistanceKey {
             [global::Android.Runtime.Register("getDistanceKey", "()Ljava/lang/String;", "")]
             get
             {
@@ -452,7 +452,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::System.String FactorKey {
+        public static unsafe global::System.String FactorKey {
             [global::Android.Runtime.Register("getFactorKey", "()Ljava/lang/String;", "")]
             get
             {
@@ -468,7 +468,7 @@ namespace pdftron.PDF.Tools.Utils
         /// This maps fraction labels such as "1/8" to their denominators, such as 8, in the same
         /// pairs as the PrecisionFraction* constants above.
         /// </summary>
-        public static global::System.Collections.Generic.IDictionary<global::System.String, global::Java.Lang.Integer> FractionPrecisions {
+        public static unsafe global::System.Collections.Generic.IDictionary<global::System.String, global::Java.Lang.Integer> FractionPrecisions {
             [global::Android.Runtime.Register("getFractionPrecisions", "()Ljava/util/HashMap;", "")]
             get
             {
@@ -482,7 +482,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::System.String PrecisionKey {
+        public static unsafe global::System.String PrecisionKey {
             [global::Android.Runtime.Register("getPrecisionKey", "()Ljava/lang/String;", "")]
             get
             {
@@ -494,7 +494,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::System.Collections.Generic.IDictionary<global::System.String, global::Java.Lang.Integer> Precisions {
+        public static unsafe global::System.Collections.Generic.IDictionary<global::System.String, global::Java.Lang.Integer> Precisions {
             [global::Android.Runtime.Register("getPrecisions", "()Ljava/util/HashMap;", "")]
             get
             {
@@ -506,7 +506,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::System.String ScaleKey {
+        public static unsafe global::System.String ScaleKey {
             [global::Android.Runtime.Register("getScaleKey", "()Ljava/lang/String;", "")]
             get
             {
@@ -518,7 +518,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::System.String ThousandSymbolKey {
+        public static unsafe global::System.String ThousandSymbolKey {
             [global::Android.Runtime.Register("getThousandSymbolKey", "()Ljava/lang/String;", "")]
             get
             {
@@ -530,7 +530,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::System.String TypeKey {
+        public static unsafe global::System.String TypeKey {
             [global::Android.Runtime.Register("getTypeKey", "()Ljava/lang/String;", "")]
             get
             {
@@ -545,7 +545,7 @@ namespace pdftron.PDF.Tools.Utils
         /// <summary>
         /// These are per-unit factors, which GetUnitConversion(string) reads one unit at a time.
         /// </summary>
-        public static global::System.Collections.Generic.IDictionary<global::System.String, global::Java.Lang.Double> UnitConversion {
+        public static unsafe global::System.Collections.Generic.IDictionary<global::System.String, global::Java.Lang.Double> UnitConversion {
             [global::Android.Runtime.Register("getUnitConversion", "()Ljava/util/Map;", "")]
             get
             {
@@ -557,7 +557,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::System.String UnitKey {
+        public static unsafe global::System.String UnitKey {
             [global::Android.Runtime.Register("getUnitKey", "()Ljava/lang/String;", "")]
             get
             {
@@ -569,7 +569,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::System.String UnitPositionKey {
+        public static unsafe global::System.String UnitPositionKey {
             [global::Android.Runtime.Register("getUnitPositionKey", "()Ljava/lang/String;", "")]
             get
             {
@@ -581,7 +581,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::System.String UnitPrefixKey {
+        public static unsafe global::System.String UnitPrefixKey {
             [global::Android.Runtime.Register("getUnitPrefixKey", "()Ljava/lang/String;", "")]
             get
             {
@@ -593,7 +593,7 @@ namespace pdftron.PDF.Tools.Utils
                 }
             }
         }
-        public static global::System.String UnitSuffixKey {
+        public static unsafe global::System.String UnitSuffixKey {
             [global::Android.Runtime.Register("getUnitSuffixKey", "()Ljava/lang/String;", "")]
             get
             {

@@ -45,7 +45,7 @@ namespace pdftron.PDF.Tools.Utils {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public SoundManager () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SoundManager () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means this object was already bound to a Java instance, as when
 			// Java created it, so a second Java object must not be made.
