@@ -10,6 +10,11 @@ namespace Java.Interop
 			Handle = handle;
 		}
 
+		public JniObjectReference (IntPtr handle, JniObjectReferenceType type)
+			: this (handle)
+		{
+		}
+
 		public IntPtr Handle { get; }
 
 		public bool IsValid => Handle != IntPtr.Zero;

@@ -41,7 +41,7 @@ namespace Com.Torrezo.Cropper.Util
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.torrezo.cropper.util']/class[@name='PaintUtil']/constructor[@name='PaintUtil' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public PaintUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe PaintUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a subclass or activation path already bound a Java peer, so
 			// creating a second Java object here must be skipped.
