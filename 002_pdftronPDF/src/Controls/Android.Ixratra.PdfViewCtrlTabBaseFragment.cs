@@ -3,7 +3,7 @@ using Java.Interop;
 using System;
 
 namespace pdftron.PDF.Controls {
-	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
+	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::pdftron.PDF.Controls.NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
 		[global::Android.Runtime.RegisterAttribute ("showPageIndicator", "(ZZ)V", "GetShowPageIndicator_ZZHandler")]
 		public unsafe virtual void ShowPageIndicator (bool show, bool animate)
 		{
@@ -131,6 +131,9 @@ namespace pdftron.PDF.Controls {
 		}
 #pragma warning restore 0169
 
+		[global::Android.Runtime.Register ("sliderRefreshPageCount", "()V", "GetSliderRefreshPageCountHandler")]
+		protected abstract void SliderRefreshPageCount ();
+
 		/// <summary>
 		/// The overloads without a parameter and with tryLock each have their own cached delegate
 		/// and native entry, keyed by JNI signature, so neither overload hides the other.
@@ -154,6 +157,9 @@ namespace pdftron.PDF.Controls {
 		}
 #pragma warning restore 0169
 
+		[global::Android.Runtime.Register ("sliderRefreshPageCount", "(Z)V", "GetSliderRefreshPageCount_ZHandler")]
+		protected abstract void SliderRefreshPageCount (bool tryLock);
+
 		static Delegate? cb_sliderSetReversed_SliderSetReversed_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSliderSetReversed_ZHandler ()
@@ -168,6 +174,9 @@ namespace pdftron.PDF.Controls {
 			global::Java.Lang.Object.GetObject<pdftron.PDF.Controls.PdfViewCtrlTabBaseFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.SliderSetReversed (reversed);
 		}
 #pragma warning restore 0169
+
+		[global::Android.Runtime.Register ("sliderSetReversed", "(Z)V", "GetSliderSetReversed_ZHandler")]
+		protected abstract void SliderSetReversed (bool reversed);
 
 		static Delegate? cb_sliderSetVisibility_SliderSetVisibility_I_V;
 #pragma warning disable 0169
@@ -187,6 +196,9 @@ namespace pdftron.PDF.Controls {
 		}
 #pragma warning restore 0169
 
+		[global::Android.Runtime.Register ("sliderSetVisibility", "(I)V", "GetSliderSetVisibility_IHandler")]
+		protected abstract void SliderSetVisibility (int visibility);
+
 		static Delegate? cb_sliderUpdateProgress_SliderUpdateProgress_I_V;
 #pragma warning disable 0169
 		static Delegate GetSliderUpdateProgress_IHandler ()
@@ -204,6 +216,9 @@ namespace pdftron.PDF.Controls {
 			global::Java.Lang.Object.GetObject<pdftron.PDF.Controls.PdfViewCtrlTabBaseFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.SliderUpdateProgress (curPage);
 		}
 #pragma warning restore 0169
+
+		[global::Android.Runtime.Register ("sliderUpdateProgress", "(I)V", "GetSliderUpdateProgress_IHandler")]
+		protected abstract void SliderUpdateProgress (int curPage);
 
 		static Delegate? cb_stopAutoSavingTimer_StopAutoSavingTimer_V;
 #pragma warning disable 0169

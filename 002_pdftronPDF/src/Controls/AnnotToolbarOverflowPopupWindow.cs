@@ -8,7 +8,6 @@ using Android.Util;
 using Android.Widget;
 using Java.Interop;
 
-using pdftron.Common;
 using pdftron.PDF.Tools;
 
 namespace pdftron.PDF.Controls

@@ -121,8 +121,8 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
-		static global::Delegate cb_isJustSubmittedQuery_IsJustSubmittedQuery_Z;
-		static global::Delegate GetIsJustSubmittedQueryHandler ()
+		static global::System.Delegate cb_isJustSubmittedQuery_IsJustSubmittedQuery_Z;
+		static global::System.Delegate GetIsJustSubmittedQueryHandler ()
 		{
 			// The delegate is made on first lookup and held in a static field. The native method
 			// registration points at it for the lifetime of the process, so it must never be
@@ -144,8 +144,8 @@ namespace pdftron.PDF.Controls {
 			return __this.JustSubmittedQuery;
 		}
 
-		static global::Delegate cb_setJustSubmittedQuery_SetJustSubmittedQuery_Z_V;
-		static global::Delegate GetSetJustSubmittedQuery_ZHandler ()
+		static global::System.Delegate cb_setJustSubmittedQuery_SetJustSubmittedQuery_Z_V;
+		static global::System.Delegate GetSetJustSubmittedQuery_ZHandler ()
 		{
 			if (cb_setJustSubmittedQuery_SetJustSubmittedQuery_Z_V == null)
 				cb_setJustSubmittedQuery_SetJustSubmittedQuery_Z_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetJustSubmittedQuery_Z);
@@ -315,8 +315,8 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
-		static global::Delegate cb_getSearchView_GetSearchView_Landroidx_appcompat_widget_SearchView_;
-		static global::Delegate GetGetSearchViewHandler ()
+		static global::System.Delegate cb_getSearchView_GetSearchView_Landroidx_appcompat_widget_SearchView_;
+		static global::System.Delegate GetGetSearchViewHandler ()
 		{
 			if (cb_getSearchView_GetSearchView_Landroidx_appcompat_widget_SearchView_ == null)
 				cb_getSearchView_GetSearchView_Landroidx_appcompat_widget_SearchView_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetSearchView);
@@ -363,8 +363,8 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
-		static global::Delegate cb_exitSearchMode_ExitSearchMode_V;
-		static global::Delegate GetExitSearchModeHandler ()
+		static global::System.Delegate cb_exitSearchMode_ExitSearchMode_V;
+		static global::System.Delegate GetExitSearchModeHandler ()
 		{
 			if (cb_exitSearchMode_ExitSearchMode_V == null)
 				cb_exitSearchMode_ExitSearchMode_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ExitSearchMode);
@@ -389,8 +389,8 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static global::Delegate cb_pause_Pause_V;
-		static global::Delegate GetPauseHandler ()
+		static global::System.Delegate cb_pause_Pause_V;
+		static global::System.Delegate GetPauseHandler ()
 		{
 			if (cb_pause_Pause_V == null)
 				cb_pause_Pause_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Pause);
@@ -412,8 +412,8 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static global::Delegate cb_setSearchProgressBarVisible_SetSearchProgressBarVisible_Z_V;
-		static global::Delegate GetSetSearchProgressBarVisible_ZHandler ()
+		static global::System.Delegate cb_setSearchProgressBarVisible_SetSearchProgressBarVisible_Z_V;
+		static global::System.Delegate GetSetSearchProgressBarVisible_ZHandler ()
 		{
 			if (cb_setSearchProgressBarVisible_SetSearchProgressBarVisible_Z_V == null)
 				cb_setSearchProgressBarVisible_SetSearchProgressBarVisible_Z_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetSearchProgressBarVisible_Z);
@@ -438,8 +438,8 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
-		static global::Delegate cb_setSearchToolbarListener_SetSearchToolbarListener_Lcom_pdftron_pdf_controls_SearchToolbar_SearchToolbarListener__V;
-		static global::Delegate GetSetSearchToolbarListener_Lcom_pdftron_pdf_controls_SearchToolbar_SearchToolbarListener_Handler ()
+		static global::System.Delegate cb_setSearchToolbarListener_SetSearchToolbarListener_Lcom_pdftron_pdf_controls_SearchToolbar_SearchToolbarListener__V;
+		static global::System.Delegate GetSetSearchToolbarListener_Lcom_pdftron_pdf_controls_SearchToolbar_SearchToolbarListener_Handler ()
 		{
 			if (cb_setSearchToolbarListener_SetSearchToolbarListener_Lcom_pdftron_pdf_controls_SearchToolbar_SearchToolbarListener__V == null)
 				cb_setSearchToolbarListener_SetSearchToolbarListener_Lcom_pdftron_pdf_controls_SearchToolbar_SearchToolbarListener__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetSearchToolbarListener_Lcom_pdftron_pdf_controls_SearchToolbar_SearchToolbarListener_);
@@ -591,8 +591,8 @@ namespace pdftron.PDF.Controls {
 			return new global::pdftron.PDF.Controls.NativeSearchToolbar.ISearchToolbarListenerImplementor (this);
 		}
 
-		static global::Delegate cb_startSearchMode_StartSearchMode_V;
-		static global::Delegate GetStartSearchModeHandler ()
+		static global::System.Delegate cb_startSearchMode_StartSearchMode_V;
+		static global::System.Delegate GetStartSearchModeHandler ()
 		{
 			if (cb_startSearchMode_StartSearchMode_V == null)
 				cb_startSearchMode_StartSearchMode_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_StartSearchMode);
@@ -614,8 +614,8 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static global::Delegate cb_startShowSearchProgressTimer_StartShowSearchProgressTimer_V;
-		static global::Delegate GetStartShowSearchProgressTimerHandler ()
+		static global::System.Delegate cb_startShowSearchProgressTimer_StartShowSearchProgressTimer_V;
+		static global::System.Delegate GetStartShowSearchProgressTimerHandler ()
 		{
 			if (cb_startShowSearchProgressTimer_StartShowSearchProgressTimer_V == null)
 				cb_startShowSearchProgressTimer_StartShowSearchProgressTimer_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_StartShowSearchProgressTimer);
@@ -637,8 +637,8 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static global::Delegate cb_stopShowSearchProgressTimer_StopShowSearchProgressTimer_V;
-		static global::Delegate GetStopShowSearchProgressTimerHandler ()
+		static global::System.Delegate cb_stopShowSearchProgressTimer_StopShowSearchProgressTimer_V;
+		static global::System.Delegate GetStopShowSearchProgressTimerHandler ()
 		{
 			if (cb_stopShowSearchProgressTimer_StopShowSearchProgressTimer_V == null)
 				cb_stopShowSearchProgressTimer_StopShowSearchProgressTimer_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_StopShowSearchProgressTimer);

@@ -60,6 +60,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_handleSaveOptimizedCopy_HandleSaveOptimizedCopy_Lcom_pdftron_pdf_model_OptimizeParams__V;
         /// <summary>
         /// Supplies the callback for the single-argument overload registered at
         /// HandleSaveOptimizedCopy(OptimizeParams). The delegate is built once and cached in the
@@ -106,6 +107,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_handleSavePasswordCopy_HandleSavePasswordCopy_V;
         /// <summary>
         /// Connector for the parameterless overload. The delegate is cached after its first
         /// creation.
@@ -135,6 +137,7 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod("handleSavePasswordCopy.()V", this, null);
         }
 
+        static Delegate cb_handleSavePasswordCopy_HandleSavePasswordCopy_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_SaveFolderWrapper_Ljava_lang_Object__V;
         /// <summary>
         /// Connector for the two-argument password-copy overload. Its marshal shape has four
         /// pointers: env, this, and two object handles.
@@ -181,6 +184,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_handleSavePrompt_HandleSavePrompt_Ljava_io_File_Lcom_pdftron_pdf_model_ExternalFileInfo_Ljava_lang_String_ILjava_lang_Object__V;
         /// <summary>
         /// The marshal type PPLLLIL reflects the parameter order: env, this, three objects, an int,
         /// then an object. It must change whenever the Java signature changes.
@@ -235,6 +239,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_handleSpecialFile_HandleSpecialFile_Z;
         /// <summary>
         /// Connector for the parameterless boolean overload. The Z suffix marks the boolean return
         /// in the marshal type.
@@ -262,6 +267,7 @@ namespace pdftron.PDF.Controls
             return _members.InstanceMethods.InvokeVirtualBooleanMethod("handleSpecialFile.()Z", this, null);
         }
 
+        static Delegate cb_handleSpecialFile_HandleSpecialFile_Z_Z;
         private static Delegate GetHandleSpecialFile_ZHandler()
         {
             if (cb_handleSpecialFile_HandleSpecialFile_Z_Z == null)
@@ -286,6 +292,7 @@ namespace pdftron.PDF.Controls
             return _members.InstanceMethods.InvokeVirtualBooleanMethod("handleSpecialFile.(Z)Z", this, args);
         }
 
+        static Delegate cb_handleSpecialFilePositive_HandleSpecialFilePositive_V;
         /// <summary>
         /// Connector for handleSpecialFilePositive. The delegate is cached after its first
         /// creation.
@@ -311,6 +318,7 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod("handleSpecialFilePositive.()V", this, null);
         }
 
+        static Delegate cb_handleViewFileAttachments_HandleViewFileAttachments_V;
         /// <summary>
         /// Connector for handleViewFileAttachments. The delegate is cached after its first
         /// creation.
@@ -333,6 +341,7 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod("handleViewFileAttachments.()V", this, null);
         }
 
+        static Delegate cb_handleViewSelectedFileAttachment_HandleViewSelectedFileAttachment_Ljava_io_File_Lcom_pdftron_pdf_model_ExternalFileInfo__V;
         /// <summary>
         /// Connector for the two-argument attachment overload. Its marshal shape is PPLL.
         /// </summary>
@@ -372,6 +381,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_handleViewSelectedFileAttachment_HandleViewSelectedFileAttachment_Ljava_io_File_Lcom_pdftron_pdf_model_ExternalFileInfo_Landroid_net_Uri__V;
         /// <summary>
         /// Connector for the three-argument overload that adds a destination Uri. Its marshal shape
         /// is PPLLL.
@@ -417,6 +427,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_hasUserCropBoxDisposable_HasUserCropBoxDisposable_Lio_reactivex_Single_;
         /// <summary>
         /// Connector for the method that returns an RxJava Single. The L in the marshal type marks
         /// an object return.
@@ -447,6 +458,7 @@ namespace pdftron.PDF.Controls
             return Java.Lang.Object.GetObject<ReactiveX.Single>(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate cb_hideBackAndForwardButtons_HideBackAndForwardButtons_V;
         /// <summary>
         /// Connector for hideBackAndForwardButtons. The delegate is cached after its first
         /// creation.
@@ -469,6 +481,7 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod("hideBackAndForwardButtons.()V", this, null);
         }
 
+        static Delegate cb_hidePageNumberIndicator_HidePageNumberIndicator_V;
         /// <summary>
         /// Connector for hidePageNumberIndicator. The delegate is cached after its first creation.
         /// </summary>
@@ -490,6 +503,7 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod("hidePageNumberIndicator.()V", this, null);
         }
 
+        static Delegate cb_highlightFullTextSearchResult_HighlightFullTextSearchResult_Lcom_pdftron_pdf_TextSearchResult__V;
         /// <summary>
         /// Connector for highlightFullTextSearchResult, which takes one TextSearchResult argument.
         /// The delegate is cached after its first creation.

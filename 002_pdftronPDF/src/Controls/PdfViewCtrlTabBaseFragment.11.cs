@@ -68,6 +68,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_highlightSearchResults_HighlightSearchResults_V;
         static Delegate GetHighlightSearchResultsHandler()
         {
             // The delegate is built on first request and kept in a static field. Later
@@ -98,6 +99,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_imageSignatureSelected_ImageSignatureSelected_Landroid_graphics_PointF_ILjava_lang_Long__V;
         static Delegate GetImageSignatureSelected_Landroid_graphics_PointF_ILjava_lang_Long_Handler()
         {
             // The marshal delegate's shape must match the callback below exactly: environment,
@@ -163,6 +165,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_imageStamperSelected_ImageStamperSelected_Landroid_graphics_PointF__V;
         static Delegate GetImageStamperSelected_Landroid_graphics_PointF_Handler()
         {
             if (cb_imageStamperSelected_ImageStamperSelected_Landroid_graphics_PointF__V is null)
@@ -205,6 +208,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_initLayout_InitLayout_V;
         static Delegate GetInitLayoutHandler()
         {
             if (cb_initLayout_InitLayout_V is null)
@@ -237,6 +241,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_jumpPageBack_JumpPageBack_V;
         static Delegate GetJumpPageBackHandler()
         {
             if (cb_jumpPageBack_JumpPageBack_V is null)
@@ -265,6 +270,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_jumpPageForward_JumpPageForward_V;
         static Delegate GetJumpPageForwardHandler()
         {
             if (cb_jumpPageForward_JumpPageForward_V is null)
@@ -293,6 +299,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_loadOverlayView_LoadOverlayView_V;
         static Delegate GetLoadOverlayViewHandler()
         {
             if (cb_loadOverlayView_LoadOverlayView_V is null)
@@ -321,6 +328,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_loadPDFViewCtrlView_LoadPDFViewCtrlView_V;
         static Delegate GetLoadPDFViewCtrlViewHandler()
         {
             if (cb_loadPDFViewCtrlView_LoadPDFViewCtrlView_V is null)
@@ -349,6 +357,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_loadPasswordView_LoadPasswordView_V;
         static Delegate GetLoadPasswordViewHandler()
         {
             if (cb_loadPasswordView_LoadPasswordView_V is null)
@@ -377,6 +386,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_loadProgressView_LoadProgressView_V;
         static Delegate GetLoadProgressViewHandler()
         {
             if (cb_loadProgressView_LoadProgressView_V is null)
@@ -405,6 +415,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_loadReflowView_LoadReflowView_V;
         static Delegate GetLoadReflowViewHandler()
         {
             if (cb_loadReflowView_LoadReflowView_V is null)
@@ -433,6 +444,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_loadStubOverlay_LoadStubOverlay_Landroid_view_View_;
         static Delegate GetLoadStubOverlayHandler()
         {
             if (cb_loadStubOverlay_LoadStubOverlay_Landroid_view_View_ is null)
@@ -470,6 +482,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_loadStubPDFViewCtrl_LoadStubPDFViewCtrl_Landroid_view_View_;
         static Delegate GetLoadStubPDFViewCtrlHandler()
         {
             if (cb_loadStubPDFViewCtrl_LoadStubPDFViewCtrl_Landroid_view_View_ is null)
@@ -499,6 +512,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_loadStubPassword_LoadStubPassword_Landroid_view_View__Landroid_view_View_;
         static Delegate GetLoadStubPassword_Landroid_view_View_Handler()
         {
             if (cb_loadStubPassword_LoadStubPassword_Landroid_view_View__Landroid_view_View_ is null)
@@ -546,6 +560,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_loadStubProgress_LoadStubProgress_Landroid_view_View_;
         static Delegate GetLoadStubProgressHandler()
         {
             if (cb_loadStubProgress_LoadStubProgress_Landroid_view_View_ is null)
@@ -575,6 +590,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_loadStubReflow_LoadStubReflow_Landroid_view_View_;
         static Delegate GetLoadStubReflowHandler()
         {
             if (cb_loadStubReflow_LoadStubReflow_Landroid_view_View_ is null)
@@ -604,6 +620,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_localFileWriteAccessCheck_LocalFileWriteAccessCheck_V;
         static Delegate GetLocalFileWriteAccessCheckHandler()
         {
             if (cb_localFileWriteAccessCheck_LocalFileWriteAccessCheck_V is null)
@@ -634,6 +651,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_newFileSelectedFromTool_NewFileSelectedFromTool_Ljava_lang_String_I_Z;
         static Delegate GetNewFileSelectedFromTool_Ljava_lang_String_IHandler()
         {
             if (cb_newFileSelectedFromTool_NewFileSelectedFromTool_Ljava_lang_String_I_Z is null)
@@ -688,6 +706,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_onActionGoBack_OnActionGoBack_V;
         static Delegate GetOnActionGoBackHandler()
         {
             if (cb_onActionGoBack_OnActionGoBack_V is null)
@@ -716,6 +735,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_onAddNewPage_OnAddNewPage_Lcom_pdftron_pdf_Page__V;
         static Delegate GetOnAddNewPage_Lcom_pdftron_pdf_Page_Handler()
         {
             if (cb_onAddNewPage_OnAddNewPage_Lcom_pdftron_pdf_Page__V is null)
@@ -761,6 +781,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_onAddNewPages_OnAddNewPages_arrayLcom_pdftron_pdf_Page__V;
         static Delegate GetOnAddNewPages_arrayLcom_pdftron_pdf_Page_Handler()
         {
             // The same lazy caching applies. The marshal shape takes one object argument, the page

@@ -4,7 +4,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace pdftron.PDF.Controls {
-	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener, global::NativeReflowControl.IOnReflowTapListener {
+	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener, global::pdftron.PDF.Controls.NativeReflowControl.IOnReflowTapListener {
 
 		/// <summary>
 		/// Called from Java with the pages array. The overridden OnAddNewPages may change the
@@ -60,6 +60,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_onAddProgressIndicator_OnAddProgressIndicator_V;
 		/// <summary>
 		/// The delegate is created on first request and kept in a static field. Java holds only a
 		/// native pointer to it, so the field is what stops the garbage collector from reclaiming
@@ -97,6 +98,7 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onAddProgressIndicator.()V", this, null);
 		}
 
+		static Delegate cb_onAllAnnotationsRemoved_OnAllAnnotationsRemoved_V;
 		static Delegate GetOnAllAnnotationsRemovedHandler ()
 		{
 			if (cb_onAllAnnotationsRemoved_OnAllAnnotationsRemoved_V is null)
@@ -116,6 +118,7 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onAllAnnotationsRemoved.()V", this, null);
 		}
 
+		static Delegate cb_onAnnotationAction_OnAnnotationAction_V;
 		static Delegate GetOnAnnotationActionHandler ()
 		{
 			if (cb_onAnnotationAction_OnAnnotationAction_V is null)
@@ -135,6 +138,7 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onAnnotationAction.()V", this, null);
 		}
 
+		static Delegate cb_onAnnotationSelected_OnAnnotationSelected_Lcom_pdftron_pdf_Annot_I_V;
 		static Delegate GetOnAnnotationSelected_Lcom_pdftron_pdf_Annot_IHandler ()
 		{
 			if (cb_onAnnotationSelected_OnAnnotationSelected_Lcom_pdftron_pdf_Annot_I_V is null)
@@ -174,6 +178,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_onAnnotationUnselected_OnAnnotationUnselected_V;
 		static Delegate GetOnAnnotationUnselectedHandler ()
 		{
 			if (cb_onAnnotationUnselected_OnAnnotationUnselected_V is null)
@@ -193,6 +198,7 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onAnnotationUnselected.()V", this, null);
 		}
 
+		static Delegate cb_onAnnotationsAdded_OnAnnotationsAdded_Ljava_util_Map__V;
 		static Delegate GetOnAnnotationsAdded_Ljava_util_Map_Handler ()
 		{
 			if (cb_onAnnotationsAdded_OnAnnotationsAdded_Ljava_util_Map__V is null)
@@ -228,6 +234,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_onAnnotationsModified_OnAnnotationsModified_Ljava_util_Map_Landroid_os_Bundle__V;
 		static Delegate GetOnAnnotationsModified_Ljava_util_Map_Landroid_os_Bundle_Handler ()
 		{
 			if (cb_onAnnotationsModified_OnAnnotationsModified_Ljava_util_Map_Landroid_os_Bundle__V is null)
@@ -268,6 +275,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_onAnnotationsPreModify_OnAnnotationsPreModify_Ljava_util_Map__V;
 		static Delegate GetOnAnnotationsPreModify_Ljava_util_Map_Handler ()
 		{
 			if (cb_onAnnotationsPreModify_OnAnnotationsPreModify_Ljava_util_Map__V is null)
@@ -299,6 +307,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_onAnnotationsPreRemove_OnAnnotationsPreRemove_Ljava_util_Map__V;
 		static Delegate GetOnAnnotationsPreRemove_Ljava_util_Map_Handler ()
 		{
 			if (cb_onAnnotationsPreRemove_OnAnnotationsPreRemove_Ljava_util_Map__V is null)
@@ -329,6 +338,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_onAnnotationsRemoved_OnAnnotationsRemoved_Ljava_util_Map__V;
 		static Delegate GetOnAnnotationsRemoved_Ljava_util_Map_Handler ()
 		{
 			if (cb_onAnnotationsRemoved_OnAnnotationsRemoved_Ljava_util_Map__V is null)
@@ -358,6 +368,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_onAnnotationsRemovedOnPage_OnAnnotationsRemovedOnPage_I_V;
 		static Delegate GetOnAnnotationsRemovedOnPage_IHandler ()
 		{
 			if (cb_onAnnotationsRemovedOnPage_OnAnnotationsRemovedOnPage_I_V is null)
@@ -384,6 +395,7 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onAnnotationsRemovedOnPage.(I)V", this, __args);
 		}
 
+		static Delegate cb_onBookmarkModified_OnBookmarkModified_Ljava_util_List__V;
 		static Delegate GetOnBookmarkModified_Ljava_util_List_Handler ()
 		{
 			if (cb_onBookmarkModified_OnBookmarkModified_Ljava_util_List__V is null)
@@ -416,6 +428,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_onChangePointerIcon_OnChangePointerIcon_Landroid_view_PointerIcon__V;
 		static Delegate GetOnChangePointerIcon_Landroid_view_PointerIcon_Handler ()
 		{
 			if (cb_onChangePointerIcon_OnChangePointerIcon_Landroid_view_PointerIcon__V is null)
@@ -445,6 +458,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_onConversionDocumentSavedAndPreIdentityChange_OnConversionDocumentSavedAndPreIdentityChange_V;
 		static Delegate GetOnConversionDocumentSavedAndPreIdentityChangeHandler ()
 		{
 			if (cb_onConversionDocumentSavedAndPreIdentityChange_OnConversionDocumentSavedAndPreIdentityChange_V is null)
@@ -468,6 +482,7 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onConversionDocumentSavedAndPreIdentityChange.()V", this, null);
 		}
 
+		static Delegate cb_onConversionEvent_OnConversionEvent_Lcom_pdftron_pdf_PDFViewCtrl_ConversionState_I_V;
 		static Delegate GetOnConversionEvent_Lcom_pdftron_pdf_PDFViewCtrl_ConversionState_IHandler ()
 		{
 			if (cb_onConversionEvent_OnConversionEvent_Lcom_pdftron_pdf_PDFViewCtrl_ConversionState_I_V is null)

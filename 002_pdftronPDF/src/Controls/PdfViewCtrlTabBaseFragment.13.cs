@@ -1,5 +1,5 @@
 namespace pdftron.PDF.Controls {
-	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::NativeReflowControl.IOnReflowTapListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
+	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::pdftron.PDF.Controls.NativeReflowControl.IOnReflowTapListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
 		[global::Android.Runtime.Register ("onConversionEvent", "(Lcom/pdftron/pdf/PDFViewCtrl$ConversionState;I)V", "GetOnConversionEvent_Lcom_pdftron_pdf_PDFViewCtrl_ConversionState_IHandler")]
 		public virtual unsafe void OnConversionEvent (global::ixratra.PDF.PDFViewCtrl.ConversionState? state, int totalPagesConverted)
 		{
@@ -27,6 +27,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate cb_onDeleteCurrentPage_OnDeleteCurrentPage_V;
 		static global::System.Delegate GetOnDeleteCurrentPageHandler ()
 		{
 			// The delegate is created once and kept in a static field, so the collector never
@@ -57,6 +58,7 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 #pragma warning disable 0169
+		static Delegate cb_onDocPagesModified_OnDocPagesModified_V;
 		static global::System.Delegate GetOnDocPagesModifiedHandler ()
 		{
 			if (cb_onDocPagesModified_OnDocPagesModified_V is null)
@@ -78,6 +80,7 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 #pragma warning disable 0169
+		static Delegate cb_onDocumentLoaded_OnDocumentLoaded_V;
 		static global::System.Delegate GetOnDocumentLoadedHandler ()
 		{
 			if (cb_onDocumentLoaded_OnDocumentLoaded_V is null)
@@ -99,6 +102,7 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 #pragma warning disable 0169
+		static Delegate cb_onDoubleTap_OnDoubleTap_Landroid_view_MotionEvent__Z;
 		static global::System.Delegate GetOnDoubleTap_Landroid_view_MotionEvent_Handler ()
 		{
 			if (cb_onDoubleTap_OnDoubleTap_Landroid_view_MotionEvent__Z is null)
@@ -135,6 +139,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate cb_onDown_OnDown_Landroid_view_MotionEvent__Z;
 		static global::System.Delegate GetOnDown_Landroid_view_MotionEvent_Handler ()
 		{
 			if (cb_onDown_OnDown_Landroid_view_MotionEvent__Z is null)
@@ -167,6 +172,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate cb_onDownloadEvent_OnDownloadEvent_Lcom_pdftron_pdf_PDFViewCtrl_DownloadState_IIILjava_lang_String__V;
 		static global::System.Delegate GetOnDownloadEvent_Lcom_pdftron_pdf_PDFViewCtrl_DownloadState_IIILjava_lang_String_Handler ()
 		{
 			if (cb_onDownloadEvent_OnDownloadEvent_Lcom_pdftron_pdf_PDFViewCtrl_DownloadState_IIILjava_lang_String__V is null)
@@ -218,6 +224,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate cb_onEnterFullscreenMode_OnEnterFullscreenMode_Z;
 		static global::System.Delegate GetOnEnterFullscreenModeHandler ()
 		{
 			if (cb_onEnterFullscreenMode_OnEnterFullscreenMode_Z is null)
@@ -243,6 +250,7 @@ namespace pdftron.PDF.Controls {
 			return __rm;
 		}
 #pragma warning disable 0169
+		static Delegate cb_onExitFullscreenMode_OnExitFullscreenMode_Z;
 		static global::System.Delegate GetOnExitFullscreenModeHandler ()
 		{
 			if (cb_onExitFullscreenMode_OnExitFullscreenMode_Z is null)
@@ -266,6 +274,7 @@ namespace pdftron.PDF.Controls {
 			return __rm;
 		}
 #pragma warning disable 0169
+		static Delegate cb_onExportAnnotations_OnExportAnnotations_Lcom_pdftron_pdf_PDFDoc__V;
 		static global::System.Delegate GetOnExportAnnotations_Lcom_pdftron_pdf_PDFDoc_Handler ()
 		{
 			if (cb_onExportAnnotations_OnExportAnnotations_Lcom_pdftron_pdf_PDFDoc__V is null)
@@ -298,6 +307,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate cb_onFullSaveRequired_OnFullSaveRequired_V;
 		static global::System.Delegate GetOnFullSaveRequiredHandler ()
 		{
 			if (cb_onFullSaveRequired_OnFullSaveRequired_V is null)
@@ -319,6 +329,7 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 #pragma warning disable 0169
+		static Delegate cb_onGenericMotionEvent_OnGenericMotionEvent_Landroid_view_MotionEvent__V;
 		static global::System.Delegate GetOnGenericMotionEvent_Landroid_view_MotionEvent_Handler ()
 		{
 			if (cb_onGenericMotionEvent_OnGenericMotionEvent_Landroid_view_MotionEvent__V is null)
@@ -351,6 +362,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate cb_onHideToolbars_OnHideToolbars_Z;
 		static global::System.Delegate GetOnHideToolbarsHandler ()
 		{
 			if (cb_onHideToolbars_OnHideToolbars_Z is null)
@@ -365,7 +377,11 @@ namespace pdftron.PDF.Controls {
 			bool __ret = __this.OnHideToolbars ();
 			return __ret;
 		}
+
+		[global::Android.Runtime.Register ("onHideToolbars", "()Z", "GetOnHideToolbarsHandler")]
+		public abstract bool OnHideToolbars ();
 #pragma warning disable 0169
+		static Delegate cb_onImageStampSelected_OnImageStampSelected_Landroid_graphics_PointF_I_V;
 		static global::System.Delegate GetOnImageStampSelected_Landroid_graphics_PointF_IHandler ()
 		{
 			if (cb_onImageStampSelected_OnImageStampSelected_Landroid_graphics_PointF_I_V is null)
@@ -400,6 +416,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate cb_onInterceptAnnotationHandling_OnInterceptAnnotationHandling_Lcom_pdftron_pdf_Annot_Landroid_os_Bundle_Lcom_pdftron_pdf_tools_ToolManager_ToolMode__Z;
 		static global::System.Delegate GetOnInterceptAnnotationHandling_Lcom_pdftron_pdf_Annot_Landroid_os_Bundle_Lcom_pdftron_pdf_tools_ToolManager_ToolMode_Handler ()
 		{
 			if (cb_onInterceptAnnotationHandling_OnInterceptAnnotationHandling_Lcom_pdftron_pdf_Annot_Landroid_os_Bundle_Lcom_pdftron_pdf_tools_ToolManager_ToolMode__Z is null)
@@ -444,6 +461,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate cb_onInterceptDialog_OnInterceptDialog_Landroid_app_AlertDialog__Z;
 		static global::System.Delegate GetOnInterceptDialog_Landroid_app_AlertDialog_Handler ()
 		{
 			if (cb_onInterceptDialog_OnInterceptDialog_Landroid_app_AlertDialog__Z is null)
@@ -477,6 +495,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate cb_onKeyUp_OnKeyUp_ILandroid_view_KeyEvent__Z;
 		static global::System.Delegate GetOnKeyUp_ILandroid_view_KeyEvent_Handler ()
 		{
 			if (cb_onKeyUp_OnKeyUp_ILandroid_view_KeyEvent__Z is null)

@@ -3,8 +3,9 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace pdftron.PDF.Controls {
-	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
+	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::pdftron.PDF.Controls.NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
 #pragma warning disable 0169
+		static Delegate cb_onLongPress_OnLongPress_Landroid_view_MotionEvent__Z;
 		/// <summary>
 		/// Called by the runtime when it registers the Java method named in the Register attribute.
 		/// The string in that attribute has to match this method's name exactly, or registration
@@ -61,6 +62,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onMove_OnMove_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF_Z;
 		/// <summary>
 		/// The marshal delegate type spells out the JNI shape: two object references, two floats,
 		/// and a bool return. It must stay in step with the callback's parameters.
@@ -109,6 +111,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onPageChange_OnPageChange_IILcom_pdftron_pdf_PDFViewCtrl_PageChangeState__V;
 		static Delegate GetOnPageChange_IILcom_pdftron_pdf_PDFViewCtrl_PageChangeState_Handler ()
 		{
 			if (cb_onPageChange_OnPageChange_IILcom_pdftron_pdf_PDFViewCtrl_PageChangeState__V == null)
@@ -146,6 +149,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onPageLabelsChanged_OnPageLabelsChanged_V;
 		static Delegate GetOnPageLabelsChangedHandler ()
 		{
 			if (cb_onPageLabelsChanged_OnPageLabelsChanged_V == null)
@@ -177,6 +181,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onPageMoved_OnPageMoved_II_V;
 		static Delegate GetOnPageMoved_IIHandler ()
 		{
 			if (cb_onPageMoved_OnPageMoved_II_V == null)
@@ -209,6 +214,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onPagesAdded_OnPagesAdded_Ljava_util_List__V;
 		static Delegate GetOnPagesAdded_Ljava_util_List_Handler ()
 		{
 			if (cb_onPagesAdded_OnPagesAdded_Ljava_util_List__V == null)
@@ -251,6 +257,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onPagesCropped_OnPagesCropped_V;
 		static Delegate GetOnPagesCroppedHandler ()
 		{
 			if (cb_onPagesCropped_OnPagesCropped_V == null)
@@ -277,6 +284,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onPagesDeleted_OnPagesDeleted_Ljava_util_List__V;
 		static Delegate GetOnPagesDeleted_Ljava_util_List_Handler ()
 		{
 			if (cb_onPagesDeleted_OnPagesDeleted_Ljava_util_List__V == null)
@@ -312,6 +320,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onPagesMoved_OnPagesMoved_Ljava_util_List_II_V;
 		static Delegate GetOnPagesMoved_Ljava_util_List_IIHandler ()
 		{
 			if (cb_onPagesMoved_OnPagesMoved_Ljava_util_List_II_V == null)
@@ -352,6 +361,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onPagesRotated_OnPagesRotated_Ljava_util_List__V;
 		static Delegate GetOnPagesRotated_Ljava_util_List_Handler ()
 		{
 			if (cb_onPagesRotated_OnPagesRotated_Ljava_util_List__V == null)
@@ -387,6 +397,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onPdfTextChanged_OnPdfTextChanged_V;
 		static Delegate GetOnPdfTextChangedHandler ()
 		{
 			if (cb_onPdfTextChanged_OnPdfTextChanged_V == null)
@@ -415,6 +426,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onPortfolioDialogFragmentFileClicked_OnPortfolioDialogFragmentFileClicked_ILcom_pdftron_pdf_dialog_PortfolioDialogFragment_Ljava_lang_String__V;
 		static Delegate GetOnPortfolioDialogFragmentFileClicked_ILcom_pdftron_pdf_dialog_PortfolioDialogFragment_Ljava_lang_String_Handler ()
 		{
 			if (cb_onPortfolioDialogFragmentFileClicked_OnPortfolioDialogFragmentFileClicked_ILcom_pdftron_pdf_dialog_PortfolioDialogFragment_Ljava_lang_String__V == null)
@@ -458,6 +470,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onPositionProgressIndicatorPage_OnPositionProgressIndicatorPage_Lcom_pdftron_pdf_Rect__V;
 		static Delegate GetOnPositionProgressIndicatorPage_Lcom_pdftron_pdf_Rect_Handler ()
 		{
 			if (cb_onPositionProgressIndicatorPage_OnPositionProgressIndicatorPage_Lcom_pdftron_pdf_Rect__V == null)
@@ -491,6 +504,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onProgressIndicatorPageVisibilityChanged_OnProgressIndicatorPageVisibilityChanged_Z_V;
 		static Delegate GetOnProgressIndicatorPageVisibilityChanged_ZHandler ()
 		{
 			if (cb_onProgressIndicatorPageVisibilityChanged_OnProgressIndicatorPageVisibilityChanged_Z_V == null)
@@ -523,6 +537,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onQuickMenuClicked_OnQuickMenuClicked_Lcom_pdftron_pdf_tools_QuickMenuItem__Z;
 		static Delegate GetOnQuickMenuClicked_Lcom_pdftron_pdf_tools_QuickMenuItem_Handler ()
 		{
 			if (cb_onQuickMenuClicked_OnQuickMenuClicked_Lcom_pdftron_pdf_tools_QuickMenuItem__Z == null)

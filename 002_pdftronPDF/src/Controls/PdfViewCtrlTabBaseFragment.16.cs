@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace pdftron.PDF.Controls {
 
-	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
+	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::pdftron.PDF.Controls.NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
 #pragma warning disable 0169
 		/// <summary>
 		/// Called from Java when the Java onUp(MotionEvent, PriorEventMode) runs on a managed
@@ -58,6 +58,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_openConvertibleFormats_OpenConvertibleFormats_Ljava_lang_String__V;
 		/// <summary>
 		/// The delegate is created lazily once and cached in a static field. Later registrations
 		/// reuse the same instance, so it is not collected while Java may call it. Racing first
@@ -87,6 +88,7 @@ namespace pdftron.PDF.Controls {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate cb_openEditUriFile_OpenEditUriFile_Ljava_lang_String__V;
 		/// <summary>
 		/// Same lazy, cached delegate pattern as the other handlers. The _JniMarshal_PPL_V shape
 		/// means env, this, one reference argument, and a void return.
@@ -111,6 +113,7 @@ namespace pdftron.PDF.Controls {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate cb_openExternalFile_OpenExternalFile_Ljava_lang_String__V;
 		/// <summary>
 		/// Lazily builds and caches the delegate for openExternalFile.
 		/// </summary>
@@ -134,6 +137,7 @@ namespace pdftron.PDF.Controls {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate cb_openFileInNewTab_OpenFileInNewTab_Ljava_io_File__V;
 		/// <summary>
 		/// The handler for the one-argument openFileInNewTab overload. Each Java overload has its
 		/// own cached delegate, keyed by its full signature.
@@ -158,6 +162,7 @@ namespace pdftron.PDF.Controls {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate cb_openFileInNewTab_OpenFileInNewTab_Ljava_io_File_Ljava_lang_String__V;
 		/// <summary>
 		/// The _JniMarshal_PPLL_V shape matches the File plus String signature. A shape that does
 		/// not match the native method would corrupt the arguments.
@@ -183,6 +188,7 @@ namespace pdftron.PDF.Controls {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate cb_openFileInNewTab_OpenFileInNewTab_Ljava_io_File_Ljava_lang_String_I_V;
 		static Delegate GetOpenFileInNewTab_Ljava_io_File_Ljava_lang_String_IHandler ()
 		{
 			if (cb_openFileInNewTab_OpenFileInNewTab_Ljava_io_File_Ljava_lang_String_I_V == null)
@@ -204,6 +210,7 @@ namespace pdftron.PDF.Controls {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate cb_openFileUriInNewTab_OpenFileUriInNewTab_Landroid_net_Uri__V;
 		/// <summary>
 		/// The handler for the one-argument openFileUriInNewTab overload. It is distinct from the
 		/// File overloads because the JNI signature differs.
@@ -228,6 +235,7 @@ namespace pdftron.PDF.Controls {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate cb_openFileUriInNewTab_OpenFileUriInNewTab_Landroid_net_Uri_Ljava_lang_String__V;
 		/// <summary>
 		/// The delegate for the Uri plus password overload, cached like the others.
 		/// </summary>
@@ -252,6 +260,7 @@ namespace pdftron.PDF.Controls {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate cb_openFileUriInNewTab_OpenFileUriInNewTab_Landroid_net_Uri_Ljava_lang_String_I_V;
 		/// <summary>
 		/// The delegate for the Uri, password and page-number overload.
 		/// </summary>
@@ -275,6 +284,7 @@ namespace pdftron.PDF.Controls {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate cb_openImageIntent_OpenImageIntent_Z_Landroid_net_Uri_;
 		/// <summary>
 		/// The _JniMarshal_PPZ_L shape takes a JNI boolean and returns an object reference, so the
 		/// native method returns a value.
@@ -492,6 +502,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_openLocalFile_OpenLocalFile_Ljava_lang_String__V;
 		/// <summary>
 		/// Lazily creates and caches the delegate for openLocalFile.
 		/// </summary>
@@ -531,6 +542,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_openNavigationList_OpenNavigationList_Lcom_pdftron_pdf_dialog_BookmarksDialogFragment__V;
 		/// <summary>
 		/// The delegate for the one-argument openNavigationList overload, shaped as one reference
 		/// argument with a void return.
@@ -573,6 +585,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_openNavigationList_OpenNavigationList_Lcom_pdftron_pdf_dialog_BookmarksDialogFragment_II_V;
 		/// <summary>
 		/// The II in the shape adds two int margins after the fragment reference. It must match the
 		/// native signature.

@@ -11,6 +11,7 @@ namespace pdftron.PDF.Controls
 {
     public abstract partial class PdfViewCtrlTabBaseFragment : AndroidX.Fragment.App.Fragment, ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, ixratra.PDF.PDFViewCtrl.IPageChangeListener, ixratra.PDF.PDFViewCtrl.IRenderingListener, ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, NativeReflowControl.IOnReflowTapListener, PortfolioDialogFragment.IPortfolioDialogFragmentListener, ToolManager.IActionGoBackListener, ToolManager.IAdvancedAnnotationListener, ToolManager.IAnnotationModificationListener, ToolManager.IBasicAnnotationListener, ToolManager.IFileAttachmentAnnotationListener, ToolManager.IFullSaveListener, ToolManager.IImageStampAnnotationListener, ToolManager.IOnGenericMotionEventListener, ToolManager.IPdfDocModificationListener, ToolManager.IPdfTextModificationListener, ToolManager.IPreToolManagerListener, ToolManager.IQuickMenuListener, ToolManager.IToolChangedListener
     {
+        static Delegate cb_openUrlFile_OpenUrlFile_Ljava_lang_String__V;
         /// <summary>
         /// The delegate is made the first time it is needed and then cached in a static field.
         /// Every later native registration reuses that one instance, and keeping it referenced
@@ -63,6 +64,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_openUrlFileImpl_OpenUrlFileImpl_Ljava_lang_String_Ljava_lang_String_ZLjava_lang_String__V;
         private static Delegate GetOpenUrlFileImpl_Ljava_lang_String_Ljava_lang_String_ZLjava_lang_String_Handler()
         {
             if (cb_openUrlFileImpl_OpenUrlFileImpl_Ljava_lang_String_Ljava_lang_String_ZLjava_lang_String__V == null)
@@ -112,6 +114,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_openOfficeDoc_OpenOfficeDoc_Ljava_lang_String_Z_V;
         private static Delegate GetOpenOfficeDoc_Ljava_lang_String_ZHandler()
         {
             if (cb_openOfficeDoc_OpenOfficeDoc_Ljava_lang_String_Z_V == null)
@@ -149,6 +152,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_openOfficeDoc_OpenOfficeDoc_Ljava_lang_String_ZLjava_lang_String__V;
         /// <summary>
         /// This handler belongs to the overload that adds a JSON page options string. It has its
         /// own cached delegate, separate from the two-argument overload.
@@ -192,6 +196,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_openSideSheet_OpenSideSheet_Landroidx_fragment_app_DialogFragment_Ljava_lang_String_II_V;
         /// <summary>
         /// The two int arguments are passed by value. Only the fragment and the tag need handle
         /// conversion.
@@ -239,6 +244,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_openRedactionSearchList_OpenRedactionSearchList_Lcom_pdftron_pdf_dialog_redaction_SearchRedactionDialogFragment__V;
         private static Delegate GetOpenRedactionSearchList_Lcom_pdftron_pdf_dialog_redaction_SearchRedactionDialogFragment_Handler()
         {
             if (cb_openRedactionSearchList_OpenRedactionSearchList_Lcom_pdftron_pdf_dialog_redaction_SearchRedactionDialogFragment__V == null)
@@ -272,6 +278,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_openRedactionSearchList_OpenRedactionSearchList_Lcom_pdftron_pdf_dialog_redaction_SearchRedactionDialogFragment_II_V;
         /// <summary>
         /// This is a separate handler from the one-argument overload, because the two margin ints
         /// change the JNI signature.
@@ -330,6 +337,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_pauseFragment_PauseFragment_V;
         private static Delegate GetPauseFragmentHandler()
         {
             if (cb_pauseFragment_PauseFragment_V == null)
@@ -356,6 +364,7 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod("pauseFragment.()V", this, null);
         }
 
+        static Delegate cb_postNavChange_PostNavChange_V;
         /// <summary>
         /// The delegate and callback for postNavChange are here, but its managed declaration is
         /// elsewhere in the class.
@@ -374,6 +383,10 @@ namespace pdftron.PDF.Controls
             Java.Lang.Object.GetObject<PdfViewCtrlTabBaseFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).PostNavChange();
         }
 
+        [global::Android.Runtime.Register ("postNavChange", "()V", "GetPostNavChangeHandler")]
+        protected abstract void PostNavChange ();
+
+        static Delegate cb_postTickSaveDoc_PostTickSaveDoc_V;
         private static Delegate GetPostTickSaveDocHandler()
         {
             if (cb_postTickSaveDoc_PostTickSaveDoc_V == null)
@@ -394,6 +407,7 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod("postTickSaveDoc.()V", this, null);
         }
 
+        static Delegate cb_preparingNavChange_PreparingNavChange_V;
         /// <summary>
         /// As with postNavChange, only the native side of preparingNavChange is defined in this
         /// section.
@@ -412,6 +426,10 @@ namespace pdftron.PDF.Controls
             Java.Lang.Object.GetObject<PdfViewCtrlTabBaseFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).PreparingNavChange();
         }
 
+        [global::Android.Runtime.Register ("preparingNavChange", "()V", "GetPreparingNavChangeHandler")]
+        protected abstract void PreparingNavChange ();
+
+        static Delegate cb_queryTextSubmit_QueryTextSubmit_Ljava_lang_String__V;
         private static Delegate GetQueryTextSubmit_Ljava_lang_String_Handler()
         {
             if (cb_queryTextSubmit_QueryTextSubmit_Ljava_lang_String__V == null)
@@ -448,6 +466,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_recordSuccessSave_RecordSuccessSave_V;
         private static Delegate GetRecordSuccessSaveHandler()
         {
             if (cb_recordSuccessSave_RecordSuccessSave_V == null)
@@ -472,6 +491,7 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod("recordSuccessSave.()V", this, null);
         }
 
+        static Delegate cb_performAddNewPages_PerformAddNewPages_Lcom_pdftron_pdf_PDFDoc_arrayLcom_pdftron_pdf_Page__Ljava_util_List_;
         /// <summary>
         /// This marshal type takes two object arguments and returns an object reference, matching
         /// the list that Java returns.
@@ -541,6 +561,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_redo_Redo_V;
         /// <summary>
         /// This is the handler for redo. Its callback and method declaration are elsewhere in the
         /// class.

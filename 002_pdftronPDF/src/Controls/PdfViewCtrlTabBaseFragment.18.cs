@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace pdftron.PDF.Controls
 {
-	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
+	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::pdftron.PDF.Controls.NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
 #pragma warning disable 0169
 		[global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		static void n_Redo (IntPtr jnienv, IntPtr native__this)
@@ -31,6 +31,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_redo_Redo_Z_V;
 		/// <summary>
 		/// The delegate is created once and kept in a static field. This keeps it from being
 		/// collected while native code can still call through it. If two threads race on the first
@@ -76,6 +77,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_refreshPageCount_RefreshPageCount_V;
 		/// <summary>
 		/// This handler uses the same lazy caching rule as the other handlers, and the delegate
 		/// stays rooted for the life of the process.
@@ -108,6 +110,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_removeFromRecentList_RemoveFromRecentList_V;
 		/// <summary>
 		/// The connector for removeFromRecentList is resolved by the name given in its Register
 		/// attribute. Renaming this method breaks the Java-to-C# path.
@@ -136,6 +139,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_removePageStackListener_RemovePageStackListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_PageStackListener__V;
 		/// <summary>
 		/// The long name encodes the Java listener type. Both the field and the handler must keep
 		/// the names the Register attribute refers to.
@@ -182,6 +186,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_removePasswordProtectedDocumentListener_RemovePasswordProtectedDocumentListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_PasswordProtectedListener__V;
 		static Delegate GetRemovePasswordProtectedDocumentListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_PasswordProtectedListener_Handler ()
 		{
 			if (cb_removePasswordProtectedDocumentListener_RemovePasswordProtectedDocumentListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_PasswordProtectedListener__V is null)
@@ -219,6 +224,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_removeQuickMenuListener_RemoveQuickMenuListener_Lcom_pdftron_pdf_tools_ToolManager_QuickMenuListener__V;
 		static Delegate GetRemoveQuickMenuListener_Lcom_pdftron_pdf_tools_ToolManager_QuickMenuListener_Handler ()
 		{
 			if (cb_removeQuickMenuListener_RemoveQuickMenuListener_Lcom_pdftron_pdf_tools_ToolManager_QuickMenuListener__V is null)
@@ -256,6 +262,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_resetAutoSavingTimer_ResetAutoSavingTimer_V;
 		static Delegate GetResetAutoSavingTimerHandler ()
 		{
 			if (cb_resetAutoSavingTimer_ResetAutoSavingTimer_V is null)
@@ -281,6 +288,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_resetFullTextResults_ResetFullTextResults_V;
 		static Delegate GetResetFullTextResultsHandler ()
 		{
 			if (cb_resetFullTextResults_ResetFullTextResults_V is null)
@@ -307,6 +315,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_resetHidePageNumberIndicatorTimer_ResetHidePageNumberIndicatorTimer_V;
 		static Delegate GetResetHidePageNumberIndicatorTimerHandler ()
 		{
 			if (cb_resetHidePageNumberIndicatorTimer_ResetHidePageNumberIndicatorTimer_V is null)
@@ -333,6 +342,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_resetZoom_ResetZoom_Landroid_graphics_PointF__V;
 		static Delegate GetResetZoom_Landroid_graphics_PointF_Handler ()
 		{
 			if (cb_resetZoom_ResetZoom_Landroid_graphics_PointF__V is null)
@@ -370,6 +380,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_resizeOverlay_ResizeOverlay_Z_V;
 		static Delegate GetResizeOverlay_ZHandler ()
 		{
 			if (cb_resizeOverlay_ResizeOverlay_Z_V is null)
@@ -397,6 +408,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_resumeFragment_ResumeFragment_Z_V;
 		static Delegate GetResumeFragment_ZHandler ()
 		{
 			if (cb_resumeFragment_ResumeFragment_Z_V is null)
@@ -424,6 +436,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_save_Save_ZZZ_V;
 		static Delegate GetSave_ZZZHandler ()
 		{
 			// The three-boolean overload has its own delegate and field, because the connector is
@@ -456,6 +469,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_save_Save_ZZZZ_V;
 		static Delegate GetSave_ZZZZHandler ()
 		{
 			// The four-boolean overload is registered separately under "(ZZZZ)V", so it needs its
@@ -489,6 +503,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_saveAsCopyDisposable_SaveAsCopyDisposable_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_SaveFolderWrapper__Lio_reactivex_Single_;
 		static Delegate GetSaveAsCopyDisposable_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_SaveFolderWrapper_Handler ()
 		{
 			if (cb_saveAsCopyDisposable_SaveAsCopyDisposable_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_SaveFolderWrapper__Lio_reactivex_Single_ is null)
@@ -533,6 +548,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_saveCroppedCopyDisposable_SaveCroppedCopyDisposable_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_SaveFolderWrapper__Lio_reactivex_Single_;
 		static Delegate GetSaveCroppedCopyDisposable_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_SaveFolderWrapper_Handler ()
 		{
 			if (cb_saveCroppedCopyDisposable_SaveCroppedCopyDisposable_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_SaveFolderWrapper__Lio_reactivex_Single_ is null)

@@ -6,6 +6,14 @@ namespace pdftron.PDF.Controls
     public abstract partial class PdfViewCtrlTabBaseFragment : AndroidX.Fragment.App.Fragment, ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, Android.Runtime.IJavaObject, System.IDisposable, Java.Interop.IJavaPeerable, ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, ixratra.PDF.PDFViewCtrl.IPageChangeListener, ixratra.PDF.PDFViewCtrl.IRenderingListener, ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, NativeReflowControl.IOnReflowTapListener, pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, pdftron.PDF.Tools.ToolManager.IActionGoBackListener, pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, pdftron.PDF.Tools.ToolManager.IFullSaveListener, pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, pdftron.PDF.Tools.ToolManager.IQuickMenuListener, pdftron.PDF.Tools.ToolManager.IToolChangedListener
     {
         #pragma warning disable 0169
+        static Delegate cb_setCurrentPageHelper_SetCurrentPageHelper_IZ_V;
+        static Delegate GetSetCurrentPageHelper_IZHandler ()
+        {
+            if (cb_setCurrentPageHelper_SetCurrentPageHelper_IZ_V == null)
+                cb_setCurrentPageHelper_SetCurrentPageHelper_IZ_V = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPIZ_V (n_SetCurrentPageHelper_IZ));
+            return cb_setCurrentPageHelper_SetCurrentPageHelper_IZ_V;
+        }
+
         /// <summary>
         /// Java calls this when a managed subclass overrides setCurrentPageHelper. The int and
         /// boolean arrive already unboxed in JNI order.
@@ -47,6 +55,7 @@ namespace pdftron.PDF.Controls
         }
 
         #pragma warning disable 0169
+        static Delegate cb_setHasWarnedAboutCanNotEditDuringConversion_SetHasWarnedAboutCanNotEditDuringConversion_V;
         /// <summary>
         /// The Register attribute on SetHasWarnedAboutCanNotEditDuringConversion names this getter.
         /// Overriding subclasses use it to bind the Java method to
@@ -77,6 +86,7 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod ("setHasWarnedAboutCanNotEditDuringConversion.()V", this, null);
         }
         #pragma warning disable 0169
+        static Delegate cb_setInsetWindowsInsetsListener_SetInsetWindowsInsetsListener_V;
         static Delegate GetSetInsetWindowsInsetsListenerHandler ()
         {
             if (cb_setInsetWindowsInsetsListener_SetInsetWindowsInsetsListener_V is null)
@@ -100,6 +110,7 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod ("setInsetWindowsInsetsListener.()V", this, null);
         }
 #pragma warning disable 0169
+        static Delegate cb_setSavedAndClosedShown_SetSavedAndClosedShown_V;
         static Delegate GetSetSavedAndClosedShownHandler ()
         {
             if (cb_setSavedAndClosedShown_SetSavedAndClosedShown_V is null)
@@ -124,6 +135,7 @@ namespace pdftron.PDF.Controls
         }
 
         #pragma warning disable 0169
+        static Delegate cb_setSavingEnabled_SetSavingEnabled_Z_V;
         static Delegate GetSetSavingEnabled_ZHandler ()
         {
             if (cb_setSavingEnabled_SetSavingEnabled_Z_V is null)
@@ -149,6 +161,7 @@ namespace pdftron.PDF.Controls
         }
 
         #pragma warning disable 0169
+        static Delegate cb_setSearchMatchCase_SetSearchMatchCase_Z_V;
         static Delegate GetSetSearchMatchCase_ZHandler ()
         {
             if (cb_setSearchMatchCase_SetSearchMatchCase_Z_V is null)
@@ -173,6 +186,7 @@ namespace pdftron.PDF.Controls
         }
 
         #pragma warning disable 0169
+        static Delegate cb_setSearchNavButtonsVisible_SetSearchNavButtonsVisible_Z_V;
         static Delegate GetSetSearchNavButtonsVisible_ZHandler ()
         {
             if (cb_setSearchNavButtonsVisible_SetSearchNavButtonsVisible_Z_V is null)
@@ -198,6 +212,7 @@ namespace pdftron.PDF.Controls
         }
 
         #pragma warning disable 0169
+        static Delegate cb_setSearchQuery_SetSearchQuery_Ljava_lang_String__V;
         static Delegate GetSetSearchQuery_Ljava_lang_String_Handler ()
         {
             // _JniMarshal_PPL_V takes one object reference, here the string handle, to match
@@ -237,6 +252,7 @@ namespace pdftron.PDF.Controls
         }
 
         #pragma warning disable 0169
+        static Delegate cb_setSearchSettings_SetSearchSettings_ZZ_V;
         static Delegate GetSetSearchSettings_ZZHandler ()
         {
             if (cb_setSearchSettings_SetSearchSettings_ZZ_V is null)
@@ -268,6 +284,7 @@ namespace pdftron.PDF.Controls
         }
 
         #pragma warning disable 0169
+        static Delegate cb_setSearchWholeWord_SetSearchWholeWord_Z_V;
         static Delegate GetSetSearchWholeWord_ZHandler ()
         {
             if (cb_setSearchWholeWord_SetSearchWholeWord_Z_V is null)
@@ -293,6 +310,7 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod ("setSearchWholeWord.(Z)V", this, __args);
         }
         #pragma warning disable 0169
+        static Delegate cb_setStateEnabled_SetStateEnabled_Z_V;
         static Delegate GetSetStateEnabled_ZHandler ()
         {
             if (cb_setStateEnabled_SetStateEnabled_Z_V is null)
@@ -318,6 +336,7 @@ namespace pdftron.PDF.Controls
         }
 
         #pragma warning disable 0169
+        static Delegate cb_setTabListener_SetTabListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_TabListener__V;
         static Delegate GetSetTabListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_TabListener_Handler ()
         {
             // The cache for the tab listener callback follows the same create-once rule as the
@@ -356,6 +375,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_setThumbSliderVisible_SetThumbSliderVisible_ZZ_V;
         /// <summary>
         /// SetThumbSliderVisible is resolved through this getter, following the same caching rule
         /// as the other handlers.
@@ -376,8 +396,12 @@ namespace pdftron.PDF.Controls
         }
 #pragma warning restore 0169
 
+        [global::Android.Runtime.Register ("setThumbSliderVisible", "(ZZ)V", "GetSetThumbSliderVisible_ZZHandler")]
+        public abstract void SetThumbSliderVisible (bool visible, bool animateThumbSlider);
+
         #pragma warning disable 0169
 
+        static Delegate cb_setViewerHostVisible_SetViewerHostVisible_Z_V;
         static Delegate GetSetViewerHostVisible_ZHandler ()
         {
             if (cb_setViewerHostVisible_SetViewerHostVisible_Z_V is null)
@@ -403,6 +427,7 @@ namespace pdftron.PDF.Controls
         }
 
         #pragma warning disable 0169
+        static Delegate cb_shouldShowPageIndicator_ShouldShowPageIndicator_Z;
         static Delegate GetShouldShowPageIndicatorHandler ()
         {
             // The marshal type _JniMarshal_PP_Z matches a method with no parameters that returns a
@@ -431,6 +456,7 @@ namespace pdftron.PDF.Controls
         }
 
         #pragma warning disable 0169
+        static Delegate cb_showBackAndForwardButtons_ShowBackAndForwardButtons_V;
         static Delegate GetShowBackAndForwardButtonsHandler ()
         {
             if (cb_showBackAndForwardButtons_ShowBackAndForwardButtons_V is null)
@@ -453,6 +479,7 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod ("showBackAndForwardButtons.()V", this, null);
         }
         #pragma warning disable 0169
+        static Delegate cb_showConvertibleConversionProgressDialog_ShowConvertibleConversionProgressDialog_Landroid_app_ProgressDialog__V;
         static Delegate GetShowConvertibleConversionProgressDialog_Landroid_app_ProgressDialog_Handler ()
         {
             // The delegate type takes one object reference, the ProgressDialog handle.
@@ -487,6 +514,7 @@ namespace pdftron.PDF.Controls
         }
 
         #pragma warning disable 0169
+        static Delegate cb_showDocumentSavedToast_ShowDocumentSavedToast_V;
         static Delegate GetShowDocumentSavedToastHandler ()
         {
             if (cb_showDocumentSavedToast_ShowDocumentSavedToast_V is null)
@@ -509,6 +537,7 @@ namespace pdftron.PDF.Controls
         }
 
         #pragma warning disable 0169
+        static Delegate cb_showDownloadDialog_ShowDownloadDialog_V;
         static Delegate GetShowDownloadDialogHandler ()
         {
             if (cb_showDownloadDialog_ShowDownloadDialog_V is null)
@@ -531,6 +560,7 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod ("showDownloadDialog.()V", this, null);
         }
         #pragma warning disable 0169
+        static Delegate cb_showPageBackButton_ShowPageBackButton_V;
         static Delegate GetShowPageBackButtonHandler ()
         {
             if (cb_showPageBackButton_ShowPageBackButton_V is null)
@@ -555,6 +585,7 @@ namespace pdftron.PDF.Controls
         }
 
         #pragma warning disable 0169
+        static Delegate cb_showPageForwardButton_ShowPageForwardButton_V;
         static Delegate GetShowPageForwardButtonHandler ()
         {
             if (cb_showPageForwardButton_ShowPageForwardButton_V is null)
@@ -578,6 +609,7 @@ namespace pdftron.PDF.Controls
         }
 
 #pragma warning disable 0169
+        static Delegate cb_showPageIndicator_ShowPageIndicator_ZZ_V;
         static Delegate GetShowPageIndicator_ZZHandler ()
         {
             // The cached delegate for ShowPageIndicator must match the two-boolean marshal type,

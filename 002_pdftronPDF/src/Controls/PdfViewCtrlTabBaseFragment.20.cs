@@ -5,8 +5,7 @@ using Java.Interop;
 
 namespace pdftron.PDF.Controls {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabBaseFragment']"
-	[global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabBaseFragment", DoNotGenerateAcw=true)]
-	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
+	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::pdftron.PDF.Controls.NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
 
 		// The connector is GetUndoHandler, not GetUndo_ZHandler, so the no-argument undo and the
 		// boolean overload are resolved separately.
@@ -23,6 +22,7 @@ namespace pdftron.PDF.Controls {
 #pragma warning disable 0169
 		// Supplies the callback that lets Java's undo(boolean) reach a C# override. It is named in
 		// the Register attribute of Undo(bool), so the name must match exactly.
+		static Delegate cb_undo_Undo_Z_V;
 		static Delegate GetUndo_ZHandler ()
 		{
 			// The delegate is made once and cached in a static field. The cached instance keeps
@@ -57,6 +57,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_updateBackAndForwardVisibility_UpdateBackAndForwardVisibility_V;
 		static Delegate GetUpdateBackAndForwardVisibilityHandler ()
 		{
 			// The same lazy caching as for undo: one delegate per Java method, created on first
@@ -81,6 +82,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_updateColorMode_UpdateColorMode_V;
 		static Delegate GetUpdateColorModeHandler ()
 		{
 			if (cb_updateColorMode_UpdateColorMode_V == null)
@@ -103,6 +105,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_updateCurrentPageInfo_UpdateCurrentPageInfo_V;
 		static Delegate GetUpdateCurrentPageInfoHandler ()
 		{
 			if (cb_updateCurrentPageInfo_UpdateCurrentPageInfo_V == null)
@@ -125,6 +128,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_updateNavigationListLayout_UpdateNavigationListLayout_IIZ_V;
 		static Delegate GetUpdateNavigationListLayout_IIZHandler ()
 		{
 			if (cb_updateNavigationListLayout_UpdateNavigationListLayout_IIZ_V == null)
@@ -155,6 +159,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_updatePageIndicator_UpdatePageIndicator_V;
 		static Delegate GetUpdatePageIndicatorHandler ()
 		{
 			if (cb_updatePageIndicator_UpdatePageIndicator_V == null)
@@ -177,6 +182,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_updatePrintAnnotationsMode_UpdatePrintAnnotationsMode_Z_V;
 		static Delegate GetUpdatePrintAnnotationsMode_ZHandler ()
 		{
 			if (cb_updatePrintAnnotationsMode_UpdatePrintAnnotationsMode_Z_V == null)
@@ -203,6 +209,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_updatePrintDocumentMode_UpdatePrintDocumentMode_Z_V;
 		static Delegate GetUpdatePrintDocumentMode_ZHandler ()
 		{
 			if (cb_updatePrintDocumentMode_UpdatePrintDocumentMode_Z_V == null)
@@ -229,6 +236,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_updatePrintSummaryMode_UpdatePrintSummaryMode_Z_V;
 		static Delegate GetUpdatePrintSummaryMode_ZHandler ()
 		{
 			if (cb_updatePrintSummaryMode_UpdatePrintSummaryMode_Z_V == null)
@@ -253,6 +261,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_updateRecentFile_UpdateRecentFile_Lcom_pdftron_pdf_model_FileInfo__V;
 		static Delegate GetUpdateRecentFile_Lcom_pdftron_pdf_model_FileInfo_Handler ()
 		{
 			if (cb_updateRecentFile_UpdateRecentFile_Lcom_pdftron_pdf_model_FileInfo__V == null)
@@ -294,6 +303,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_updateRecentList_UpdateRecentList_V;
 		static Delegate GetUpdateRecentListHandler ()
 		{
 			if (cb_updateRecentList_UpdateRecentList_V == null)
@@ -316,6 +326,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_updateReflowColorMode_UpdateReflowColorMode_V;
 		static Delegate GetUpdateReflowColorModeHandler ()
 		{
 			if (cb_updateReflowColorMode_UpdateReflowColorMode_V == null)
@@ -338,6 +349,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_updateViewMode_UpdateViewMode_Lcom_pdftron_pdf_PDFViewCtrl_PagePresentationMode__V;
 		static Delegate GetUpdateViewMode_Lcom_pdftron_pdf_PDFViewCtrl_PagePresentationMode_Handler ()
 		{
 			if (cb_updateViewMode_UpdateViewMode_Lcom_pdftron_pdf_PDFViewCtrl_PagePresentationMode__V == null)
@@ -375,6 +387,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_updateZoomLimits_UpdateZoomLimits_V;
 		static Delegate GetUpdateZoomLimitsHandler ()
 		{
 			if (cb_updateZoomLimits_UpdateZoomLimits_V == null)
@@ -399,6 +412,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_userCropDialogDismiss_UserCropDialogDismiss_V;
 		static Delegate GetUserCropDialogDismissHandler ()
 		{
 			if (cb_userCropDialogDismiss_UserCropDialogDismiss_V == null)
@@ -421,6 +435,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_validateContentResolver_ValidateContentResolver_Landroid_net_Uri__V;
 		static Delegate GetValidateContentResolver_Landroid_net_Uri_Handler ()
 		{
 			if (cb_validateContentResolver_ValidateContentResolver_Landroid_net_Uri__V == null)
@@ -456,6 +471,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_zoomInOutReflow_ZoomInOutReflow_Z_V;
 		static Delegate GetZoomInOutReflow_ZHandler ()
 		{
 			if (cb_zoomInOutReflow_ZoomInOutReflow_Z_V == null)
@@ -481,6 +497,7 @@ namespace pdftron.PDF.Controls {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		global::System.WeakReference? weak_implementor_AddPageStackListener;
 		/// <summary>Event implementation for IPageStackListener .NET interface (a WeakReference to the actual event implementor is kept).</summary>
 		public event global::System.EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabBaseFragment.PostJumpPageBackEventArgs> PostJumpPageBack {
 			add {

@@ -186,6 +186,7 @@ namespace pdftron.PDF.Controls
 			return new global::pdftron.PDF.Controls.PdfViewCtrlTabBaseFragment.IPageStackListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_AddPasswordProtectedDocumentListener;
 		/// <summary>
 		/// Shares one password listener implementor with PasswordValid, so the Java listener stays
 		/// registered while either event has a subscriber.
@@ -233,6 +234,7 @@ namespace pdftron.PDF.Controls
 			return new global::pdftron.PDF.Controls.PdfViewCtrlTabBaseFragment.IPasswordProtectedListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_AddQuickMenuListener;
 		/// <summary>
 		/// All four quick-menu events share one ToolManager implementor and one weak field, so a
 		/// single Java listener serves every subscriber.

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace pdftron.PDF.Controls;
 
-public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener
+public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::pdftron.PDF.Controls.NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener
 {
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabBaseFragment']/field[@name='mTickSaveDocCallback']"
@@ -299,6 +299,7 @@ public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Frag
 	}
 
 #pragma warning disable 0169
+	static Delegate cb_getBookmarkDialogCurrentTab_GetBookmarkDialogCurrentTab_I;
 	static Delegate GetGetBookmarkDialogCurrentTabHandler ()
 	{
 		// The delegate is created lazily and cached in a static field; a race between threads at
@@ -318,6 +319,7 @@ public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Frag
 		return __this.BookmarkDialogCurrentTab;
 	}
 
+	static Delegate cb_setBookmarkDialogCurrentTab_SetBookmarkDialogCurrentTab_I_V;
 	static Delegate GetSetBookmarkDialogCurrentTab_IHandler ()
 	{
 		if (cb_setBookmarkDialogCurrentTab_SetBookmarkDialogCurrentTab_I_V == null)
@@ -361,6 +363,7 @@ public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Frag
 	}
 
 #pragma warning disable 0169
+	static Delegate cb_getBookmarks_GetBookmarks_Landroidx_lifecycle_LiveData_;
 	static Delegate GetGetBookmarksHandler ()
 	{
 		if (cb_getBookmarks_GetBookmarks_Landroidx_lifecycle_LiveData_ == null)
@@ -394,6 +397,7 @@ public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Frag
 	}
 
 #pragma warning disable 0169
+	static Delegate cb_getBookmarksNavigationList_GetBookmarksNavigationList_Lcom_pdftron_pdf_dialog_BookmarksDialogFragment_;
 	static Delegate GetGetBookmarksNavigationListHandler ()
 	{
 		if (cb_getBookmarksNavigationList_GetBookmarksNavigationList_Lcom_pdftron_pdf_dialog_BookmarksDialogFragment_ == null)
@@ -422,6 +426,7 @@ public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Frag
 	}
 
 #pragma warning disable 0169
+	static Delegate cb_getContentLayoutRes_GetContentLayoutRes_I;
 	static Delegate GetGetContentLayoutResHandler ()
 	{
 		if (cb_getContentLayoutRes_GetContentLayoutRes_I == null)
@@ -438,7 +443,12 @@ public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Frag
 	}
 #pragma warning restore 0169
 
+	protected abstract int ContentLayoutRes {
+		[global::Android.Runtime.Register ("getContentLayoutRes", "()I", "GetGetContentLayoutResHandler")] get;
+	}
+
 #pragma warning disable 0169
+	static Delegate cb_getCurrentFileInfo_GetCurrentFileInfo_Lcom_pdftron_pdf_model_FileInfo_;
 	static Delegate GetGetCurrentFileInfoHandler ()
 	{
 		if (cb_getCurrentFileInfo_GetCurrentFileInfo_Lcom_pdftron_pdf_model_FileInfo_ == null)
@@ -467,6 +477,7 @@ public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Frag
 	}
 
 #pragma warning disable 0169
+	static Delegate cb_getCurrentFileSize_GetCurrentFileSize_J;
 	static Delegate GetGetCurrentFileSizeHandler ()
 	{
 		if (cb_getCurrentFileSize_GetCurrentFileSize_J == null)
@@ -498,6 +509,7 @@ public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Frag
 	}
 
 #pragma warning disable 0169
+	static Delegate cb_getCurrentPageInfo_GetCurrentPageInfo_Lcom_pdftron_pdf_utils_PageBackButtonInfo_;
 	static Delegate GetGetCurrentPageInfoHandler ()
 	{
 		if (cb_getCurrentPageInfo_GetCurrentPageInfo_Lcom_pdftron_pdf_utils_PageBackButtonInfo_ == null)
@@ -526,6 +538,7 @@ public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Frag
 	}
 
 #pragma warning disable 0169
+	static Delegate cb_getExportDirectory_GetExportDirectory_Ljava_io_File_;
 	static Delegate GetGetExportDirectoryHandler ()
 	{
 		if (cb_getExportDirectory_GetExportDirectory_Ljava_io_File_ == null)
@@ -556,6 +569,7 @@ public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Frag
 	}
 
 #pragma warning disable 0169
+	static Delegate cb_getExportUriDirectory_GetExportUriDirectory_Lcom_pdftron_pdf_model_ExternalFileInfo_;
 	static Delegate GetGetExportUriDirectoryHandler ()
 	{
 		if (cb_getExportUriDirectory_GetExportUriDirectory_Lcom_pdftron_pdf_model_ExternalFileInfo_ == null)
@@ -586,6 +600,7 @@ public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Frag
 	}
 
 #pragma warning disable 0169
+	static Delegate cb_getFile_GetFile_Ljava_io_File_;
 	static Delegate GetGetFileHandler ()
 	{
 		if (cb_getFile_GetFile_Ljava_io_File_ == null)
@@ -616,6 +631,7 @@ public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Frag
 	}
 
 #pragma warning disable 0169
+	static Delegate cb_getFilePath_GetFilePath_Ljava_lang_String_;
 	static Delegate GetGetFilePathHandler ()
 	{
 		if (cb_getFilePath_GetFilePath_Ljava_lang_String_ == null)
@@ -648,6 +664,7 @@ public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Frag
 	}
 
 #pragma warning disable 0169
+	static Delegate cb_hasUserCropBox_HasUserCropBox_Z;
 	static Delegate GetHasUserCropBoxHandler ()
 	{
 		if (cb_hasUserCropBox_HasUserCropBox_Z == null)
@@ -678,6 +695,7 @@ public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Frag
 	}
 
 #pragma warning disable 0169
+	static Delegate cb_getHasWarnedAboutCanNotEditDuringConversion_GetHasWarnedAboutCanNotEditDuringConversion_Z;
 	static Delegate GetGetHasWarnedAboutCanNotEditDuringConversionHandler ()
 	{
 		if (cb_getHasWarnedAboutCanNotEditDuringConversion_GetHasWarnedAboutCanNotEditDuringConversion_Z == null)

@@ -3,6 +3,7 @@ using Android.Runtime;
 
 namespace pdftron.PDF.Controls {
 	public abstract partial class PdfViewCtrlTabBaseFragment {
+		static Delegate cb_isAnnotationMode_IsAnnotationMode_Z;
 		/// <summary>
 		/// Returns the delegate that the Register attribute names for isAnnotationMode, creating it
 		/// on first use and caching it in a static field. Every instance shares that one delegate.
@@ -32,6 +33,11 @@ namespace pdftron.PDF.Controls {
 			return __this.IsAnnotationMode;
 		}
 
+		public abstract bool IsAnnotationMode {
+			[global::Android.Runtime.Register ("isAnnotationMode", "()Z", "GetIsAnnotationModeHandler")] get;
+		}
+
+		static Delegate cb_isContinuousPageMode_IsContinuousPageMode_Z;
 		private static Delegate GetIsContinuousPageModeHandler ()
 		{
 			if (cb_isContinuousPageMode_IsContinuousPageMode_Z == null)
@@ -64,6 +70,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_isConvertibleFormat_IsConvertibleFormat_Z;
 		private static Delegate GetIsConvertibleFormatHandler ()
 		{
 			if (cb_isConvertibleFormat_IsConvertibleFormat_Z == null)
@@ -85,6 +92,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_isDocModifiedAfterOpening_IsDocModifiedAfterOpening_Z;
 		private static Delegate GetIsDocModifiedAfterOpeningHandler ()
 		{
 			if (cb_isDocModifiedAfterOpening_IsDocModifiedAfterOpening_Z == null)
@@ -106,6 +114,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_isDocumentReady_IsDocumentReady_Z;
 		private static Delegate GetIsDocumentReadyHandler ()
 		{
 			if (cb_isDocumentReady_IsDocumentReady_Z == null)
@@ -127,6 +136,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_isExportDirectoryContentUri_IsExportDirectoryContentUri_Z;
 		private static Delegate GetIsExportDirectoryContentUriHandler ()
 		{
 			if (cb_isExportDirectoryContentUri_IsExportDirectoryContentUri_Z == null)
@@ -148,6 +158,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_isNavigationListShowing_IsNavigationListShowing_Z;
 		private static Delegate GetIsNavigationListShowingHandler ()
 		{
 			if (cb_isNavigationListShowing_IsNavigationListShowing_Z == null)
@@ -169,6 +180,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_isNightModeForToolManager_IsNightModeForToolManager_Z;
 		private static Delegate GetIsNightModeForToolManagerHandler ()
 		{
 			if (cb_isNightModeForToolManager_IsNightModeForToolManager_Z == null)
@@ -194,6 +206,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_isNonContinuousVerticalPageMode_IsNonContinuousVerticalPageMode_Z;
 		private static Delegate GetIsNonContinuousVerticalPageModeHandler ()
 		{
 			if (cb_isNonContinuousVerticalPageMode_IsNonContinuousVerticalPageMode_Z == null)
@@ -215,6 +228,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_isNotPdf_IsNotPdf_Z;
 		private static Delegate GetIsNotPdfHandler ()
 		{
 			if (cb_isNotPdf_IsNotPdf_Z == null)
@@ -236,6 +250,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_isNotPdfUri_IsNotPdfUri_Z;
 		private static Delegate GetIsNotPdfUriHandler ()
 		{
 			if (cb_isNotPdfUri_IsNotPdfUri_Z == null)
@@ -257,6 +272,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_isOpenFileFailed_IsOpenFileFailed_Z;
 		private static Delegate GetIsOpenFileFailedHandler ()
 		{
 			if (cb_isOpenFileFailed_IsOpenFileFailed_Z == null)
@@ -278,6 +294,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_isPasswordProtected_IsPasswordProtected_Z;
 		private static Delegate GetIsPasswordProtectedHandler ()
 		{
 			if (cb_isPasswordProtected_IsPasswordProtected_Z == null)
@@ -299,6 +316,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_isSinglePageMode_IsSinglePageMode_Z;
 		private static Delegate GetIsSinglePageModeHandler ()
 		{
 			if (cb_isSinglePageMode_IsSinglePageMode_Z == null)
@@ -320,6 +338,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_isTabReadOnly_IsTabReadOnly_Z;
 		private static Delegate GetIsTabReadOnlyHandler ()
 		{
 			if (cb_isTabReadOnly_IsTabReadOnly_Z == null)
@@ -341,6 +360,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_isWebViewConvertibleFormat_IsWebViewConvertibleFormat_Z;
 		private static Delegate GetIsWebViewConvertibleFormatHandler ()
 		{
 			if (cb_isWebViewConvertibleFormat_IsWebViewConvertibleFormat_Z == null)
@@ -362,6 +382,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_getOpenUrlCacheFolder_GetOpenUrlCacheFolder_Ljava_io_File_;
 		private static Delegate GetGetOpenUrlCacheFolderHandler ()
 		{
 			if (cb_getOpenUrlCacheFolder_GetOpenUrlCacheFolder_Ljava_io_File_ == null)
@@ -397,6 +418,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_getPDFViewCtrl_GetPDFViewCtrl_Lcom_pdftron_pdf_PDFViewCtrl_;
 		private static Delegate GetGetPDFViewCtrlHandler ()
 		{
 			if (cb_getPDFViewCtrl_GetPDFViewCtrl_Lcom_pdftron_pdf_PDFViewCtrl_ == null)
@@ -425,6 +447,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_getPageChange_GetPageChange_Landroidx_lifecycle_MutableLiveData_;
 		private static Delegate GetGetPageChangeHandler ()
 		{
 			if (cb_getPageChange_GetPageChange_Landroidx_lifecycle_MutableLiveData_ == null)
@@ -451,6 +474,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_getPageNavContainerPosition_GetPageNavContainerPosition_I;
 		private static Delegate GetGetPageNavContainerPositionHandler ()
 		{
 			if (cb_getPageNavContainerPosition_GetPageNavContainerPosition_I == null)
@@ -480,6 +504,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_getPageNumberIndicatorPosition_GetPageNumberIndicatorPosition_I;
 		private static Delegate GetGetPageNumberIndicatorPositionHandler ()
 		{
 			if (cb_getPageNumberIndicatorPosition_GetPageNumberIndicatorPosition_I == null)
@@ -501,6 +526,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_getPageNumberIndicatorTransition_GetPageNumberIndicatorTransition_Landroidx_transition_Transition_;
 		private static Delegate GetGetPageNumberIndicatorTransitionHandler ()
 		{
 			if (cb_getPageNumberIndicatorTransition_GetPageNumberIndicatorTransition_Landroidx_transition_Transition_ == null)
@@ -527,6 +553,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_getPassword_GetPassword_Ljava_lang_String_;
 		private static Delegate GetGetPasswordHandler ()
 		{
 			if (cb_getPassword_GetPassword_Ljava_lang_String_ == null)
@@ -554,6 +581,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_getPasswordDialog_GetPasswordDialog_Lcom_pdftron_pdf_controls_PasswordDialogFragment_;
 		private static Delegate GetGetPasswordDialogHandler ()
 		{
 			if (cb_getPasswordDialog_GetPasswordDialog_Lcom_pdftron_pdf_controls_PasswordDialogFragment_ == null)
@@ -580,6 +608,7 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		static Delegate cb_getPdfDoc_GetPdfDoc_Lcom_pdftron_pdf_PDFDoc_;
 		private static Delegate GetGetPdfDocHandler ()
 		{
 			if (cb_getPdfDoc_GetPdfDoc_Lcom_pdftron_pdf_PDFDoc_ == null)

@@ -8,7 +8,7 @@ namespace pdftron.PDF.Controls {
 	/// <java-name>
 	/// com/pdftron/pdf/controls/PdfViewCtrlTabBaseFragment
 	/// </java-name>
-	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
+	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::pdftron.PDF.Controls.NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabBaseFragment']/method[@name='addQuickMenuListener' and count(parameter)=1 and parameter[1][@type='com.pdftron.pdf.tools.ToolManager.QuickMenuListener']]"
 		[global::Android.Runtime.Register ("addQuickMenuListener", "(Lcom/pdftron/pdf/tools/ToolManager$QuickMenuListener;)V", "GetAddQuickMenuListener_Lcom_pdftron_pdf_tools_ToolManager_QuickMenuListener_Handler")]
 		public virtual unsafe void AddQuickMenuListener (global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener? listener)
@@ -39,6 +39,7 @@ namespace pdftron.PDF.Controls {
 #pragma warning disable 0169
 		// The Register attribute names this method. The runtime calls it once when a managed
 		// subclass overrides the method, so that the Java side can be routed back into .NET.
+		static Delegate cb_addQuickMenuListener_AddQuickMenuListener_Lcom_pdftron_pdf_tools_ToolManager_QuickMenuListener__V;
 		static Delegate GetAddQuickMenuListener_Lcom_pdftron_pdf_tools_ToolManager_QuickMenuListener_Handler ()
 		{
 			// The delegate is cached in a static field so that the same instance stays rooted for
@@ -88,6 +89,7 @@ namespace pdftron.PDF.Controls {
 #pragma warning disable 0169
 		// This works the same way as the other handler getters: it lazily creates and caches the
 		// callback used when a subclass overrides addRecentFile.
+		static Delegate cb_addRecentFile_AddRecentFile_Lcom_pdftron_pdf_model_PdfViewCtrlTabInfo_Lcom_pdftron_pdf_model_FileInfo__V;
 		static Delegate GetAddRecentFile_Lcom_pdftron_pdf_model_PdfViewCtrlTabInfo_Lcom_pdftron_pdf_model_FileInfo_Handler ()
 		{
 			if (cb_addRecentFile_AddRecentFile_Lcom_pdftron_pdf_model_PdfViewCtrlTabInfo_Lcom_pdftron_pdf_model_FileInfo__V == null)
@@ -123,6 +125,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_addToRecentFilesManager_AddToRecentFilesManager_Lcom_pdftron_pdf_model_FileInfo__V;
 		static Delegate GetAddToRecentFilesManager_Lcom_pdftron_pdf_model_FileInfo_Handler ()
 		{
 			if (cb_addToRecentFilesManager_AddToRecentFilesManager_Lcom_pdftron_pdf_model_FileInfo__V == null)
@@ -155,6 +158,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_addToRecentList_AddToRecentList_Lcom_pdftron_pdf_model_PdfViewCtrlTabInfo__V;
 		static Delegate GetAddToRecentList_Lcom_pdftron_pdf_model_PdfViewCtrlTabInfo_Handler ()
 		{
 			if (cb_addToRecentList_AddToRecentList_Lcom_pdftron_pdf_model_PdfViewCtrlTabInfo__V == null)
@@ -186,6 +190,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_animatePageIndicator_AnimatePageIndicator_Z_V;
 		static Delegate GetAnimatePageIndicator_ZHandler ()
 		{
 			if (cb_animatePageIndicator_AnimatePageIndicator_Z_V == null)
@@ -225,6 +230,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_annotationsCouldNotBeAdded_AnnotationsCouldNotBeAdded_Ljava_lang_String__V;
 		static Delegate GetAnnotationsCouldNotBeAdded_Ljava_lang_String_Handler ()
 		{
 			if (cb_annotationsCouldNotBeAdded_AnnotationsCouldNotBeAdded_Ljava_lang_String__V == null)
@@ -259,6 +265,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_applyCutout_ApplyCutout_II_V;
 		static Delegate GetApplyCutout_IIHandler ()
 		{
 			if (cb_applyCutout_ApplyCutout_II_V == null)
@@ -290,6 +297,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_attachFileSelected_AttachFileSelected_Landroid_graphics_PointF__V;
 		static Delegate GetAttachFileSelected_Landroid_graphics_PointF_Handler ()
 		{
 			if (cb_attachFileSelected_AttachFileSelected_Landroid_graphics_PointF__V == null)
@@ -320,6 +328,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_beforeSave_BeforeSave_V;
 		static Delegate GetBeforeSaveHandler ()
 		{
 			if (cb_beforeSave_BeforeSave_V == null)
@@ -349,6 +358,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_canDocBeSaved_CanDocBeSaved_Z;
 		static Delegate GetCanDocBeSavedHandler ()
 		{
 			if (cb_canDocBeSaved_CanDocBeSaved_Z == null)
@@ -379,6 +389,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_canHandleIntentShare_CanHandleIntentShare_Z;
 		static Delegate GetCanHandleIntentShareHandler ()
 		{
 			if (cb_canHandleIntentShare_CanHandleIntentShare_Z == null)
@@ -408,6 +419,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_canResumeWithoutReloading_CanResumeWithoutReloading_Z;
 		static Delegate GetCanResumeWithoutReloadingHandler ()
 		{
 			if (cb_canResumeWithoutReloading_CanResumeWithoutReloading_Z == null)
@@ -434,6 +446,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_cancelFindText_CancelFindText_V;
 		static Delegate GetCancelFindTextHandler ()
 		{
 			if (cb_cancelFindText_CancelFindText_V == null)
@@ -460,6 +473,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_checkDocIntegrity_CheckDocIntegrity_V;
 		static Delegate GetCheckDocIntegrityHandler ()
 		{
 			if (cb_checkDocIntegrity_CheckDocIntegrity_V == null)
@@ -486,6 +500,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_checkPdfDoc_CheckPdfDoc_V;
 		static Delegate GetCheckPdfDocHandler ()
 		{
 			if (cb_checkPdfDoc_CheckPdfDoc_V == null)
@@ -520,6 +535,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_checkTabConversionAndAlert_CheckTabConversionAndAlert_IZZ_Z;
 		static Delegate GetCheckTabConversionAndAlert_IZZHandler ()
 		{
 			if (cb_checkTabConversionAndAlert_CheckTabConversionAndAlert_IZZ_Z == null)
@@ -549,6 +565,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_clearPageBackAndForwardStacks_ClearPageBackAndForwardStacks_V;
 		static Delegate GetClearPageBackAndForwardStacksHandler ()
 		{
 			if (cb_clearPageBackAndForwardStacks_ClearPageBackAndForwardStacks_V == null)
@@ -575,6 +592,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_closeKeyboard_CloseKeyboard_V;
 		static Delegate GetCloseKeyboardHandler ()
 		{
 			if (cb_closeKeyboard_CloseKeyboard_V == null)
@@ -601,6 +619,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_closeNavigationList_CloseNavigationList_V;
 		static Delegate GetCloseNavigationListHandler ()
 		{
 			if (cb_closeNavigationList_CloseNavigationList_V == null)
@@ -617,6 +636,7 @@ namespace pdftron.PDF.Controls {
 
 #pragma warning disable 0169
 		// This is cached and lazily created in the same way as the other callback getters.
+		static Delegate cb_closeRedactionSearchList_CloseRedactionSearchList_V;
 		static Delegate GetCloseRedactionSearchListHandler ()
 		{
 			if (cb_closeRedactionSearchList_CloseRedactionSearchList_V == null)

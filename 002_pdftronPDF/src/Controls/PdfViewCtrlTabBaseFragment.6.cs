@@ -27,6 +27,7 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod("closeRedactionSearchList.()V", this, null);
         }
 
+        static Delegate cb_closeSideSheet_CloseSideSheet_Ljava_lang_String__V;
         /// <summary>
         /// The delegate is built on the first request and then reused. Because the static field
         /// holds it, the delegate cannot be garbage collected while Java still calls through the
@@ -82,6 +83,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_consumeImageSignature_ConsumeImageSignature_V;
         /// <summary>
         /// This getter follows the same pattern as the other handler getters. The cached delegate
         /// must match the _JniMarshal_PP_V shape, which takes no arguments and returns void.
@@ -111,6 +113,7 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod("consumeImageSignature.()V", this, null);
         }
 
+        static Delegate cb_containsInRecentList_ContainsInRecentList_Lcom_pdftron_pdf_model_FileInfo__Z;
         /// <summary>
         /// The Z in the signature is a JNI boolean, so the delegate shape ends in _Z.
         /// </summary>
@@ -155,6 +158,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_convertToPdf_ConvertToPdf_Ljava_lang_String__Lio_reactivex_Single_;
         /// <summary>
         /// The return type is an RxJava Single, so this delegate shape returns an object handle
         /// (_L).
@@ -203,6 +207,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_copyFileSourceToOutputStream_CopyFileSourceToOutputStream_Landroid_content_Context_Ljava_io_File_Ljava_io_OutputStream__Z;
         /// <summary>
         /// This overload takes three arguments, so it has its own cached delegate, separate from
         /// the two-argument overload.
@@ -261,6 +266,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_copyFileSourceToOutputStream_CopyFileSourceToOutputStream_Landroid_content_Context_Ljava_io_OutputStream__Z;
         /// <summary>
         /// This is the two-argument overload. Its signature has no File, so it gets a separate
         /// handler and cache field.
@@ -310,6 +316,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_copyFileSourceToTempFile_CopyFileSourceToTempFile_Ljava_io_File__Z;
         /// <summary>
         /// This handler covers the one-file copyFileSourceToTempFile overload.
         /// </summary>
@@ -349,6 +356,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_copyFileSourceToTempFile_CopyFileSourceToTempFile_Ljava_io_File_Ljava_io_File__Z;
         /// <summary>
         /// Two File arguments give the _PPLL_Z shape, which is different from the one-file
         /// overload.
@@ -393,6 +401,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_copyFileSourceToTempUri_CopyFileSourceToTempUri_Landroid_net_Uri__Z;
         /// <summary>
         /// This handler covers copying to a temporary Uri target with a Uri argument only.
         /// </summary>
@@ -431,6 +440,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_copyFileSourceToTempUri_CopyFileSourceToTempUri_Ljava_io_File_Landroid_net_Uri__Z;
         /// <summary>
         /// The File-plus-Uri overload needs its own delegate, because its JNI signature differs
         /// from the Uri-only one.
@@ -472,6 +482,7 @@ namespace pdftron.PDF.Controls
             }
         }
 
+        static Delegate cb_copyToUriSource_CopyToUriSource_Landroid_net_Uri__Z;
         /// <summary>
         /// This handler covers copyToUriSource, which takes one Uri as the output target.
         /// </summary>

@@ -5,8 +5,9 @@ using Java.Interop;
 
 namespace pdftron.PDF.Controls {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabBaseFragment']"
-	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
+	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::pdftron.PDF.Controls.NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
 #pragma warning disable 0169
+		static Delegate cb_createTabInfoFromFileInfo_CreateTabInfoFromFileInfo_Lcom_pdftron_pdf_model_FileInfo__Lcom_pdftron_pdf_model_PdfViewCtrlTabInfo_;
 		/// <summary>
 		/// This runs only on the first lookup. After that, every Java-to-managed call for this
 		/// method reuses the same cached delegate, so each registration does not allocate a new
@@ -61,6 +62,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_doDocumentLoaded_DoDocumentLoaded_V;
 		/// <summary>
 		/// This is the connector named in the Register attribute below. The runtime calls it by
 		/// name, so renaming it breaks native registration.
@@ -91,6 +93,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_docLock_DocLock_Z_Z;
 		static Delegate GetDocLock_ZHandler ()
 		{
 			if (cb_docLock_DocLock_Z_Z == null)
@@ -122,6 +125,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_docUnlock_DocUnlock_V;
 		static Delegate GetDocUnlockHandler ()
 		{
 			if (cb_docUnlock_DocUnlock_V == null)
@@ -144,6 +148,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_doesSaveDocNeedNewTab_DoesSaveDocNeedNewTab_Z;
 		/// <summary>
 		/// This follows the same lazy caching as the other connectors. Each method has its own
 		/// delegate field, keyed by JNI name and signature.
@@ -172,6 +177,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_exitSearchMode_ExitSearchMode_V;
 		static Delegate GetExitSearchModeHandler ()
 		{
 			if (cb_exitSearchMode_ExitSearchMode_V == null)
@@ -194,6 +200,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_fileAttachmentSelected_FileAttachmentSelected_Lcom_pdftron_pdf_annots_FileAttachment__V;
 		static Delegate GetFileAttachmentSelected_Lcom_pdftron_pdf_annots_FileAttachment_Handler ()
 		{
 			if (cb_fileAttachmentSelected_FileAttachmentSelected_Lcom_pdftron_pdf_annots_FileAttachment__V == null)
@@ -226,6 +233,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_fileCreated_FileCreated_Ljava_lang_String_Lcom_pdftron_pdf_tools_ToolManager_AdvancedAnnotationListener_AnnotAction__V;
 		static Delegate GetFileCreated_Ljava_lang_String_Lcom_pdftron_pdf_tools_ToolManager_AdvancedAnnotationListener_AnnotAction_Handler ()
 		{
 			if (cb_fileCreated_FileCreated_Ljava_lang_String_Lcom_pdftron_pdf_tools_ToolManager_AdvancedAnnotationListener_AnnotAction__V == null)
@@ -268,6 +276,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_forceSave_ForceSave_V;
 		static Delegate GetForceSaveHandler ()
 		{
 			if (cb_forceSave_ForceSave_V == null)
@@ -292,6 +301,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_freeTextInlineEditingStarted_FreeTextInlineEditingStarted_V;
 		static Delegate GetFreeTextInlineEditingStartedHandler ()
 		{
 			if (cb_freeTextInlineEditingStarted_FreeTextInlineEditingStarted_V == null)
@@ -316,6 +326,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_freehandStylusUsedFirstTime_FreehandStylusUsedFirstTime_V;
 		static Delegate GetFreehandStylusUsedFirstTimeHandler ()
 		{
 			if (cb_freehandStylusUsedFirstTime_FreehandStylusUsedFirstTime_V == null)
@@ -340,6 +351,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getCacheFolderSingle_GetCacheFolderSingle_Landroid_app_Activity__Lio_reactivex_Single_;
 		static Delegate GetGetCacheFolderSingle_Landroid_app_Activity_Handler ()
 		{
 			if (cb_getCacheFolderSingle_GetCacheFolderSingle_Landroid_app_Activity__Lio_reactivex_Single_ == null)
@@ -380,6 +392,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getClientBackgroundColor_GetClientBackgroundColor_Landroid_content_Context__I;
 		static Delegate GetGetClientBackgroundColor_Landroid_content_Context_Handler ()
 		{
 			if (cb_getClientBackgroundColor_GetClientBackgroundColor_Landroid_content_Context__I == null)

@@ -4,12 +4,13 @@ using Java.Interop;
 
 namespace pdftron.PDF.Controls {
 	[global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabBaseFragment", DoNotGenerateAcw=true)]
-	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
+	public abstract partial class PdfViewCtrlTabBaseFragment : global::AndroidX.Fragment.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::pdftron.PDF.Controls.NativeReflowControl.IOnReflowTapListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IActionGoBackListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFileAttachmentAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IFullSaveListener, global::pdftron.PDF.Tools.ToolManager.IImageStampAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPdfTextModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
 
 #pragma warning disable 0169
 		// The handler name in the Register attribute below points here by its string name.
 		// Renaming this method without updating that string stops Java from reaching the managed
 		// override.
+		static Delegate cb_getClientBackgroundColorDark_GetClientBackgroundColorDark_Landroid_content_Context__I;
 		static Delegate GetGetClientBackgroundColorDark_Landroid_content_Context_Handler ()
 		{
 			// The delegate is created once and cached in a static field, so every later
@@ -54,6 +55,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getCurrentTabInfo_GetCurrentTabInfo_Landroid_app_Activity__Lcom_pdftron_pdf_model_PdfViewCtrlTabInfo_;
 		static Delegate GetGetCurrentTabInfo_Landroid_app_Activity_Handler ()
 		{
 			if (cb_getCurrentTabInfo_GetCurrentTabInfo_Landroid_app_Activity__Lcom_pdftron_pdf_model_PdfViewCtrlTabInfo_ == null)
@@ -90,6 +92,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getFileName_GetFileName_ZLjava_lang_String__Ljava_lang_String_;
 		static Delegate GetGetFileName_ZLjava_lang_String_Handler ()
 		{
 			if (cb_getFileName_GetFileName_ZLjava_lang_String__Ljava_lang_String_ == null)
@@ -133,6 +136,7 @@ namespace pdftron.PDF.Controls {
 #pragma warning disable 0169
 		// This handler has no managed virtual shown here; it only bridges Java calls into the
 		// managed override.
+		static Delegate cb_getGenericMotionEnabledViews_GetGenericMotionEnabledViews_arrayLandroid_view_View_;
 		static Delegate GetGetGenericMotionEnabledViewsHandler ()
 		{
 			if (cb_getGenericMotionEnabledViews_GetGenericMotionEnabledViews_arrayLandroid_view_View_ == null)
@@ -149,7 +153,11 @@ namespace pdftron.PDF.Controls {
 		}
 #pragma warning restore 0169
 
+		[global::Android.Runtime.Register ("getGenericMotionEnabledViews", "()[Landroid/view/View;", "GetGetGenericMotionEnabledViewsHandler")]
+		protected abstract global::Android.Views.View[] GetGenericMotionEnabledViews ();
+
 #pragma warning disable 0169
+		static Delegate cb_getInfoFromRecentList_GetInfoFromRecentList_Lcom_pdftron_pdf_model_FileInfo__Lcom_pdftron_pdf_model_PdfViewCtrlTabInfo_;
 		static Delegate GetGetInfoFromRecentList_Lcom_pdftron_pdf_model_FileInfo_Handler ()
 		{
 			if (cb_getInfoFromRecentList_GetInfoFromRecentList_Lcom_pdftron_pdf_model_FileInfo__Lcom_pdftron_pdf_model_PdfViewCtrlTabInfo_ == null)
@@ -182,6 +190,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getPDFViewCtrlConfig_GetPDFViewCtrlConfig_Landroid_content_Context__Lcom_pdftron_pdf_config_PDFViewCtrlConfig_;
 		static Delegate GetGetPDFViewCtrlConfig_Landroid_content_Context_Handler ()
 		{
 			if (cb_getPDFViewCtrlConfig_GetPDFViewCtrlConfig_Landroid_content_Context__Lcom_pdftron_pdf_config_PDFViewCtrlConfig_ == null)
@@ -212,6 +221,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getPagePresentationModeFromSettings_GetPagePresentationModeFromSettings_Ljava_lang_String__Lcom_pdftron_pdf_PDFViewCtrl_PagePresentationMode_;
 		static Delegate GetGetPagePresentationModeFromSettings_Ljava_lang_String_Handler ()
 		{
 			if (cb_getPagePresentationModeFromSettings_GetPagePresentationModeFromSettings_Ljava_lang_String__Lcom_pdftron_pdf_PDFViewCtrl_PagePresentationMode_ == null)
@@ -247,6 +257,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_gotoNextSearch_GotoNextSearch_V;
 		static Delegate GetGotoNextSearchHandler ()
 		{
 			if (cb_gotoNextSearch_GotoNextSearch_V == null)
@@ -269,6 +280,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_gotoPreviousSearch_GotoPreviousSearch_V;
 		static Delegate GetGotoPreviousSearchHandler ()
 		{
 			if (cb_gotoPreviousSearch_GotoPreviousSearch_V == null)
@@ -290,6 +302,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleConvertibleConversionSuccess_HandleConvertibleConversionSuccess_Landroid_app_ProgressDialog_Ljava_lang_String__V;
 		static Delegate GetHandleConvertibleConversionSuccess_Landroid_app_ProgressDialog_Ljava_lang_String_Handler ()
 		{
 			if (cb_handleConvertibleConversionSuccess_HandleConvertibleConversionSuccess_Landroid_app_ProgressDialog_Ljava_lang_String__V == null)
@@ -328,6 +341,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleEncryptedPdf_HandleEncryptedPdf_Landroid_content_Context__V;
 		static Delegate GetHandleEncryptedPdf_Landroid_content_Context_Handler ()
 		{
 			if (cb_handleEncryptedPdf_HandleEncryptedPdf_Landroid_content_Context__V == null)
@@ -356,6 +370,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleExportAnnotations_HandleExportAnnotations_Landroid_net_Uri_Lcom_pdftron_pdf_PDFDoc__V;
 		static Delegate GetHandleExportAnnotations_Landroid_net_Uri_Lcom_pdftron_pdf_PDFDoc_Handler ()
 		{
 			if (cb_handleExportAnnotations_HandleExportAnnotations_Landroid_net_Uri_Lcom_pdftron_pdf_PDFDoc__V == null)
@@ -396,6 +411,7 @@ namespace pdftron.PDF.Controls {
 #pragma warning disable 0169
 		// This handler serves the java.io.File overload, and its cached delegate is separate from
 		// the Uri and ExternalFileInfo variants.
+		static Delegate cb_handleExportAnnotations_HandleExportAnnotations_Lcom_pdftron_pdf_model_ExternalFileInfo_Lcom_pdftron_pdf_PDFDoc__V;
 		static Delegate GetHandleExportAnnotations_Lcom_pdftron_pdf_model_ExternalFileInfo_Lcom_pdftron_pdf_PDFDoc_Handler ()
 		{
 			if (cb_handleExportAnnotations_HandleExportAnnotations_Lcom_pdftron_pdf_model_ExternalFileInfo_Lcom_pdftron_pdf_PDFDoc__V == null)
@@ -429,6 +445,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleExportAnnotations_HandleExportAnnotations_Ljava_io_File_Lcom_pdftron_pdf_PDFDoc__V;
 		static Delegate GetHandleExportAnnotations_Ljava_io_File_Lcom_pdftron_pdf_PDFDoc_Handler ()
 		{
 			if (cb_handleExportAnnotations_HandleExportAnnotations_Ljava_io_File_Lcom_pdftron_pdf_PDFDoc__V == null)

@@ -104,6 +104,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleFailedSave_HandleFailedSave_ZLjava_lang_Exception__V;
 		/// <summary>
 		/// The delegate is created on first request and cached in a static field. The cache keeps
 		/// the delegate from being collected while native code holds a pointer to it.
@@ -153,6 +154,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleKeyShortcut_HandleKeyShortcut_ILandroid_view_KeyEvent__Z;
 		/// <summary>
 		/// The delegate shape _JniMarshal_PPIL_Z reads as environment, receiver, int, reference,
 		/// with a boolean result. It must agree with the n_ method's parameters.
@@ -198,6 +200,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleKeyUp_HandleKeyUp_ILandroid_view_KeyEvent__Z;
 		/// <summary>
 		/// Cached separately from the shortcut handler even though the marshal type is the same,
 		/// because each callback binds a different static method.
@@ -238,6 +241,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleOnlineShare_HandleOnlineShare_V;
 		/// <summary>
 		/// Same lazy, cache-once pattern as the other handlers, with the argument-free
 		/// _JniMarshal_PP_V shape.
@@ -273,6 +277,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleOpeningDocumentFailed_HandleOpeningDocumentFailed_I_V;
 		/// <summary>
 		/// Each overload needs its own getter and cache field, because registration binds each one
 		/// by its full signature.
@@ -317,6 +322,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleOpeningDocumentFailed_HandleOpeningDocumentFailed_ILjava_lang_String__V;
 		/// <summary>
 		/// The delegate shape _JniMarshal_PPIL_V is environment, receiver, int, reference, with no
 		/// result.
@@ -354,6 +360,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handlePasswordValid_HandlePasswordValid_V;
 		/// <summary>
 		/// Cached once and reused on every registration lookup.
 		/// </summary>
@@ -385,6 +392,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handlePrintAnnotationSummary_HandlePrintAnnotationSummary_V;
 		/// <summary>
 		/// Same lazy delegate creation as the other argument-free callbacks.
 		/// </summary>
@@ -415,6 +423,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleRageScrolling_HandleRageScrolling_V;
 		/// <summary>
 		/// Built once, then reused from the static field.
 		/// </summary>
@@ -446,6 +455,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleSaveAsCopy_HandleSaveAsCopy_V;
 		static Delegate GetHandleSaveAsCopyHandler ()
 		{
 			// This cache field is separate from the SaveFolderWrapper overload's field, because
@@ -481,6 +491,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleSaveAsCopy_HandleSaveAsCopy_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_SaveFolderWrapper__V;
 		/// <summary>
 		/// The delegate shape _JniMarshal_PPL_V is environment, receiver, one reference.
 		/// </summary>
@@ -513,6 +524,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleSaveCroppedCopy_HandleSaveCroppedCopy_V;
 		static Delegate GetHandleSaveCroppedCopyHandler ()
 		{
 			if (cb_handleSaveCroppedCopy_HandleSaveCroppedCopy_V == null)
@@ -546,6 +558,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleSaveCroppedCopy_HandleSaveCroppedCopy_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_SaveFolderWrapper__V;
 		static Delegate GetHandleSaveCroppedCopy_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_SaveFolderWrapper_Handler ()
 		{
 			// Bound to the folder-taking cropped-copy handler only.
@@ -575,6 +588,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleSaveFlattenedCopy_HandleSaveFlattenedCopy_V;
 		static Delegate GetHandleSaveFlattenedCopyHandler ()
 		{
 			if (cb_handleSaveFlattenedCopy_HandleSaveFlattenedCopy_V == null)
@@ -607,6 +621,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_handleSaveFlattenedCopy_HandleSaveFlattenedCopy_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_SaveFolderWrapper__V;
 		static Delegate GetHandleSaveFlattenedCopy_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_SaveFolderWrapper_Handler ()
 		{
 			// Created once per process and reused afterwards.
@@ -624,6 +639,7 @@ namespace pdftron.PDF.Controls
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate cb_handleSaveOptimizedCopy_HandleSaveOptimizedCopy_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_SaveFolderWrapper_Ljava_lang_Object__V;
 		/// <summary>
 		/// The delegate shape _JniMarshal_PPLL_V takes two references after the environment and
 		/// receiver, matching the (SaveFolderWrapper, Object) signature.

@@ -8,6 +8,7 @@ namespace pdftron.PDF.Controls {
 	{
 		internal partial class ITabHostListenerInvoker : Java.Lang.Object, PdfViewCtrlTabHostBaseFragment.ITabHostListener {
 #pragma warning disable 0169
+			static Delegate cb_onNavButtonPressed_OnNavButtonPressed_V;
 			/// <summary>
 			/// The marshalling delegate is created on first use and cached in a static field, so it
 			/// is not collected while native code still holds the callback. A race here at worst
@@ -34,6 +35,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onOpenDocError_OnOpenDocError_Z;
 			static Delegate GetOnOpenDocErrorHandler ()
 			{
 				if (cb_onOpenDocError_OnOpenDocError_Z == null)
@@ -55,6 +57,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onShowFileInFolder_OnShowFileInFolder_Ljava_lang_String_Ljava_lang_String_I_V;
 			static Delegate GetOnShowFileInFolder_Ljava_lang_String_Ljava_lang_String_IHandler ()
 			{
 				if (cb_onShowFileInFolder_OnShowFileInFolder_Ljava_lang_String_Ljava_lang_String_I_V == null)
@@ -92,6 +95,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onStartSearchMode_OnStartSearchMode_V;
 			static Delegate GetOnStartSearchModeHandler ()
 			{
 				if (cb_onStartSearchMode_OnStartSearchMode_V == null)
@@ -111,6 +115,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onTabChanged_OnTabChanged_Ljava_lang_String__V;
 			static Delegate GetOnTabChanged_Ljava_lang_String_Handler ()
 			{
 				if (cb_onTabChanged_OnTabChanged_Ljava_lang_String__V == null)
@@ -167,6 +172,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onTabHostHidden_OnTabHostHidden_V;
 			static Delegate GetOnTabHostHiddenHandler ()
 			{
 				if (cb_onTabHostHidden_OnTabHostHidden_V == null)
@@ -186,6 +192,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onTabHostShown_OnTabHostShown_V;
 			static Delegate GetOnTabHostShownHandler ()
 			{
 				if (cb_onTabHostShown_OnTabHostShown_V == null)
@@ -238,6 +245,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onToolbarCreateOptionsMenu_OnToolbarCreateOptionsMenu_Landroid_view_Menu_Landroid_view_MenuInflater__Z;
 			static Delegate GetOnToolbarCreateOptionsMenu_Landroid_view_Menu_Landroid_view_MenuInflater_Handler ()
 			{
 				if (cb_onToolbarCreateOptionsMenu_OnToolbarCreateOptionsMenu_Landroid_view_Menu_Landroid_view_MenuInflater__Z == null)
@@ -274,6 +282,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onToolbarOptionsItemSelected_OnToolbarOptionsItemSelected_Landroid_view_MenuItem__Z;
 			static Delegate GetOnToolbarOptionsItemSelected_Landroid_view_MenuItem_Handler ()
 			{
 				if (cb_onToolbarOptionsItemSelected_OnToolbarOptionsItemSelected_Landroid_view_MenuItem__Z == null)
@@ -305,6 +314,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onToolbarPrepareOptionsMenu_OnToolbarPrepareOptionsMenu_Landroid_view_Menu__Z;
 			static Delegate GetOnToolbarPrepareOptionsMenu_Landroid_view_Menu_Handler ()
 			{
 				if (cb_onToolbarPrepareOptionsMenu_OnToolbarPrepareOptionsMenu_Landroid_view_Menu__Z == null)

@@ -67,29 +67,10 @@ public abstract partial class PdfViewCtrlTabHostBaseFragment : global::AndroidX.
 	/// the JNI signature. Overloads such as the two AddTab forms therefore get separate fields and
 	/// cannot overwrite each other's delegate.
 	/// </summary>
-	static Delegate? cb_getBookmarksDialogTabs_GetBookmarksDialogTabs_Ljava_util_ArrayList_;
-	static Delegate? cb_getContainerId_GetContainerId_I;
-	static Delegate? cb_getCurrentPdfViewCtrlFragment_GetCurrentPdfViewCtrlFragment_Lcom_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_;
-	static Delegate? cb_getCurrentTabTag_GetCurrentTabTag_Ljava_lang_String_;
-	static Delegate? cb_getDefaultTabFragmentClass_GetDefaultTabFragmentClass_Ljava_lang_Class_;
-	static Delegate? cb_getDefaultTheme_GetDefaultTheme_I;
-	static Delegate? cb_getHiddenViewModeItems_GetHiddenViewModeItems_Ljava_util_ArrayList_;
 	/// <summary>
 	/// The Z suffix marks a JNI boolean return. Renaming one of these fields without changing its
 	/// Register handler would leave the handler and the cache out of step.
 	/// </summary>
-	static Delegate? cb_isInFullScreenMode_IsInFullScreenMode_Z;
-	static Delegate? cb_getLayoutRes_GetLayoutRes_I;
-	static Delegate? cb_getMaxTabCount_GetMaxTabCount_I;
-	static Delegate? cb_getTabCount_GetTabCount_I;
-	static Delegate? cb_getTabLayoutRes_GetTabLayoutRes_I;
-	static Delegate? cb_getThumbnailViewFragment_GetThumbnailViewFragment_Lcom_pdftron_pdf_controls_ThumbnailsViewFragment_;
-	static Delegate? cb_getToolbar_GetToolbar_Landroidx_appcompat_widget_Toolbar_;
-	static Delegate? cb_getToolbarHeight_GetToolbarHeight_I;
-	static Delegate? cb_addHostListener_AddHostListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabHostBaseFragment_TabHostListener__V;
-	static Delegate? cb_addNewPage_AddNewPage_V;
-	static Delegate? cb_addReflowControlListener_AddReflowControlListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabHostBaseFragment_ReflowControlListener__V;
-	static Delegate? cb_addTab_AddTab_Landroid_os_Bundle_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_I_Lcom_google_android_material_tabs_TabLayout_Tab_;
 	static Delegate? cb_addTab_AddTab_Landroid_os_Bundle_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II_Lcom_google_android_material_tabs_TabLayout_Tab_;
 	static Delegate? cb_adjustConfiguration_AdjustConfiguration_V;
 	static Delegate? cb_adjustMenuButtonShowAs_AdjustMenuButtonShowAs_Landroid_view_MenuItem_Landroid_app_Activity__V;
@@ -140,31 +121,14 @@ public abstract partial class PdfViewCtrlTabHostBaseFragment : global::AndroidX.
 	/// Second HandleOpenFileFailed overload. It takes an extra String after the int, so it needs
 	/// its own field next to the int-only one above.
 	/// </summary>
-	static Delegate? cb_handleOpenFileFailed_HandleOpenFileFailed_ILjava_lang_String__V;
-	static Delegate? cb_handleShowTabInfo_HandleShowTabInfo_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II_V;
 	/// <summary>
 	/// HandleSystemWindowInsetChanged2 takes a WindowInsetsCompat, while the method above takes two
 	/// ints. They are separate Java methods, not overloads, which is why the names differ.
 	/// </summary>
-	static Delegate? cb_handleSystemWindowInsetChanged_HandleSystemWindowInsetChanged_II_V;
-	static Delegate? cb_handleSystemWindowInsetChanged2_HandleSystemWindowInsetChanged2_Landroidx_core_view_WindowInsetsCompat__V;
 	/// <summary>
 	/// Three HandleThumbnailsExport overloads follow, taking a Uri, an ExternalFileInfo or a File,
 	/// each with a SparseBooleanArray. Each JNI signature has its own cached delegate.
 	/// </summary>
-	static Delegate? cb_handleThumbnailsExport_HandleThumbnailsExport_Landroid_net_Uri_Landroid_util_SparseBooleanArray__V;
-	static Delegate? cb_handleThumbnailsExport_HandleThumbnailsExport_Lcom_pdftron_pdf_model_ExternalFileInfo_Landroid_util_SparseBooleanArray__V;
-	static Delegate? cb_handleThumbnailsExport_HandleThumbnailsExport_Ljava_io_File_Landroid_util_SparseBooleanArray__V;
-	static Delegate? cb_hideSearchResults_HideSearchResults_V;
-	static Delegate? cb_hideSearchToolbarTransition_HideSearchToolbarTransition_Landroidx_transition_Transition_TransitionListener__V;
-	static Delegate? cb_hideSystemUI_HideSystemUI_V;
-	static Delegate? cb_hideUI_HideUI_V;
-	static Delegate? cb_initOptionsMenu_InitOptionsMenu_Landroid_view_Menu__V;
-	static Delegate? cb_initViews_InitViews_V;
-	static Delegate? cb_onAnnotationClicked_OnAnnotationClicked_Lcom_pdftron_pdf_Annot_I_V;
-	static Delegate? cb_onAutoCropTaskDone_OnAutoCropTaskDone_V;
-	static Delegate? cb_onBackPressed_OnBackPressed_Z;
-	static Delegate? cb_onBookmarksDialogDismissed_OnBookmarksDialogDismissed_I_V;
 	static Delegate? cb_onBookmarksDialogWillDismiss_OnBookmarksDialogWillDismiss_I_V;
 	static Delegate? cb_onCustomColorModeSelected_OnCustomColorModeSelected_II_Z;
 	static Delegate? cb_onDownloadedSuccessful_OnDownloadedSuccessful_V;
@@ -210,20 +174,6 @@ public abstract partial class PdfViewCtrlTabHostBaseFragment : global::AndroidX.
 	static Delegate? cb_onSearchOptionSelected_OnSearchOptionSelected_V;
 	static Delegate? cb_onSearchProgressHide_OnSearchProgressHide_V;
 	static Delegate? cb_onSearchProgressShow_OnSearchProgressShow_V;
-	static Delegate? cb_onSearchResultClicked_OnSearchResultClicked_Lcom_pdftron_pdf_TextSearchResult__V;
-	static Delegate? cb_onSearchResultFound_OnSearchResultFound_Lcom_pdftron_pdf_TextSearchResult__V;
-	static Delegate? cb_onSearchWholeWordOptionSelected_OnSearchWholeWordOptionSelected_Z_V;
-	static Delegate? cb_onShareOptionSelected_OnShareOptionSelected_V;
-	static Delegate? cb_onShowQuickMenu_OnShowQuickMenu_Lcom_pdftron_pdf_tools_QuickMenu_Lcom_pdftron_pdf_Annot__Z;
-	static Delegate? cb_onShowTabInfo_OnShowTabInfo_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II_V;
-	static Delegate? cb_onSystemUiVisibilityChange_OnSystemUiVisibilityChange_I_V;
-	static Delegate? cb_onTabDocumentLoaded_OnTabDocumentLoaded_Ljava_lang_String__V;
-	static Delegate? cb_onTabError_OnTabError_ILjava_lang_String__V;
-	static Delegate? cb_onTabIdentityChanged_OnTabIdentityChanged_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_I_V;
-	static Delegate? cb_onTabJumpToSdCardFolder_OnTabJumpToSdCardFolder_V;
-	static Delegate? cb_onTabPaused_OnTabPaused_Lcom_pdftron_pdf_model_FileInfo_Z_V;
-	static Delegate? cb_onTabReselected_OnTabReselected_Lcom_google_android_material_tabs_TabLayout_Tab__V;
-	static Delegate? cb_onTabSelected_OnTabSelected_Lcom_google_android_material_tabs_TabLayout_Tab__V;
 	static Delegate? cb_onTabSingleTapConfirmed_OnTabSingleTapConfirmed_V;
 	static Delegate? cb_onTabThumbSliderStopTrackingTouch_OnTabThumbSliderStopTrackingTouch_V;
 	static Delegate? cb_onTabUnselected_OnTabUnselected_Lcom_google_android_material_tabs_TabLayout_Tab__V;
@@ -249,28 +199,10 @@ public abstract partial class PdfViewCtrlTabHostBaseFragment : global::AndroidX.
 	static Delegate? cb_openRedactionDialog_OpenRedactionDialog_Lcom_pdftron_pdf_dialog_redaction_SearchRedactionDialogFragment__V;
 	static Delegate? cb_pageThumbnailEditingEnabled_PageThumbnailEditingEnabled_Z;
 	static Delegate? cb_pauseFragment_PauseFragment_V;
-	static Delegate? cb_processDocumentsImpl_ProcessDocumentsImpl_Ljava_util_ArrayList__V;
-	static Delegate? cb_readAndUnsetFileSystemChanged_ReadAndUnsetFileSystemChanged_Z;
-	static Delegate? cb_redo_Redo_V;
-	static Delegate? cb_reloadUserBookmarks_ReloadUserBookmarks_V;
-	static Delegate? cb_removeExtraTabs_RemoveExtraTabs_V;
-	static Delegate? cb_removeFragmentListeners_RemoveFragmentListeners_Landroidx_fragment_app_Fragment__V;
-	static Delegate? cb_removeHostListener_RemoveHostListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabHostBaseFragment_TabHostListener__V;
-	static Delegate? cb_removeReflowControlListener_RemoveReflowControlListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabHostBaseFragment_ReflowControlListener__V;
-	static Delegate? cb_removeTab_RemoveTab_Ljava_lang_String__V;
 	/// <summary>
 	/// RemoveTab has a one-String form and a two-String form. RemoveTabAt below is a separate
 	/// index-based method.
 	/// </summary>
-	static Delegate? cb_removeTab_RemoveTab_Ljava_lang_String_Ljava_lang_String__V;
-	static Delegate? cb_removeTabAt_RemoveTabAt_I_V;
-	static Delegate? cb_requestDeleteCurrentPage_RequestDeleteCurrentPage_V;
-	static Delegate? cb_resetHideNavigationBarTimer_ResetHideNavigationBarTimer_V;
-	static Delegate? cb_resetHideToolbarsTimer_ResetHideToolbarsTimer_V;
-	static Delegate? cb_resumeFragment_ResumeFragment_V;
-	static Delegate? cb_setAppBarVisibilityListener_SetAppBarVisibilityListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabHostBaseFragment_AppBarVisibilityListener__V;
-	static Delegate? cb_setCurrentTabByTag_SetCurrentTabByTag_Ljava_lang_String__V;
-	static Delegate? cb_setFragmentListeners_SetFragmentListeners_Landroidx_fragment_app_Fragment__V;
 	static Delegate? cb_setLongPressEnabled_SetLongPressEnabled_Z_V;
 	static Delegate? cb_setOptionsMenuVisible_SetOptionsMenuVisible_Z_V;
 	static Delegate? cb_setOptionsMenuVisibleHelper_SetOptionsMenuVisibleHelper_IZ_V;
@@ -324,7 +256,6 @@ public abstract partial class PdfViewCtrlTabHostBaseFragment : global::AndroidX.
 	/// so the target can be collected once nothing else refers to it. Readers must check Target for
 	/// null before use.
 	/// </summary>
-	System.WeakReference? weak_implementor_AddHostListener;
 	/// <summary>
 	/// Same weak-holding rule as the field above, for reflow control listeners.
 	/// </summary>

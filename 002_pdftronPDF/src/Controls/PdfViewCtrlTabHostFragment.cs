@@ -10,7 +10,7 @@ namespace pdftron.PDF.Controls
 {
         [System.Obsolete("This class is obsoleted in this android platform")]
         [Register("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment", DoNotGenerateAcw=true)]
-        public partial class PdfViewCtrlTabHostFragment : global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment, global::pdftron.PDF.NativeAnnotationToolbar.IAnnotationToolbarListener, global::pdftron.PDF.Controls.PdfViewCtrlTabFragment.ITabListener, global::pdftron.PDF.Controls.PdfViewCtrlTabBaseFragment.ITabListener {
+        public partial class PdfViewCtrlTabHostFragment : global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment, global::pdftron.PDF.Controls.NativeAnnotationToolbar.IAnnotationToolbarListener, global::pdftron.PDF.Controls.PdfViewCtrlTabFragment.ITabListener, global::pdftron.PDF.Controls.PdfViewCtrlTabBaseFragment.ITabListener {
             static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment", typeof (global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment));
             
             /// <summary>

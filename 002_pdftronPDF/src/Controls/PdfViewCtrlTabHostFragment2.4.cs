@@ -57,6 +57,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onShowSnackbar_OnShowSnackbar_Ljava_lang_CharSequence_ILjava_lang_CharSequence_Landroid_view_View_OnClickListener__V;
 		static Delegate GetOnShowSnackbar_Ljava_lang_CharSequence_ILjava_lang_CharSequence_Landroid_view_View_OnClickListener_Handler ()
 		{
 			// The marshalling delegate is created once and cached in a static field. Every later
@@ -123,6 +124,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_onTabSingleTapConfirmed_OnTabSingleTapConfirmed_V;
 		static Delegate GetOnTabSingleTapConfirmedHandler ()
 		{
 			if (cb_onTabSingleTapConfirmed_OnTabSingleTapConfirmed_V == null)
@@ -151,6 +153,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_openBookmarksDialog_OpenBookmarksDialog_V;
 		static Delegate GetOpenBookmarksDialogHandler ()
 		{
 			if (cb_openBookmarksDialog_OpenBookmarksDialog_V == null)
@@ -177,6 +180,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_openRedactionDialog_OpenRedactionDialog_Lcom_pdftron_pdf_dialog_redaction_SearchRedactionDialogFragment__V;
 		static Delegate GetOpenRedactionDialog_Lcom_pdftron_pdf_dialog_redaction_SearchRedactionDialogFragment_Handler ()
 		{
 			if (cb_openRedactionDialog_OpenRedactionDialog_Lcom_pdftron_pdf_dialog_redaction_SearchRedactionDialogFragment__V == null)
@@ -211,6 +215,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_openToolbarWithTag_OpenToolbarWithTag_Ljava_lang_String__V;
 		static Delegate GetOpenToolbarWithTag_Ljava_lang_String_Handler ()
 		{
 			if (cb_openToolbarWithTag_OpenToolbarWithTag_Ljava_lang_String__V == null)
@@ -246,6 +251,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_removeOnPreBuildToolbarListener_RemoveOnPreBuildToolbarListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabHostFragment2_OnPreBuildToolbarListener__V;
 		static Delegate GetRemoveOnPreBuildToolbarListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabHostFragment2_OnPreBuildToolbarListener_Handler ()
 		{
 			if (cb_removeOnPreBuildToolbarListener_RemoveOnPreBuildToolbarListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabHostFragment2_OnPreBuildToolbarListener__V == null)
@@ -280,6 +286,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_removeOnToolbarChangedListener_RemoveOnToolbarChangedListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabHostFragment2_OnToolbarChangedListener__V;
 		static Delegate GetRemoveOnToolbarChangedListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabHostFragment2_OnToolbarChangedListener_Handler ()
 		{
 			if (cb_removeOnToolbarChangedListener_RemoveOnToolbarChangedListener_Lcom_pdftron_pdf_controls_PdfViewCtrlTabHostFragment2_OnToolbarChangedListener__V == null)
@@ -310,6 +317,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_selectToolbarButton_SelectToolbarButton_Lcom_pdftron_pdf_widget_toolbar_component_DefaultToolbars_ButtonId__V;
 		static Delegate GetSelectToolbarButton_Lcom_pdftron_pdf_widget_toolbar_component_DefaultToolbars_ButtonId_Handler ()
 		{
 			if (cb_selectToolbarButton_SelectToolbarButton_Lcom_pdftron_pdf_widget_toolbar_component_DefaultToolbars_ButtonId__V == null)
@@ -342,6 +350,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_selectToolbarButton_SelectToolbarButton_I_V;
 		static Delegate GetSelectToolbarButton_IHandler ()
 		{
 			if (cb_selectToolbarButton_SelectToolbarButton_I_V == null)
@@ -376,6 +385,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_setAnnotationToolbarPosition_SetAnnotationToolbarPosition_Lcom_pdftron_pdf_controls_PdfViewCtrlTabHostFragment2_AnnotationToolbarPosition__V;
 		static Delegate GetSetAnnotationToolbarPosition_Lcom_pdftron_pdf_controls_PdfViewCtrlTabHostFragment2_AnnotationToolbarPosition_Handler ()
 		{
 			if (cb_setAnnotationToolbarPosition_SetAnnotationToolbarPosition_Lcom_pdftron_pdf_controls_PdfViewCtrlTabHostFragment2_AnnotationToolbarPosition__V == null)
@@ -408,6 +418,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_setAnnotationToolbarVisible_SetAnnotationToolbarVisible_ZZ_V;
 		static Delegate GetSetAnnotationToolbarVisible_ZZHandler ()
 		{
 			if (cb_setAnnotationToolbarVisible_SetAnnotationToolbarVisible_ZZ_V == null)
@@ -443,6 +454,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_setAnnotationToolbars_SetAnnotationToolbars_Ljava_util_List__V;
 		static Delegate GetSetAnnotationToolbars_Ljava_util_List_Handler ()
 		{
 			if (cb_setAnnotationToolbars_SetAnnotationToolbars_Ljava_util_List__V == null)

@@ -46,6 +46,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_updateToolbarState_UpdateToolbarState_V;
 		/// <summary>
 		/// The delegate is created once and cached in a static field, so it stays alive for as long
 		/// as Java may call back through it. Losing it would leave Java with a dangling function
@@ -83,6 +84,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_updateUndoButtonVisibility_UpdateUndoButtonVisibility_Z_V;
 		static Delegate GetUpdateUndoButtonVisibility_ZHandler ()
 		{
 			if (cb_updateUndoButtonVisibility_UpdateUndoButtonVisibility_Z_V == null)
@@ -111,6 +113,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_updateUndoRedoState_UpdateUndoRedoState_V;
 		static Delegate GetUpdateUndoRedoStateHandler ()
 		{
 			if (cb_updateUndoRedoState_UpdateUndoRedoState_V == null)
@@ -136,6 +139,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_useCompactViewer_UseCompactViewer_Z;
 		static Delegate GetUseCompactViewerHandler ()
 		{
 			if (cb_useCompactViewer_UseCompactViewer_Z == null)
@@ -162,6 +166,7 @@ namespace pdftron.PDF.Controls
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_useTabletLayout_UseTabletLayout_Z;
 		static Delegate GetUseTabletLayoutHandler ()
 		{
 			if (cb_useTabletLayout_UseTabletLayout_Z == null)

@@ -4,7 +4,7 @@ using Android.Views;
 using Java.Interop;
 using pdftron.PDF.Model;
 using pdftron.PDF.Tools;
-using pdftron.SDF;
+using ixratra.SDF;
 
 namespace pdftron.PDF.Controls
 {

@@ -6,6 +6,7 @@ namespace pdftron.PDF.Controls {
 
 	public partial class PdfViewCtrlTabHostFragment2 : global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment, global::Android.Views.View.IOnDragListener, global::pdftron.PDF.Controls.PdfViewCtrlTabFragment2.IComponentListener, global::pdftron.PDF.Controls.PdfViewCtrlTabFragment2.ITabListener, global::pdftron.PDF.Tools.ToolManager.ISnackbarListener {
 #pragma warning disable 0169
+		static Delegate cb_getAllToolbarMenuItems_GetAllToolbarMenuItems_Ljava_util_ArrayList_;
 		/// <summary>
 		/// Named in the Register attribute on AllToolbarMenuItems; the runtime looks it up by that
 		/// name when a managed subclass overrides the property, so renaming it breaks the override
@@ -51,6 +52,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getBottomNavBuilder_GetBottomNavBuilder_Lcom_pdftron_pdf_widget_toolbar_builder_AnnotationToolbarBuilder_;
 		static Delegate GetGetBottomNavBuilderHandler ()
 		{
 			if (cb_getBottomNavBuilder_GetBottomNavBuilder_Lcom_pdftron_pdf_widget_toolbar_builder_AnnotationToolbarBuilder_ == null)
@@ -76,6 +78,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getContainerId_GetContainerId_I;
 		static Delegate GetGetContainerIdHandler ()
 		{
 			if (cb_getContainerId_GetContainerId_I == null)
@@ -103,6 +106,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getCurrentToolbarTag_GetCurrentToolbarTag_Ljava_lang_String_;
 		static Delegate GetGetCurrentToolbarTagHandler ()
 		{
 			if (cb_getCurrentToolbarTag_GetCurrentToolbarTag_Ljava_lang_String_ == null)
@@ -129,6 +133,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getDefaultTheme_GetDefaultTheme_I;
 		static Delegate GetGetDefaultThemeHandler ()
 		{
 			if (cb_getDefaultTheme_GetDefaultTheme_I == null)
@@ -152,6 +157,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getEditPagesMenuRes_GetEditPagesMenuRes_I;
 		static Delegate GetGetEditPagesMenuResHandler ()
 		{
 			if (cb_getEditPagesMenuRes_GetEditPagesMenuRes_I == null)
@@ -178,6 +184,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_hasCustomTopToolbarMenu_HasCustomTopToolbarMenu_Z;
 		static Delegate GetHasCustomTopToolbarMenuHandler ()
 		{
 			if (cb_hasCustomTopToolbarMenu_HasCustomTopToolbarMenu_Z == null)
@@ -201,6 +208,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_hasDisplayCutout_HasDisplayCutout_Z;
 		static Delegate GetHasDisplayCutoutHandler ()
 		{
 			if (cb_hasDisplayCutout_HasDisplayCutout_Z == null)
@@ -224,6 +232,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_isPresetInAnnotationToolbar_IsPresetInAnnotationToolbar_Z;
 		static Delegate GetIsPresetInAnnotationToolbarHandler ()
 		{
 			if (cb_isPresetInAnnotationToolbar_IsPresetInAnnotationToolbar_Z == null)
@@ -247,6 +256,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_isQuickBookmarkCreationEnabled_IsQuickBookmarkCreationEnabled_Z;
 		static Delegate GetIsQuickBookmarkCreationEnabledHandler ()
 		{
 			if (cb_isQuickBookmarkCreationEnabled_IsQuickBookmarkCreationEnabled_Z == null)
@@ -270,6 +280,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_isVerticalAnnotationToolbar_IsVerticalAnnotationToolbar_Z;
 		static Delegate GetIsVerticalAnnotationToolbarHandler ()
 		{
 			if (cb_isVerticalAnnotationToolbar_IsVerticalAnnotationToolbar_Z == null)
@@ -293,6 +304,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getLayoutRes_GetLayoutRes_I;
 		static Delegate GetGetLayoutResHandler ()
 		{
 			if (cb_getLayoutRes_GetLayoutRes_I == null)
@@ -316,6 +328,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getPresetBarComponent_GetPresetBarComponent_Lcom_pdftron_pdf_widget_preset_component_PresetBarComponent_;
 		static Delegate GetGetPresetBarComponentHandler ()
 		{
 			if (cb_getPresetBarComponent_GetPresetBarComponent_Lcom_pdftron_pdf_widget_preset_component_PresetBarComponent_ == null)
@@ -343,6 +356,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getPresetExpanding_GetPresetExpanding_Z;
 		static Delegate GetGetPresetExpandingHandler ()
 		{
 			if (cb_getPresetExpanding_GetPresetExpanding_Z == null)
@@ -366,6 +380,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getShowEmptyPreset_GetShowEmptyPreset_Z;
 		static Delegate GetGetShowEmptyPresetHandler ()
 		{
 			if (cb_getShowEmptyPreset_GetShowEmptyPreset_Z == null)
@@ -389,6 +404,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getTabLayoutRes_GetTabLayoutRes_I;
 		static Delegate GetGetTabLayoutResHandler ()
 		{
 			if (cb_getTabLayoutRes_GetTabLayoutRes_I == null)
@@ -412,6 +428,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getToolbarItemGravity_GetToolbarItemGravity_I;
 		static Delegate GetGetToolbarItemGravityHandler ()
 		{
 			if (cb_getToolbarItemGravity_GetToolbarItemGravity_I == null)
@@ -438,6 +455,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_getWindowInsetsController_GetWindowInsetsController_Landroidx_core_view_WindowInsetsControllerCompat_;
 		static Delegate GetGetWindowInsetsControllerHandler ()
 		{
 			if (cb_getWindowInsetsController_GetWindowInsetsController_Landroidx_core_view_WindowInsetsControllerCompat_ == null)
