@@ -481,21 +481,25 @@ namespace pdftron.PDF.Controls {
         /// </summary>
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/controls/FavoriteColorDialogFragment", typeof (FavoriteColorDialogFragment));
 
+        [global::Android.Runtime.Register ("com/pdftron/pdf/controls/FavoriteColorDialogFragment$FavoriteDialogMode", DoNotGenerateAcw=true)]
+        public interface IFavoriteDialogMode : global::Java.Lang.Annotation.IAnnotation {
+        }
+
         /// <summary>
         /// This is the managed view of a Java annotation type. Its members are Annotation's own
         /// methods, not dialog behaviour.
         /// </summary>
         [global::Android.Runtime.Register ("com/pdftron/pdf/controls/FavoriteColorDialogFragment$FavoriteDialogMode", DoNotGenerateAcw=true)]
         internal class IFavoriteDialogModeInvoker : global::Java.Lang.Object, FavoriteColorDialogFragment.IFavoriteDialogMode, global::Java.Lang.Annotation.IAnnotation {
-            static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (IFavoriteDialogModeInvoker));
+            static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("com/pdftron/pdf/controls/FavoriteColorDialogFragment$FavoriteDialogMode", typeof (IFavoriteDialogModeInvoker));
             static readonly JniPeerMembers _members_com_pdftron_pdf_controls_FavoriteColorDialogFragment_FavoriteDialogMode = new XAPeerMembers ("com/pdftron/pdf/controls/FavoriteColorDialogFragment$FavoriteDialogMode", typeof (IFavoriteDialogModeInvoker));
-            static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (IFavoriteDialogModeInvoker));
+            static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("com/pdftron/pdf/controls/FavoriteColorDialogFragment$FavoriteDialogMode", typeof (IFavoriteDialogModeInvoker));
             /// <summary>
             /// Only the Annotation member table is used to invoke methods. The other tables exist
             /// for the interfaces this invoker implements.
             /// </summary>
             static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (IFavoriteDialogModeInvoker));
-            static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (IFavoriteDialogModeInvoker));
+            static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("com/pdftron/pdf/controls/FavoriteColorDialogFragment$FavoriteDialogMode", typeof (IFavoriteDialogModeInvoker));
             static IntPtr java_class_ref {
                 get {
                     return _members_com_pdftron_pdf_controls_FavoriteColorDialogFragment_FavoriteDialogMode.JniPeerType.PeerReference.Handle;

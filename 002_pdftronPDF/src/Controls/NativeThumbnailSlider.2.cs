@@ -9,7 +9,6 @@ namespace pdftron.PDF.Controls {
 		/// com/pdftron/pdf/controls/ThumbnailSlider$MenuItemPosition
 		/// </java-name>
 		[global::Android.Runtime.Register ("com/pdftron/pdf/controls/ThumbnailSlider$MenuItemPosition", DoNotGenerateAcw=true)]
-		[global::Android.Runtime.IntDef (new string[] { "PositionLeft", "PositionRight" }, Type=typeof (global::pdftron.PDF.Controls.NativeThumbnailSlider), Flags=true)]
 		public interface IMenuItemPosition : global::Java.Lang.Annotation.IAnnotation {
 
 		}
@@ -28,9 +27,9 @@ namespace pdftron.PDF.Controls {
 			/// <summary>
 			/// Peer tables named after managed interfaces; no call in this file uses them.
 			/// </summary>
-			static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (IMenuItemPositionInvoker));
-			static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (IMenuItemPositionInvoker));
-			static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (IMenuItemPositionInvoker));
+			static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("com/pdftron/pdf/controls/ThumbnailSlider$MenuItemPosition", typeof (IMenuItemPositionInvoker));
+			static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("com/pdftron/pdf/controls/ThumbnailSlider$MenuItemPosition", typeof (IMenuItemPositionInvoker));
+			static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("com/pdftron/pdf/controls/ThumbnailSlider$MenuItemPosition", typeof (IMenuItemPositionInvoker));
 			static IntPtr java_class_ref {
 				get { return _members_com_pdftron_pdf_controls_ThumbnailSlider_MenuItemPosition.JniPeerType.PeerReference.Handle; }
 			}

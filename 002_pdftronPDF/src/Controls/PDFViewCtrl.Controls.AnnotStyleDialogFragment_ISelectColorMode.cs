@@ -6,6 +6,10 @@ namespace pdftron.PDF.Controls;
 
 partial class AnnotStyleDialogFragment
 {
+    [Register ("com/pdftron/pdf/controls/AnnotStyleDialogFragment$SelectColorMode", DoNotGenerateAcw=true)]
+    public interface ISelectColorMode : global::Java.Lang.Annotation.IAnnotation {
+    }
+
     /// <summary>
     /// Wraps Java instances of the SelectColorMode annotation type so they can be used through the
     /// managed interface.
@@ -216,17 +220,17 @@ partial class AnnotStyleDialogFragment
             // GetString copies the text and releases the local reference.
             return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
         }
-        static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectColorModeInvoker));
+        static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("com/pdftron/pdf/controls/AnnotStyleDialogFragment$SelectColorMode", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectColorModeInvoker));
         /// <summary>
         /// The JNI name must match the nested Java annotation, written with $.
         /// </summary>
         static readonly JniPeerMembers _members_com_pdftron_pdf_controls_AnnotStyleDialogFragment_SelectColorMode = new XAPeerMembers ("com/pdftron/pdf/controls/AnnotStyleDialogFragment$SelectColorMode", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectColorModeInvoker));
-        static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectColorModeInvoker));
+        static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("com/pdftron/pdf/controls/AnnotStyleDialogFragment$SelectColorMode", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectColorModeInvoker));
         /// <summary>
         /// Annotation methods are looked up through this set because they are declared on
         /// java.lang.annotation.Annotation.
         /// </summary>
         static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectColorModeInvoker));
-        static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectColorModeInvoker));
+        static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("com/pdftron/pdf/controls/AnnotStyleDialogFragment$SelectColorMode", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectColorModeInvoker));
     }
 }

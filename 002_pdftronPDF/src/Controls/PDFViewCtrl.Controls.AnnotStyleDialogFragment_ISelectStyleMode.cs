@@ -6,6 +6,10 @@ namespace pdftron.PDF.Controls;
 
 partial class AnnotStyleDialogFragment
 {
+    [Register ("com/pdftron/pdf/controls/AnnotStyleDialogFragment$SelectStyleMode", DoNotGenerateAcw=true)]
+    public interface ISelectStyleMode : global::Java.Lang.Annotation.IAnnotation {
+    }
+
     /// <summary>
     /// Wraps Java instances of the SelectStyleMode annotation type so they can be used through the
     /// managed interface.
@@ -213,16 +217,16 @@ partial class AnnotStyleDialogFragment
             // GetString copies the text and releases the local reference.
             return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
         }
-        static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectStyleModeInvoker));
+        static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("com/pdftron/pdf/controls/AnnotStyleDialogFragment$SelectStyleMode", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectStyleModeInvoker));
         /// <summary>
         /// The JNI name must match the nested Java annotation, written with $.
         /// </summary>
         static readonly JniPeerMembers _members_com_pdftron_pdf_controls_AnnotStyleDialogFragment_SelectStyleMode = new XAPeerMembers ("com/pdftron/pdf/controls/AnnotStyleDialogFragment$SelectStyleMode", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectStyleModeInvoker));
-        static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectStyleModeInvoker));
+        static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("com/pdftron/pdf/controls/AnnotStyleDialogFragment$SelectStyleMode", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectStyleModeInvoker));
         /// <summary>
         /// Annotation methods are looked up through this set.
         /// </summary>
         static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectStyleModeInvoker));
-        static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectStyleModeInvoker));
+        static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("com/pdftron/pdf/controls/AnnotStyleDialogFragment$SelectStyleMode", typeof (global::pdftron.PDF.Controls.AnnotStyleDialogFragment.ISelectStyleModeInvoker));
     }
 }

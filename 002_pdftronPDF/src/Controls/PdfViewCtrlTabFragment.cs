@@ -1083,6 +1083,11 @@ namespace pdftron.PDF.Controls
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
         }
 
+        // Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabFragment']/interface[@name='PdfViewCtrlTabFragment.TabListener']"
+        [global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabFragment$TabListener", "", "pdftron.PDF.Controls.PdfViewCtrlTabFragment/ITabListenerInvoker")]
+        public interface ITabListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::pdftron.PDF.Controls.PdfViewCtrlTabBaseFragment.ITabListener {
+        }
+
         // Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.controls']/interface[@name='PdfViewCtrlTabFragment.TabListener']"
         [Register ("com/pdftron/pdf/controls/PdfViewCtrlTabFragment$TabListener", DoNotGenerateAcw=true)]
         internal class ITabListenerInvoker : global::Java.Lang.Object, global::pdftron.PDF.Controls.PdfViewCtrlTabFragment.ITabListener

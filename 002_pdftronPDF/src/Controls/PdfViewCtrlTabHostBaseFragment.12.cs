@@ -117,6 +117,13 @@ namespace pdftron.PDF.Controls {
 			return new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.IAppBarVisibilityListenerImplementor (this);
 		}
 
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabHostBaseFragment']/interface[@name='PdfViewCtrlTabHostBaseFragment.AppBarVisibilityListener']"
+		[global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabHostBaseFragment$AppBarVisibilityListener", "", "pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/IAppBarVisibilityListenerInvoker")]
+		public interface IAppBarVisibilityListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+			[global::Android.Runtime.Register ("onAppBarVisibilityChanged", "(Z)V", "GetOnAppBarVisibilityChanged_ZHandler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/IAppBarVisibilityListenerInvoker, PDFViewCtrlTools")]
+			void OnAppBarVisibilityChanged (bool visible);
+		}
+
 		/// <summary>
 		/// Wraps a listener object that lives on the Java side, so managed code can call it.
 		/// DoNotGenerateAcw means no Java class is produced for this wrapper; it binds to the
@@ -266,6 +273,13 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabHostBaseFragment']/interface[@name='PdfViewCtrlTabHostBaseFragment.ReflowControlListener']"
+		[global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabHostBaseFragment$ReflowControlListener", "", "pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/IReflowControlListenerInvoker")]
+		public interface IReflowControlListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+			[global::Android.Runtime.Register ("onToggleReflowMode", "()V", "GetOnToggleReflowModeHandler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/IReflowControlListenerInvoker, PDFViewCtrlTools")]
+			void OnToggleReflowMode ();
+		}
+
 		/// <summary>
 		/// Same wrapper role as IAppBarVisibilityListenerInvoker, for the reading-mode toggle
 		/// interface.
@@ -367,6 +381,64 @@ namespace pdftron.PDF.Controls {
 			{
 				return value.Handler == null;
 			}
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabHostBaseFragment']/interface[@name='PdfViewCtrlTabHostBaseFragment.TabHostListener']"
+		[global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabHostBaseFragment$TabHostListener", "", "pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker")]
+		public interface ITabHostListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+			[global::Android.Runtime.Register ("canRecreateActivity", "()Z", "GetCanRecreateActivityHandler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			bool CanRecreateActivity ();
+
+			[global::Android.Runtime.Register ("canShowFileCloseSnackbar", "()Z", "GetCanShowFileCloseSnackbarHandler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			bool CanShowFileCloseSnackbar ();
+
+			[global::Android.Runtime.Register ("canShowFileInFolder", "()Z", "GetCanShowFileInFolderHandler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			bool CanShowFileInFolder ();
+
+			[global::Android.Runtime.Register ("onExitSearchMode", "()V", "GetOnExitSearchModeHandler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			void OnExitSearchMode ();
+
+			[global::Android.Runtime.Register ("onJumpToSdCardFolder", "()V", "GetOnJumpToSdCardFolderHandler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			void OnJumpToSdCardFolder ();
+
+			[global::Android.Runtime.Register ("onLastTabClosed", "()V", "GetOnLastTabClosedHandler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			void OnLastTabClosed ();
+
+			[global::Android.Runtime.Register ("onNavButtonPressed", "()V", "GetOnNavButtonPressedHandler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			void OnNavButtonPressed ();
+
+			[global::Android.Runtime.Register ("onOpenDocError", "()Z", "GetOnOpenDocErrorHandler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			bool OnOpenDocError ();
+
+			[global::Android.Runtime.Register ("onShowFileInFolder", "(Ljava/lang/String;Ljava/lang/String;I)V", "GetOnShowFileInFolder_Ljava_lang_String_Ljava_lang_String_IHandler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			void OnShowFileInFolder (string fileName, string filepath, int itemSource);
+
+			[global::Android.Runtime.Register ("onStartSearchMode", "()V", "GetOnStartSearchModeHandler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			void OnStartSearchMode ();
+
+			[global::Android.Runtime.Register ("onTabChanged", "(Ljava/lang/String;)V", "GetOnTabChanged_Ljava_lang_String_Handler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			void OnTabChanged (string tag);
+
+			[global::Android.Runtime.Register ("onTabDocumentLoaded", "(Ljava/lang/String;)V", "GetOnTabDocumentLoaded_Ljava_lang_String_Handler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			void OnTabDocumentLoaded (string tag);
+
+			[global::Android.Runtime.Register ("onTabHostHidden", "()V", "GetOnTabHostHiddenHandler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			void OnTabHostHidden ();
+
+			[global::Android.Runtime.Register ("onTabHostShown", "()V", "GetOnTabHostShownHandler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			void OnTabHostShown ();
+
+			[global::Android.Runtime.Register ("onTabPaused", "(Lcom/pdftron/pdf/model/FileInfo;Z)V", "GetOnTabPaused_Lcom_pdftron_pdf_model_FileInfo_ZHandler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			void OnTabPaused (global::pdftron.PDF.Model.FileInfo fileInfo, bool isDocModifiedAfterOpening);
+
+			[global::Android.Runtime.Register ("onToolbarCreateOptionsMenu", "(Landroid/view/Menu;Landroid/view/MenuInflater;)Z", "GetOnToolbarCreateOptionsMenu_Landroid_view_Menu_Landroid_view_MenuInflater_Handler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			bool OnToolbarCreateOptionsMenu (global::Android.Views.IMenu menu, global::Android.Views.MenuInflater inflater);
+
+			[global::Android.Runtime.Register ("onToolbarOptionsItemSelected", "(Landroid/view/MenuItem;)Z", "GetOnToolbarOptionsItemSelected_Landroid_view_MenuItem_Handler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			bool OnToolbarOptionsItemSelected (global::Android.Views.IMenuItem item);
+
+			[global::Android.Runtime.Register ("onToolbarPrepareOptionsMenu", "(Landroid/view/Menu;)Z", "GetOnToolbarPrepareOptionsMenu_Landroid_view_Menu_Handler:pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment/ITabHostListenerInvoker, PDFViewCtrlTools")]
+			bool OnToolbarPrepareOptionsMenu (global::Android.Views.IMenu menu);
 		}
 
 		[global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabHostBaseFragment$TabHostListener", DoNotGenerateAcw=true)]

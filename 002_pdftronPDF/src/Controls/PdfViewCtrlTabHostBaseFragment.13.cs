@@ -715,65 +715,181 @@ namespace pdftron.PDF.Controls {
 			public EventHandler OnLastTabClosedHandler;
 #pragma warning restore 0169
 
+			public void OnLastTabClosed ()
+			{
+				var __h = OnLastTabClosedHandler;
+				if (__h != null)
+					__h (sender, new System.EventArgs ());
+			}
+
 #pragma warning disable 0169
 
 			public EventHandler OnNavButtonPressedHandler;
 #pragma warning restore 0169
+
+			public void OnNavButtonPressed ()
+			{
+				var __h = OnNavButtonPressedHandler;
+				if (__h != null)
+					__h (sender, new System.EventArgs ());
+			}
 
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.OpenDocErrorEventArgs> OnOpenDocErrorHandler;
 #pragma warning restore 0169
 
+			public bool OnOpenDocError ()
+			{
+				var __h = OnOpenDocErrorHandler;
+				if (__h == null)
+					return false;
+
+				var __e = new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.OpenDocErrorEventArgs (true);
+				__h (sender, __e);
+
+				return __e.Handled;
+			}
+
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ShowFileInFolderEventArgs> OnShowFileInFolderHandler;
 #pragma warning restore 0169
+
+			public void OnShowFileInFolder (string fileName, string filepath, int itemSource)
+			{
+				var __h = OnShowFileInFolderHandler;
+				if (__h != null)
+					__h (sender, new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ShowFileInFolderEventArgs (fileName, filepath, itemSource));
+			}
 
 #pragma warning disable 0169
 
 			public EventHandler OnStartSearchModeHandler;
 #pragma warning restore 0169
 
+			public void OnStartSearchMode ()
+			{
+				var __h = OnStartSearchModeHandler;
+				if (__h != null)
+					__h (sender, new System.EventArgs ());
+			}
+
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.TabChangedEventArgs> OnTabChangedHandler;
 #pragma warning restore 0169
+
+			public void OnTabChanged (string tag)
+			{
+				var __h = OnTabChangedHandler;
+				if (__h != null)
+					__h (sender, new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.TabChangedEventArgs (tag));
+			}
 
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.TabDocumentLoadedEventArgs> OnTabDocumentLoadedHandler;
 #pragma warning restore 0169
 
+			public void OnTabDocumentLoaded (string tag)
+			{
+				var __h = OnTabDocumentLoadedHandler;
+				if (__h != null)
+					__h (sender, new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.TabDocumentLoadedEventArgs (tag));
+			}
+
 #pragma warning disable 0169
 
 			public EventHandler OnTabHostHiddenHandler;
 #pragma warning restore 0169
+
+			public void OnTabHostHidden ()
+			{
+				var __h = OnTabHostHiddenHandler;
+				if (__h != null)
+					__h (sender, new System.EventArgs ());
+			}
 
 #pragma warning disable 0169
 
 			public EventHandler OnTabHostShownHandler;
 #pragma warning restore 0169
 
+			public void OnTabHostShown ()
+			{
+				var __h = OnTabHostShownHandler;
+				if (__h != null)
+					__h (sender, new System.EventArgs ());
+			}
+
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.TabPausedEventArgs> OnTabPausedHandler;
 #pragma warning restore 0169
+
+			public void OnTabPaused (global::pdftron.PDF.Model.FileInfo fileInfo, bool isDocModifiedAfterOpening)
+			{
+				var __h = OnTabPausedHandler;
+				if (__h != null)
+					__h (sender, new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.TabPausedEventArgs (fileInfo, isDocModifiedAfterOpening));
+			}
 
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ToolbarCreateOptionsMenuEventArgs> OnToolbarCreateOptionsMenuHandler;
 #pragma warning restore 0169
 
+			public bool OnToolbarCreateOptionsMenu (global::Android.Views.IMenu menu, global::Android.Views.MenuInflater inflater)
+			{
+				var __h = OnToolbarCreateOptionsMenuHandler;
+				if (__h == null)
+					return false;
+
+				var __e = new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ToolbarCreateOptionsMenuEventArgs (true, menu, inflater);
+				__h (sender, __e);
+
+				return __e.Handled;
+			}
+
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ToolbarOptionsItemSelectedEventArgs> OnToolbarOptionsItemSelectedHandler;
 #pragma warning restore 0169
 
+			public bool OnToolbarOptionsItemSelected (global::Android.Views.IMenuItem item)
+			{
+				var __h = OnToolbarOptionsItemSelectedHandler;
+				if (__h == null)
+					return false;
+
+				var __e = new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ToolbarOptionsItemSelectedEventArgs (true, item);
+				__h (sender, __e);
+
+				return __e.Handled;
+			}
+
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ToolbarPrepareOptionsMenuEventArgs> OnToolbarPrepareOptionsMenuHandler;
 #pragma warning restore 0169
+
+			public bool OnToolbarPrepareOptionsMenu (global::Android.Views.IMenu menu)
+			{
+				var __h = OnToolbarPrepareOptionsMenuHandler;
+				if (__h == null)
+					return false;
+
+				var __e = new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ToolbarPrepareOptionsMenuEventArgs (true, menu);
+				__h (sender, __e);
+
+				return __e.Handled;
+			}
+
+			internal static bool __IsEmpty (ITabHostListenerImplementor value)
+			{
+				return value.CanRecreateActivityHandler == null && value.CanShowFileCloseSnackbarHandler == null && value.CanShowFileInFolderHandler == null && value.OnExitSearchModeHandler == null && value.OnJumpToSdCardFolderHandler == null && value.OnLastTabClosedHandler == null && value.OnNavButtonPressedHandler == null && value.OnOpenDocErrorHandler == null && value.OnShowFileInFolderHandler == null && value.OnStartSearchModeHandler == null && value.OnTabChangedHandler == null && value.OnTabDocumentLoadedHandler == null && value.OnTabHostHiddenHandler == null && value.OnTabHostShownHandler == null && value.OnTabPausedHandler == null && value.OnToolbarCreateOptionsMenuHandler == null && value.OnToolbarOptionsItemSelectedHandler == null && value.OnToolbarPrepareOptionsMenuHandler == null;
+			}
 		}
 	}
 }

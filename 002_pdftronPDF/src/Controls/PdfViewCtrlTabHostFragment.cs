@@ -13,6 +13,11 @@ namespace pdftron.PDF.Controls
         public partial class PdfViewCtrlTabHostFragment : global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment, global::pdftron.PDF.Controls.NativeAnnotationToolbar.IAnnotationToolbarListener, global::pdftron.PDF.Controls.PdfViewCtrlTabFragment.ITabListener, global::pdftron.PDF.Controls.PdfViewCtrlTabBaseFragment.ITabListener {
             static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment", typeof (global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment));
             
+            // Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabHostFragment']/interface[@name='PdfViewCtrlTabHostFragment.AppBarVisibilityListener']"
+            [global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment$AppBarVisibilityListener", "", "pdftron.PDF.Controls.PdfViewCtrlTabHostFragment/IAppBarVisibilityListenerInvoker")]
+            public interface IAppBarVisibilityListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.IAppBarVisibilityListener {
+            }
+
             /// <summary>
             /// DoNotGenerateAcw: the Java type already exists, so no Java callable wrapper is
             /// generated for this invoker. It only wraps Java objects that implement the interface.
@@ -117,6 +122,11 @@ namespace pdftron.PDF.Controls
 
             }
             
+            // Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabHostFragment']/interface[@name='PdfViewCtrlTabHostFragment.ReflowControlListener']"
+            [global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment$ReflowControlListener", "", "pdftron.PDF.Controls.PdfViewCtrlTabHostFragment/IReflowControlListenerInvoker")]
+            public interface IReflowControlListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.IReflowControlListener {
+            }
+
             [Register ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment$ReflowControlListener", DoNotGenerateAcw=true)]
             internal class IReflowControlListenerInvoker : global::Java.Lang.Object, global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment.IReflowControlListener, global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.IReflowControlListener {
 
@@ -190,6 +200,11 @@ namespace pdftron.PDF.Controls
             
             }
             
+            // Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabHostFragment']/interface[@name='PdfViewCtrlTabHostFragment.TabHostListener']"
+            [global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment$TabHostListener", "", "pdftron.PDF.Controls.PdfViewCtrlTabHostFragment/ITabHostListenerInvoker")]
+            public interface ITabHostListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ITabHostListener {
+            }
+
             [Register ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment$TabHostListener", DoNotGenerateAcw=true)]
             internal class ITabHostListenerInvoker : global::Java.Lang.Object, global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment.ITabHostListener, global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ITabHostListener {
                 /// <summary>

@@ -21,6 +21,23 @@ namespace pdftron.PDF.Controls
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2", typeof (PdfViewCtrlTabHostFragment2));
 
+#pragma warning disable 0169
+		static Delegate? cb_updatePresetContainerSize_UpdatePresetContainerSize_Landroid_widget_FrameLayout_Z_V;
+		static Delegate GetUpdatePresetContainerSize_Landroid_widget_FrameLayout_ZHandler ()
+		{
+			if (cb_updatePresetContainerSize_UpdatePresetContainerSize_Landroid_widget_FrameLayout_Z_V == null)
+				cb_updatePresetContainerSize_UpdatePresetContainerSize_Landroid_widget_FrameLayout_Z_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLZ_V) n_UpdatePresetContainerSize_Landroid_widget_FrameLayout_Z);
+			return cb_updatePresetContainerSize_UpdatePresetContainerSize_Landroid_widget_FrameLayout_Z_V;
+		}
+
+		static void n_UpdatePresetContainerSize_Landroid_widget_FrameLayout_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_presetsContainer, bool isLandscape)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var presetsContainer = global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout> (native_presetsContainer, JniHandleOwnership.DoNotTransfer);
+			__this.UpdatePresetContainerSize (presetsContainer, isLandscape);
+		}
+#pragma warning restore 0169
+
 		/// <summary>
 		/// The third Register argument names a handler method that the runtime resolves by name
 		/// when it registers Java-to-managed overrides.
@@ -190,6 +207,147 @@ namespace pdftron.PDF.Controls
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("useTabletLayout.()Z", this, null);
 		}
 
+		static Delegate cb_setToolbarsVisible_SetToolbarsVisible_ZZ_V;
+#pragma warning disable 0169
+		static Delegate GetSetToolbarsVisible_ZZHandler ()
+		{
+			if (cb_setToolbarsVisible_SetToolbarsVisible_ZZ_V == null)
+				cb_setToolbarsVisible_SetToolbarsVisible_ZZ_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZZ_V) n_SetToolbarsVisible_ZZ);
+			return cb_setToolbarsVisible_SetToolbarsVisible_ZZ_V;
+		}
+
+		static void n_SetToolbarsVisible_ZZ (IntPtr jnienv, IntPtr native__this, bool visible, bool animateThumbSlider)
+		{
+			global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2 __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.SetToolbarsVisible (visible, animateThumbSlider);
+		}
+#pragma warning restore 0169
+
+		[global::Android.Runtime.Register ("setToolbarsVisible", "(ZZ)V", "GetSetToolbarsVisible_ZZHandler")]
+		public override unsafe void SetToolbarsVisible (bool visible, bool animateThumbSlider)
+		{
+			const string __id = "setToolbarsVisible.(ZZ)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (visible);
+			__args [1] = new JniArgumentValue (animateThumbSlider);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		}
+
+		static Delegate cb_showSystemStatusBar_ShowSystemStatusBar_V;
+#pragma warning disable 0169
+		static Delegate GetShowSystemStatusBarHandler ()
+		{
+			if (cb_showSystemStatusBar_ShowSystemStatusBar_V == null)
+				cb_showSystemStatusBar_ShowSystemStatusBar_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ShowSystemStatusBar);
+			return cb_showSystemStatusBar_ShowSystemStatusBar_V;
+		}
+
+		static void n_ShowSystemStatusBar (IntPtr jnienv, IntPtr native__this)
+		{
+			global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2 __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ShowSystemStatusBar ();
+		}
+#pragma warning restore 0169
+
+		[global::Android.Runtime.Register ("showSystemStatusBar", "()V", "GetShowSystemStatusBarHandler")]
+		protected override unsafe void ShowSystemStatusBar ()
+		{
+			const string __id = "showSystemStatusBar.()V";
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+		}
+
+		static Delegate cb_showSystemUI_ShowSystemUI_V;
+#pragma warning disable 0169
+		static Delegate GetShowSystemUIHandler ()
+		{
+			if (cb_showSystemUI_ShowSystemUI_V == null)
+				cb_showSystemUI_ShowSystemUI_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ShowSystemUI);
+			return cb_showSystemUI_ShowSystemUI_V;
+		}
+
+		static void n_ShowSystemUI (IntPtr jnienv, IntPtr native__this)
+		{
+			global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2 __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ShowSystemUI ();
+		}
+#pragma warning restore 0169
+
+		[global::Android.Runtime.Register ("showSystemUI", "()V", "GetShowSystemUIHandler")]
+		protected override unsafe void ShowSystemUI ()
+		{
+			const string __id = "showSystemUI.()V";
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+		}
+
+		static Delegate cb_showUI_ShowUI_V;
+#pragma warning disable 0169
+		static Delegate GetShowUIHandler ()
+		{
+			if (cb_showUI_ShowUI_V == null)
+				cb_showUI_ShowUI_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ShowUI);
+			return cb_showUI_ShowUI_V;
+		}
+
+		static void n_ShowUI (IntPtr jnienv, IntPtr native__this)
+		{
+			global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2 __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ShowUI ();
+		}
+#pragma warning restore 0169
+
+		[global::Android.Runtime.Register ("showUI", "()V", "GetShowUIHandler")]
+		public override unsafe void ShowUI ()
+		{
+			const string __id = "showUI.()V";
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+		}
+
+		static Delegate cb_updateFullScreenModeLayout_UpdateFullScreenModeLayout_V;
+#pragma warning disable 0169
+		static Delegate GetUpdateFullScreenModeLayoutHandler ()
+		{
+			if (cb_updateFullScreenModeLayout_UpdateFullScreenModeLayout_V == null)
+				cb_updateFullScreenModeLayout_UpdateFullScreenModeLayout_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_UpdateFullScreenModeLayout);
+			return cb_updateFullScreenModeLayout_UpdateFullScreenModeLayout_V;
+		}
+
+		static void n_UpdateFullScreenModeLayout (IntPtr jnienv, IntPtr native__this)
+		{
+			global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2 __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.UpdateFullScreenModeLayout ();
+		}
+#pragma warning restore 0169
+
+		[global::Android.Runtime.Register ("updateFullScreenModeLayout", "()V", "GetUpdateFullScreenModeLayoutHandler")]
+		protected override unsafe void UpdateFullScreenModeLayout ()
+		{
+			const string __id = "updateFullScreenModeLayout.()V";
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+		}
+
+		static Delegate cb_updateIconsInReflowMode_UpdateIconsInReflowMode_V;
+#pragma warning disable 0169
+		static Delegate GetUpdateIconsInReflowModeHandler ()
+		{
+			if (cb_updateIconsInReflowMode_UpdateIconsInReflowMode_V == null)
+				cb_updateIconsInReflowMode_UpdateIconsInReflowMode_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_UpdateIconsInReflowMode);
+			return cb_updateIconsInReflowMode_UpdateIconsInReflowMode_V;
+		}
+
+		static void n_UpdateIconsInReflowMode (IntPtr jnienv, IntPtr native__this)
+		{
+			global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2 __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.UpdateIconsInReflowMode ();
+		}
+#pragma warning restore 0169
+
+		[global::Android.Runtime.Register ("updateIconsInReflowMode", "()V", "GetUpdateIconsInReflowModeHandler")]
+		protected override unsafe void UpdateIconsInReflowMode ()
+		{
+			const string __id = "updateIconsInReflowMode.()V";
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+		}
+
 		/// <summary>
 		/// Managed view of a Java enum. DoNotGenerateAcw means no Java wrapper is generated,
 		/// because the Java class already exists. Each constant is read from its Java static field
@@ -336,6 +494,11 @@ namespace pdftron.PDF.Controls
 			}
 		}
 
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabHostFragment2']/interface[@name='PdfViewCtrlTabHostFragment2.AppBarVisibilityListener']"
+		[global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2$AppBarVisibilityListener", "", "pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2/IAppBarVisibilityListenerInvoker")]
+		public interface IAppBarVisibilityListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.IAppBarVisibilityListener {
+		}
+
 		/// <summary>
 		/// Wraps a Java object that implements the listener so that managed code can call it. It is
 		/// registered under this fragment's nested interface name.
@@ -405,6 +568,11 @@ namespace pdftron.PDF.Controls
 				_members_com_pdftron_pdf_controls_PdfViewCtrlTabHostBaseFragment_AppBarVisibilityListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			}
 
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabHostFragment2']/interface[@name='PdfViewCtrlTabHostFragment2.OnPreBuildToolbarListener']"
+		[global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2$OnPreBuildToolbarListener", "", "pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2/IOnPreBuildToolbarListenerInvoker")]
+		public interface IOnPreBuildToolbarListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::pdftron.PDF.Widget.Toolbar.Component.AnnotationToolbarComponent.IOnPreBuildToolbarListener {
 		}
 
 		/// <summary>
@@ -478,6 +646,11 @@ namespace pdftron.PDF.Controls
 
 		}
 
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabHostFragment2']/interface[@name='PdfViewCtrlTabHostFragment2.OnToolbarChangedListener']"
+		[global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2$OnToolbarChangedListener", "", "pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2/IOnToolbarChangedListenerInvoker")]
+		public interface IOnToolbarChangedListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::pdftron.PDF.Widget.Toolbar.Component.AnnotationToolbarComponent.IOnToolbarChangedListener {
+		}
+
 		/// <summary>
 		/// Wraps a Java OnToolbarChangedListener. Like the pre-build listener, its method is
 		/// declared on AnnotationToolbarComponent's interface.
@@ -546,6 +719,11 @@ namespace pdftron.PDF.Controls
 				}
 			}
 
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabHostFragment2']/interface[@name='PdfViewCtrlTabHostFragment2.ReflowControlListener']"
+		[global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2$ReflowControlListener", "", "pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2/IReflowControlListenerInvoker")]
+		public interface IReflowControlListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.IReflowControlListener {
 		}
 
 		[global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2$ReflowControlListener", DoNotGenerateAcw=true)]

@@ -10,6 +10,11 @@ namespace pdftron.PDF.Controls
 {
     public partial class PdfViewCtrlTabHostFragment2
     {
+        // Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabHostFragment2']/interface[@name='PdfViewCtrlTabHostFragment2.TabHostListener']"
+        [global::Android.Runtime.Register ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2$TabHostListener", "", "pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2/ITabHostListenerInvoker")]
+        public interface ITabHostListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ITabHostListener {
+        }
+
         [global::Android.Runtime.Register("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2$TabHostListener", DoNotGenerateAcw = true)]
         internal partial class ITabHostListenerInvoker : global::Java.Lang.Object, global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2.ITabHostListener
         {
@@ -511,6 +516,61 @@ namespace pdftron.PDF.Controls
                     cb_onToolbarOptionsItemSelected_OnToolbarOptionsItemSelected_Landroid_view_MenuItem__Z = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, bool>)n_OnToolbarOptionsItemSelected_Landroid_view_MenuItem_);
                 return cb_onToolbarOptionsItemSelected_OnToolbarOptionsItemSelected_Landroid_view_MenuItem__Z;
             }
+
+            private static bool n_OnToolbarOptionsItemSelected_Landroid_view_MenuItem_(IntPtr jnienv, IntPtr native__this, IntPtr native_item)
+            {
+                var __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2.ITabHostListener>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                var item = global::Java.Lang.Object.GetObject<global::Android.Views.IMenuItem>(native_item, JniHandleOwnership.DoNotTransfer);
+                return __this.OnToolbarOptionsItemSelected(item);
+            }
+
+            public unsafe bool OnToolbarOptionsItemSelected(Android.Views.IMenuItem item)
+            {
+                try
+                {
+                    JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                    __args[0] = new JniArgumentValue(item == null ? IntPtr.Zero : ((global::Java.Lang.Object)item).Handle);
+                    return _members_com_pdftron_pdf_controls_PdfViewCtrlTabHostBaseFragment_TabHostListener.InstanceMethods.InvokeAbstractBooleanMethod(
+                        "onToolbarOptionsItemSelected.(Landroid/view/MenuItem;)Z", this, __args);
+                }
+                finally
+                {
+                    GC.KeepAlive(item);
+                }
+            }
+
+            private static Delegate GetOnToolbarPrepareOptionsMenu_Landroid_view_Menu_Handler()
+            {
+                if (cb_onToolbarPrepareOptionsMenu_OnToolbarPrepareOptionsMenu_Landroid_view_Menu__Z is null)
+                    cb_onToolbarPrepareOptionsMenu_OnToolbarPrepareOptionsMenu_Landroid_view_Menu__Z = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, bool>)n_OnToolbarPrepareOptionsMenu_Landroid_view_Menu_);
+                return cb_onToolbarPrepareOptionsMenu_OnToolbarPrepareOptionsMenu_Landroid_view_Menu__Z;
+            }
+
+            private static bool n_OnToolbarPrepareOptionsMenu_Landroid_view_Menu_(IntPtr jnienv, IntPtr native__this, IntPtr native_menu)
+            {
+                var __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2.ITabHostListener>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                var menu = global::Java.Lang.Object.GetObject<global::Android.Views.IMenu>(native_menu, JniHandleOwnership.DoNotTransfer);
+                return __this.OnToolbarPrepareOptionsMenu(menu);
+            }
+
+            public unsafe bool OnToolbarPrepareOptionsMenu(Android.Views.IMenu menu)
+            {
+                try
+                {
+                    JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                    __args[0] = new JniArgumentValue(menu == null ? IntPtr.Zero : ((global::Java.Lang.Object)menu).Handle);
+                    return _members_com_pdftron_pdf_controls_PdfViewCtrlTabHostBaseFragment_TabHostListener.InstanceMethods.InvokeAbstractBooleanMethod(
+                        "onToolbarPrepareOptionsMenu.(Landroid/view/Menu;)Z", this, __args);
+                }
+                finally
+                {
+                    GC.KeepAlive(menu);
+                }
+            }
+
+            static readonly JniPeerMembers _members_com_pdftron_pdf_controls_PdfViewCtrlTabHostBaseFragment_TabHostListener = new XAPeerMembers("com/pdftron/pdf/controls/PdfViewCtrlTabHostBaseFragment$TabHostListener", typeof(ITabHostListenerInvoker));
+
+            static readonly JniPeerMembers _members_com_pdftron_pdf_controls_PdfViewCtrlTabHostFragment2_TabHostListener = new XAPeerMembers("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2$TabHostListener", typeof(ITabHostListenerInvoker));
         }
 
         internal partial class IReflowControlListenerInvoker : global::Java.Lang.Object, global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2.IReflowControlListener
