@@ -20,5 +20,21 @@ namespace Android.Graphics
 		protected PorterDuff (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("android/graphics/PorterDuff$Mode", DoNotGenerateAcw = true)]
+		public sealed partial class Mode : global::Java.Lang.Enum
+		{
+			static readonly JniPeerMembers _members_Mode = new XAPeerMembers ("android/graphics/PorterDuff$Mode", typeof (Mode));
+
+			public override JniPeerMembers JniPeerMembers => _members_Mode;
+
+			protected override IntPtr ThresholdClass => _members_Mode.JniPeerType.PeerReference.Handle;
+
+			protected override Type ThresholdType => _members_Mode.ManagedPeerType;
+
+			internal Mode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+		}
 	}
 }

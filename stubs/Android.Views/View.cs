@@ -104,5 +104,26 @@ namespace Android.Views
 			{
 			}
 		}
+
+		[Register ("android/view/View$OnFocusChangeListener", "", "Android.Views.View/IOnFocusChangeListenerInvoker")]
+		public partial interface IOnFocusChangeListener : IJavaObject, IJavaPeerable
+		{
+		}
+
+		[Register ("android/view/View$OnFocusChangeListener", DoNotGenerateAcw = true)]
+		internal partial class IOnFocusChangeListenerInvoker : global::Java.Lang.Object, IOnFocusChangeListener
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/View$OnFocusChangeListener", typeof (IOnFocusChangeListenerInvoker));
+
+			public override JniPeerMembers JniPeerMembers => _members;
+
+			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+			protected override Type ThresholdType => _members.ManagedPeerType;
+
+			public IOnFocusChangeListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
+		}
 	}
 }
