@@ -1,4 +1,4 @@
-// Stand-in shell of io.reactivex.rxjava3.disposables.CompositeDisposable (ReactiveX, not served here): its Java name, its Java
+// Stand-in shell of io.reactivex.disposables.CompositeDisposable (ReactiveX, not served here): its Java name, its Java
 // superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
@@ -6,10 +6,10 @@ using Java.Interop;
 
 namespace ReactiveX.Disposables
 {
-	[Register ("io/reactivex/rxjava3/disposables/CompositeDisposable", DoNotGenerateAcw = true)]
+	[Register ("io/reactivex/disposables/CompositeDisposable", DoNotGenerateAcw = true)]
 	public partial class CompositeDisposable : global::Java.Lang.Object, IDisposable
 	{
-		static readonly JniPeerMembers _members = new XAPeerMembers ("io/reactivex/rxjava3/disposables/CompositeDisposable", typeof (CompositeDisposable));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/reactivex/disposables/CompositeDisposable", typeof (CompositeDisposable));
 
 		public override JniPeerMembers JniPeerMembers => _members;
 

@@ -1,4 +1,4 @@
-// Stand-in shell of io.reactivex.rxjava3.disposables.Disposable (ReactiveX, not served here): its Java name, its Java
+// Stand-in shell of io.reactivex.disposables.Disposable (ReactiveX, not served here): its Java name, its Java
 // interfaces, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
@@ -6,15 +6,15 @@ using Java.Interop;
 
 namespace ReactiveX.Disposables
 {
-	[Register ("io/reactivex/rxjava3/disposables/Disposable", "", "ReactiveX.Disposables.IDisposableInvoker")]
+	[Register ("io/reactivex/disposables/Disposable", "", "ReactiveX.Disposables.IDisposableInvoker")]
 	public partial interface IDisposable : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("io/reactivex/rxjava3/disposables/Disposable", DoNotGenerateAcw = true)]
+	[Register ("io/reactivex/disposables/Disposable", DoNotGenerateAcw = true)]
 	internal partial class IDisposableInvoker : global::Java.Lang.Object, IDisposable
 	{
-		static readonly JniPeerMembers _members = new XAPeerMembers ("io/reactivex/rxjava3/disposables/Disposable", typeof (IDisposableInvoker));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/reactivex/disposables/Disposable", typeof (IDisposableInvoker));
 
 		public override JniPeerMembers JniPeerMembers => _members;
 
