@@ -29,6 +29,8 @@ namespace Android.Runtime
 
 		public static T [] GetArray<T> (IntPtr array_ptr) => (T []) JavaVM.GetArray (array_ptr, typeof (T));
 
+		public static T [] GetArray<T> (IntPtr array_ptr, JniHandleOwnership transfer) => GetArray<T> (array_ptr);
+
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => JavaVM.GetArray (array_ptr, element_type ?? typeof (Java.Lang.Object));
 
 		public static void CopyArray<T> (IntPtr src, T [] dest) => JavaVM.CopyArray (src, dest, typeof (T));

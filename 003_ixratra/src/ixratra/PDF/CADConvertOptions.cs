@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Java.Interop;
 using Java.Lang;
 using Java.Nio;
@@ -1013,7 +1012,7 @@ namespace ixratra.PDF {
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getAllowThinLines' and count(parameter)=0]"
-		public virtual bool AllowThinLines {
+		public virtual unsafe bool AllowThinLines {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getAllowThinLines' and count(parameter)=0]"
 			[Register ("getAllowThinLines", "()Z", "GetGetAllowThinLinesHandler")]
 			get {
@@ -1025,7 +1024,7 @@ namespace ixratra.PDF {
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getAutoRotate' and count(parameter)=0]"
-		public virtual bool AutoRotate {
+		public virtual unsafe bool AutoRotate {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getAutoRotate' and count(parameter)=0]"
 			[Register ("getAutoRotate", "()Z", "GetGetAutoRotateHandler")]
 			get {
@@ -1035,7 +1034,7 @@ namespace ixratra.PDF {
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getBackgroundColor' and count(parameter)=0]"
-		public virtual global::ixratra.PDF.ColorPt? BackgroundColor {
+		public virtual unsafe global::ixratra.PDF.ColorPt? BackgroundColor {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getBackgroundColor' and count(parameter)=0]"
 			[Register ("getBackgroundColor", "()Lcom/pdftron/pdf/ColorPt;", "GetGetBackgroundColorHandler")]
 			get {
@@ -1048,7 +1047,7 @@ namespace ixratra.PDF {
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getColorMode' and count(parameter)=0]"
-		public virtual string? ColorMode {
+		public virtual unsafe string? ColorMode {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getColorMode' and count(parameter)=0]"
 			[Register ("getColorMode", "()Ljava/lang/String;", "GetGetColorModeHandler")]
 			get {
@@ -1061,7 +1060,7 @@ namespace ixratra.PDF {
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getIncludeInvisibleLayers' and count(parameter)=0]"
-		public virtual bool IncludeInvisibleLayers {
+		public virtual unsafe bool IncludeInvisibleLayers {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getIncludeInvisibleLayers' and count(parameter)=0]"
 			[Register ("getIncludeInvisibleLayers", "()Z", "GetGetIncludeInvisibleLayersHandler")]
 			get {
@@ -1071,7 +1070,7 @@ namespace ixratra.PDF {
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getIncludeModel' and count(parameter)=0]"
-		public virtual bool IncludeModel {
+		public virtual unsafe bool IncludeModel {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getIncludeModel' and count(parameter)=0]"
 			[Register ("getIncludeModel", "()Z", "GetGetIncludeModelHandler")]
 			get {
@@ -1081,7 +1080,7 @@ namespace ixratra.PDF {
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getIncludeNonPlottableLayers' and count(parameter)=0]"
-		public virtual bool IncludeNonPlottableLayers {
+		public virtual unsafe bool IncludeNonPlottableLayers {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getIncludeNonPlottableLayers' and count(parameter)=0]"
 			[Register ("getIncludeNonPlottableLayers", "()Z", "GetGetIncludeNonPlottableLayersHandler")]
 			get {
@@ -1091,7 +1090,7 @@ namespace ixratra.PDF {
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getMaxXrefDepth' and count(parameter)=0]"
-		public virtual int MaxXrefDepth {
+		public virtual unsafe int MaxXrefDepth {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getMaxXrefDepth' and count(parameter)=0]"
 			[Register ("getMaxXrefDepth", "()I", "GetGetMaxXrefDepthHandler")]
 			get {
@@ -1102,7 +1101,7 @@ namespace ixratra.PDF {
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getPageHeight' and count(parameter)=0]"
-		public virtual double PageHeight {
+		public virtual unsafe double PageHeight {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getPageHeight' and count(parameter)=0]"
 			[Register ("getPageHeight", "()D", "GetGetPageHeightHandler")]
 			get {
@@ -1112,7 +1111,7 @@ namespace ixratra.PDF {
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getPageWidth' and count(parameter)=0]"
-		public virtual double PageWidth {
+		public virtual unsafe double PageWidth {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getPageWidth' and count(parameter)=0]"
 			[Register ("getPageWidth", "()D", "GetGetPageWidthHandler")]
 			get {
@@ -1122,7 +1121,7 @@ namespace ixratra.PDF {
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getRasterDPI' and count(parameter)=0]"
-		public virtual double RasterDPI {
+		public virtual unsafe double RasterDPI {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getRasterDPI' and count(parameter)=0]"
 			[Register ("getRasterDPI", "()D", "GetGetRasterDPIHandler")]
 			get {
@@ -1132,7 +1131,7 @@ namespace ixratra.PDF {
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getUnderlineTextDataFields' and count(parameter)=0]"
-		public virtual bool UnderlineTextDataFields {
+		public virtual unsafe bool UnderlineTextDataFields {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getUnderlineTextDataFields' and count(parameter)=0]"
 			[Register ("getUnderlineTextDataFields", "()Z", "GetGetUnderlineTextDataFieldsHandler")]
 			get {
@@ -1142,7 +1141,7 @@ namespace ixratra.PDF {
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getUseScaleFromDocument' and count(parameter)=0]"
-		public virtual bool UseScaleFromDocument {
+		public virtual unsafe bool UseScaleFromDocument {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getUseScaleFromDocument' and count(parameter)=0]"
 			[Register ("getUseScaleFromDocument", "()Z", "GetGetUseScaleFromDocumentHandler")]
 			get {
@@ -1152,7 +1151,7 @@ namespace ixratra.PDF {
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getZoomToExtents' and count(parameter)=0]"
-		public virtual bool ZoomToExtents {
+		public virtual unsafe bool ZoomToExtents {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='CADConvertOptions']/method[@name='getZoomToExtents' and count(parameter)=0]"
 			[Register ("getZoomToExtents", "()Z", "GetGetZoomToExtentsHandler")]
 			get {

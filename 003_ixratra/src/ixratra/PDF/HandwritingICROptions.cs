@@ -48,7 +48,7 @@ namespace ixratra.PDF {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='HandwritingICROptions']/constructor[@name='HandwritingICROptions' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public HandwritingICROptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe HandwritingICROptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle here means the object is being built for an existing Java instance,
 			// for example through a subclass activated from Java, so no second Java object may be

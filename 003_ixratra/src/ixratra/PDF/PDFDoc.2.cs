@@ -1,21 +1,10 @@
 using System;
 using System.Text;
-using Android.Text;
 using Android.Graphics;
 using Android.Runtime;
-using Android.Graphics.Drawables;
 using Android.Content;
-using Android.Webkit;
-using Android.Database;
 using Android.OS;
-using Java.Net;
 using Java.Nio;
-using Java.Util.Regex;
-using Java.Lang.Ref;
-using Java.Util.Zip;
-using Java.Util;
-using Android.Hardware;
-using Android.Media;
 using Java.Interop;
 using ixratra.SDF;
 
@@ -44,6 +33,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static Delegate cb_close_Close_V;
 		static Delegate GetCloseHandler ()
 		{
 			// The delegate is created once and cached in a static field. Java holds a native
@@ -75,6 +65,7 @@ namespace ixratra.PDF
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_flattenAnnotations_FlattenAnnotations_V;
 		static Delegate GetFlattenAnnotationsHandler ()
 		{
 			if (cb_flattenAnnotations_FlattenAnnotations_V == null)
@@ -95,6 +86,7 @@ namespace ixratra.PDF
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_flattenAnnotations_FlattenAnnotations_Z_V;
 		static Delegate GetFlattenAnnotations_ZHandler ()
 		{
 			if (cb_flattenAnnotations_FlattenAnnotations_Z_V == null)
@@ -117,6 +109,7 @@ namespace ixratra.PDF
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_flattenAnnotationsAdvanced_FlattenAnnotationsAdvanced_arrayLcom_pdftron_pdf_PDFDoc_FlattenMode__V;
 		static Delegate GetFlattenAnnotationsAdvanced_arrayLcom_pdftron_pdf_PDFDoc_FlattenMode_Handler ()
 		{
 			if (cb_flattenAnnotationsAdvanced_FlattenAnnotationsAdvanced_arrayLcom_pdftron_pdf_PDFDoc_FlattenMode__V == null)
@@ -163,6 +156,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static Delegate cb_flattenAnnotationsAdvanced_FlattenAnnotationsAdvanced_J_V;
 		[Obsolete]
 		static Delegate GetFlattenAnnotationsAdvanced_JHandler ()
 		{
@@ -192,6 +186,7 @@ namespace ixratra.PDF
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_generateThumbnails_GenerateThumbnails_J_V;
 		static Delegate GetGenerateThumbnails_JHandler ()
 		{
 			if (cb_generateThumbnails_GenerateThumbnails_J_V == null)
@@ -214,6 +209,7 @@ namespace ixratra.PDF
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_getPage_GetPage_I_Lcom_pdftron_pdf_Page_;
 		static Delegate GetGetPage_IHandler ()
 		{
 			if (cb_getPage_GetPage_I_Lcom_pdftron_pdf_Page_ == null)
@@ -264,6 +260,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static Delegate cb_importPages_ImportPages_arrayLcom_pdftron_pdf_Page__arrayLcom_pdftron_pdf_Page_;
 		static Delegate GetImportPages_arrayLcom_pdftron_pdf_Page_Handler ()
 		{
 			if (cb_importPages_ImportPages_arrayLcom_pdftron_pdf_Page__arrayLcom_pdftron_pdf_Page_ == null)
@@ -304,6 +301,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static Delegate cb_importPages_ImportPages_arrayLcom_pdftron_pdf_Page_Z_arrayLcom_pdftron_pdf_Page_;
 		static Delegate GetImportPages_arrayLcom_pdftron_pdf_Page_ZHandler ()
 		{
 			if (cb_importPages_ImportPages_arrayLcom_pdftron_pdf_Page_Z_arrayLcom_pdftron_pdf_Page_ == null)
@@ -343,6 +341,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static Delegate cb_initSecurityHandler_InitSecurityHandler_Z;
 		static Delegate GetInitSecurityHandlerHandler ()
 		{
 			if (cb_initSecurityHandler_InitSecurityHandler_Z == null)
@@ -364,6 +363,7 @@ namespace ixratra.PDF
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 
+		static Delegate cb_initSecurityHandler_InitSecurityHandler_Ljava_lang_Object__Z;
 		static Delegate GetInitSecurityHandler_Ljava_lang_Object_Handler ()
 		{
 			if (cb_initSecurityHandler_InitSecurityHandler_Ljava_lang_Object__Z == null)
@@ -393,6 +393,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static Delegate cb_initStdSecurityHandler_InitStdSecurityHandler_arrayB_Z;
 		static Delegate GetInitStdSecurityHandler_arrayBHandler ()
 		{
 			if (cb_initStdSecurityHandler_InitStdSecurityHandler_arrayB_Z == null)
@@ -433,6 +434,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static Delegate cb_initStdSecurityHandler_InitStdSecurityHandler_Ljava_lang_String__Z;
 		static Delegate GetInitStdSecurityHandler_Ljava_lang_String_Handler ()
 		{
 			if (cb_initStdSecurityHandler_InitStdSecurityHandler_Ljava_lang_String__Z == null)
@@ -465,6 +467,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static Delegate cb_initializeJSContext_InitializeJSContext_V;
 		static Delegate GetInitializeJSContextHandler ()
 		{
 			if (cb_initializeJSContext_InitializeJSContext_V == null)
@@ -485,6 +488,7 @@ namespace ixratra.PDF
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_insertPages_InsertPages_ILcom_pdftron_pdf_PDFDoc_IILcom_pdftron_pdf_PDFDoc_InsertBookmarkMode_Lcom_pdftron_pdf_ProgressMonitor__V;
 		static Delegate GetInsertPages_ILcom_pdftron_pdf_PDFDoc_IILcom_pdftron_pdf_PDFDoc_InsertBookmarkMode_Lcom_pdftron_pdf_ProgressMonitor_Handler ()
 		{
 			if (cb_insertPages_InsertPages_ILcom_pdftron_pdf_PDFDoc_IILcom_pdftron_pdf_PDFDoc_InsertBookmarkMode_Lcom_pdftron_pdf_ProgressMonitor__V == null)
@@ -527,6 +531,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static Delegate cb_insertPages_InsertPages_ILcom_pdftron_pdf_PDFDoc_IIILcom_pdftron_pdf_ProgressMonitor__V;
 		[Obsolete]
 		static Delegate GetInsertPages_ILcom_pdftron_pdf_PDFDoc_IIILcom_pdftron_pdf_ProgressMonitor_Handler ()
 		{

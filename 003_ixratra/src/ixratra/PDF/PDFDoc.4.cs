@@ -38,6 +38,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static global::System.Delegate cb_lock_Lock_V;
 #pragma warning disable 0169
 		static global::System.Delegate GetLockHandler ()
 		{
@@ -75,6 +76,7 @@ namespace ixratra.PDF
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static global::System.Delegate cb_lockRead_LockRead_V;
 #pragma warning disable 0169
 		static global::System.Delegate GetLockReadHandler ()
 		{
@@ -101,6 +103,7 @@ namespace ixratra.PDF
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static global::System.Delegate cb_mergeXFDF_MergeXFDF_Lcom_pdftron_filters_Filter_Lcom_pdftron_pdf_MergeXFDFOptions__V;
 #pragma warning disable 0169
 		static global::System.Delegate GetMergeXFDF_Lcom_pdftron_filters_Filter_Lcom_pdftron_pdf_MergeXFDFOptions_Handler ()
 		{
@@ -140,6 +143,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static global::System.Delegate cb_mergeXFDF_MergeXFDF_Lcom_pdftron_filters_Filter_Ljava_lang_String__V;
 #pragma warning disable 0169
 		static global::System.Delegate GetMergeXFDF_Lcom_pdftron_filters_Filter_Ljava_lang_String_Handler ()
 		{
@@ -181,6 +185,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static global::System.Delegate cb_mergeXFDFString_MergeXFDFString_Ljava_lang_String_Lcom_pdftron_pdf_MergeXFDFOptions__V;
 #pragma warning disable 0169
 		static global::System.Delegate GetMergeXFDFString_Ljava_lang_String_Lcom_pdftron_pdf_MergeXFDFOptions_Handler ()
 		{
@@ -219,6 +224,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static global::System.Delegate cb_mergeXFDFString_MergeXFDFString_Ljava_lang_String_Ljava_lang_String__V;
 #pragma warning disable 0169
 		static global::System.Delegate GetMergeXFDFString_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -257,6 +263,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static global::System.Delegate cb_movePages_MovePages_ILcom_pdftron_pdf_PDFDoc_IILcom_pdftron_pdf_PDFDoc_InsertBookmarkMode_Lcom_pdftron_pdf_ProgressMonitor__V;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is cached in a static field so that only one instance exists. The static
@@ -319,6 +326,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static global::System.Delegate cb_movePages_MovePages_ILcom_pdftron_pdf_PDFDoc_IIILcom_pdftron_pdf_ProgressMonitor__V;
 #pragma warning disable 0169
 		/// <summary>
 		/// This handler is marked obsolete together with the int-based MovePages overload it
@@ -369,6 +377,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static global::System.Delegate cb_pageCreate_PageCreate_Lcom_pdftron_pdf_Page_;
 #pragma warning disable 0169
 		static global::System.Delegate GetPageCreateHandler ()
 		{
@@ -402,6 +411,7 @@ namespace ixratra.PDF
 				return global::Java.Lang.Object.GetObject<ixratra.PDF.Page> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 		}
 
+		static global::System.Delegate cb_pageCreate_PageCreate_Lcom_pdftron_pdf_Rect__Lcom_pdftron_pdf_Page_;
 #pragma warning disable 0169
 		static global::System.Delegate GetPageCreate_Lcom_pdftron_pdf_Rect_Handler ()
 		{
@@ -435,6 +445,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static global::System.Delegate cb_pagePushBack_PagePushBack_Lcom_pdftron_pdf_Page__V;
 #pragma warning disable 0169
 		static global::System.Delegate GetPagePushBack_Lcom_pdftron_pdf_Page_Handler ()
 		{
@@ -468,6 +479,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static global::System.Delegate cb_pagePushFront_PagePushFront_Lcom_pdftron_pdf_Page__V;
 #pragma warning disable 0169
 		static global::System.Delegate GetPagePushFront_Lcom_pdftron_pdf_Page_Handler ()
 		{
@@ -497,6 +509,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static global::System.Delegate cb_refreshAnnotAppearances_RefreshAnnotAppearances_V;
 #pragma warning disable 0169
 		static global::System.Delegate GetRefreshAnnotAppearancesHandler ()
 		{
@@ -523,6 +536,7 @@ namespace ixratra.PDF
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static global::System.Delegate cb_refreshAnnotAppearances_RefreshAnnotAppearances_Lcom_pdftron_pdf_RefreshOptions__V;
 #pragma warning disable 0169
 		static global::System.Delegate GetRefreshAnnotAppearances_Lcom_pdftron_pdf_RefreshOptions_Handler ()
 		{
@@ -553,6 +567,7 @@ namespace ixratra.PDF
 			}
 		}
 
+		static global::System.Delegate cb_refreshFieldAppearances_RefreshFieldAppearances_V;
 #pragma warning disable 0169
 		static global::System.Delegate GetRefreshFieldAppearancesHandler ()
 		{

@@ -19,6 +19,7 @@ namespace ixratra.PDF {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_removePageLabel_RemovePageLabel_I_V;
 		static Delegate GetRemovePageLabel_IHandler ()
 		{
 			// The delegate is created on first request and kept in the static field. That way the
@@ -53,6 +54,7 @@ namespace ixratra.PDF {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_removeSecurity_RemoveSecurity_V;
 		static Delegate GetRemoveSecurityHandler ()
 		{
 			if (cb_removeSecurity_RemoveSecurity_V == null)
@@ -73,6 +75,7 @@ namespace ixratra.PDF {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_removeSignatureHandler_RemoveSignatureHandler_J_V;
 		static Delegate GetRemoveSignatureHandler_JHandler ()
 		{
 			if (cb_removeSignatureHandler_RemoveSignatureHandler_J_V == null)
@@ -96,6 +99,7 @@ namespace ixratra.PDF {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_save_Save_V;
 		static Delegate GetSaveHandler ()
 		{
 			if (cb_save_Save_V == null)
@@ -116,6 +120,7 @@ namespace ixratra.PDF {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_save_Save_Lcom_pdftron_filters_Filter_Lcom_pdftron_sdf_SDFDoc_SaveMode__V;
 		static Delegate GetSave_Lcom_pdftron_filters_Filter_Lcom_pdftron_sdf_SDFDoc_SaveMode_Handler ()
 		{
 			if (cb_save_Save_Lcom_pdftron_filters_Filter_Lcom_pdftron_sdf_SDFDoc_SaveMode__V == null)
@@ -153,6 +158,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_save_Save_Lcom_pdftron_filters_Filter_arrayLcom_pdftron_sdf_SDFDoc_SaveMode__V;
 		static Delegate GetSave_Lcom_pdftron_filters_Filter_arrayLcom_pdftron_sdf_SDFDoc_SaveMode_Handler ()
 		{
 			if (cb_save_Save_Lcom_pdftron_filters_Filter_arrayLcom_pdftron_sdf_SDFDoc_SaveMode__V == null)
@@ -200,6 +206,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_save_Save_Lcom_pdftron_filters_Filter_J_V;
 		[Obsolete]
 		static Delegate GetSave_Lcom_pdftron_filters_Filter_JHandler ()
 		{
@@ -232,6 +239,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_save_Save_Lcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor__arrayB;
 		static Delegate GetSave_Lcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor_Handler ()
 		{
 			if (cb_save_Save_Lcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor__arrayB == null)
@@ -272,6 +280,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_save_Save_arrayLcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor__arrayB;
 		static Delegate GetSave_arrayLcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor_Handler ()
 		{
 			if (cb_save_Save_arrayLcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor__arrayB == null)
@@ -318,6 +327,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_save_Save_Ljava_io_OutputStream_Lcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor__V;
 		static Delegate GetSave_Ljava_io_OutputStream_Lcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor_Handler ()
 		{
 			if (cb_save_Save_Ljava_io_OutputStream_Lcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor__V == null)
@@ -358,6 +368,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_save_Save_Ljava_io_OutputStream_Lcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor_I_V;
 		static Delegate GetSave_Ljava_io_OutputStream_Lcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor_IHandler ()
 		{
 			if (cb_save_Save_Ljava_io_OutputStream_Lcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor_I_V == null)
@@ -396,6 +407,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_save_Save_Ljava_io_OutputStream_arrayLcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor__V;
 		static Delegate GetSave_Ljava_io_OutputStream_arrayLcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor_Handler ()
 		{
 			if (cb_save_Save_Ljava_io_OutputStream_arrayLcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor__V == null)

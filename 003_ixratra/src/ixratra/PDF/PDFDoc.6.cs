@@ -57,6 +57,7 @@ public partial class PDFDoc : ixratra.SDF.Doc {
 		}
 	}
 
+	static Delegate cb_save_Save_Ljava_io_OutputStream_arrayLcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor_I_V;
 	static Delegate GetSave_Ljava_io_OutputStream_arrayLcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor_IHandler ()
 	{
 		// The delegate is created lazily, once, and kept in a static field. This keeps it from
@@ -113,6 +114,7 @@ public partial class PDFDoc : ixratra.SDF.Doc {
 		}
 	}
 
+	static Delegate cb_save_Save_Ljava_io_OutputStream_JLcom_pdftron_pdf_ProgressMonitor__V;
 #pragma warning disable 0169
 	[System.Obsolete]
 	static Delegate GetSave_Ljava_io_OutputStream_JLcom_pdftron_pdf_ProgressMonitor_Handler ()
@@ -155,6 +157,7 @@ public partial class PDFDoc : ixratra.SDF.Doc {
 		}
 	}
 
+	static Delegate cb_save_Save_Ljava_io_OutputStream_JLcom_pdftron_pdf_ProgressMonitor_I_V;
 #pragma warning disable 0169
 	[System.Obsolete]
 	static Delegate GetSave_Ljava_io_OutputStream_JLcom_pdftron_pdf_ProgressMonitor_IHandler ()
@@ -199,6 +202,7 @@ public partial class PDFDoc : ixratra.SDF.Doc {
 		}
 	}
 
+	static Delegate cb_save_Save_Ljava_lang_String_Lcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor__V;
 	static Delegate GetSave_Ljava_lang_String_Lcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor_Handler ()
 	{
 		if (cb_save_Save_Ljava_lang_String_Lcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor__V == null)
@@ -244,6 +248,7 @@ public partial class PDFDoc : ixratra.SDF.Doc {
 		}
 	}
 
+	static Delegate cb_save_Save_Ljava_lang_String_arrayLcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor__V;
 	static Delegate GetSave_Ljava_lang_String_arrayLcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor_Handler ()
 	{
 		if (cb_save_Save_Ljava_lang_String_arrayLcom_pdftron_sdf_SDFDoc_SaveMode_Lcom_pdftron_pdf_ProgressMonitor__V == null)
@@ -284,6 +289,7 @@ public partial class PDFDoc : ixratra.SDF.Doc {
 		}
 	}
 
+	static Delegate cb_save_Save_Ljava_lang_String_JLcom_pdftron_pdf_ProgressMonitor__V;
 #pragma warning disable 0169
 	[System.Obsolete]
 	static Delegate GetSave_Ljava_lang_String_JLcom_pdftron_pdf_ProgressMonitor_Handler ()
@@ -315,6 +321,7 @@ public partial class PDFDoc : ixratra.SDF.Doc {
 		_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 	}
 
+	static Delegate cb_save_Save_J_V;
 #pragma warning disable 0169
 	[System.Obsolete]
 	static Delegate GetSave_JHandler ()
@@ -358,6 +365,7 @@ public partial class PDFDoc : ixratra.SDF.Doc {
 		}
 	}
 
+	static Delegate cb_save_Save_JLcom_pdftron_pdf_ProgressMonitor__arrayB;
 #pragma warning disable 0169
 	[System.Obsolete]
 	static Delegate GetSave_JLcom_pdftron_pdf_ProgressMonitor_Handler ()
@@ -396,6 +404,7 @@ public partial class PDFDoc : ixratra.SDF.Doc {
 		}
 	}
 
+	static Delegate cb_saveIncrementalData_SaveIncrementalData_Ljava_lang_String__Z;
 	static Delegate GetSaveIncrementalData_Ljava_lang_String_Handler ()
 	{
 		if (cb_saveIncrementalData_SaveIncrementalData_Ljava_lang_String__Z == null)
@@ -430,6 +439,7 @@ public partial class PDFDoc : ixratra.SDF.Doc {
 		}
 	}
 
+	static Delegate cb_saveViewerOptimized_SaveViewerOptimized_Lcom_pdftron_pdf_ViewerOptimizedOptions__arrayB;
 	static Delegate GetSaveViewerOptimized_Lcom_pdftron_pdf_ViewerOptimizedOptions_Handler ()
 	{
 		if (cb_saveViewerOptimized_SaveViewerOptimized_Lcom_pdftron_pdf_ViewerOptimizedOptions__arrayB == null)
@@ -464,6 +474,7 @@ public partial class PDFDoc : ixratra.SDF.Doc {
 		}
 	}
 
+	static Delegate cb_saveViewerOptimized_SaveViewerOptimized_Ljava_lang_String_Lcom_pdftron_pdf_ViewerOptimizedOptions__V;
 	static Delegate GetSaveViewerOptimized_Ljava_lang_String_Lcom_pdftron_pdf_ViewerOptimizedOptions_Handler ()
 	{
 		if (cb_saveViewerOptimized_SaveViewerOptimized_Ljava_lang_String_Lcom_pdftron_pdf_ViewerOptimizedOptions__V == null)
@@ -480,6 +491,7 @@ public partial class PDFDoc : ixratra.SDF.Doc {
 		__this.SaveViewerOptimized (p0, p1);
 	}
 
+	static Delegate cb_timedLock_TimedLock_I_Z;
 	static Delegate GetTimedLock_IHandler ()
 	{
 		// As with the save handlers, the cached delegate stays rooted for as long as native code

@@ -38,6 +38,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_isLinearized_IsLinearized_Z;
 		/// <summary>
 		/// The Register attribute finds this method by name. Renaming it breaks the link between
 		/// the Java method and a managed override, and the compiler does not report the break.
@@ -78,6 +79,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_isModified_IsModified_Z;
 		static Delegate GetIsModifiedHandler ()
 		{
 			if (cb_isModified_IsModified_Z == null)
@@ -105,6 +107,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_isTagged_IsTagged_Z;
 		static Delegate GetIsTaggedHandler ()
 		{
 			if (cb_isTagged_IsTagged_Z == null)
@@ -118,6 +121,7 @@ namespace ixratra.PDF {
 			return __this.IsTagged;
 		}
 
+		static Delegate cb_getOpenAction_GetOpenAction_Lcom_pdftron_pdf_Action_;
 #pragma warning disable 0169
 		static Delegate GetGetOpenActionHandler ()
 		{
@@ -136,6 +140,7 @@ namespace ixratra.PDF {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOpenAction_SetOpenAction_Lcom_pdftron_pdf_Action__V;
 #pragma warning disable 0169
 		static Delegate GetSetOpenAction_Lcom_pdftron_pdf_Action_Handler ()
 		{
@@ -189,6 +194,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getPageCount_GetPageCount_I;
 #pragma warning disable 0169
 		static Delegate GetGetPageCountHandler ()
 		{
@@ -220,6 +226,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getSDFDoc_GetSDFDoc_Lcom_pdftron_sdf_SDFDoc_;
 #pragma warning disable 0169
 		static Delegate GetGetSDFDocHandler ()
 		{
@@ -251,6 +258,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getTotalRemoteByteCount_GetTotalRemoteByteCount_J;
 #pragma warning disable 0169
 		static Delegate GetGetTotalRemoteByteCountHandler ()
 		{
@@ -282,6 +290,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getUndoManager_GetUndoManager_Lcom_pdftron_sdf_UndoManager_;
 #pragma warning disable 0169
 		static Delegate GetGetUndoManagerHandler ()
 		{
@@ -329,6 +338,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_addHighlights_AddHighlights_Ljava_lang_String__V;
 #pragma warning disable 0169
 		static Delegate GetAddHighlights_Ljava_lang_String_Handler ()
 		{
@@ -365,6 +375,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_addRootBookmark_AddRootBookmark_Lcom_pdftron_pdf_Bookmark__V;
 #pragma warning disable 0169
 		static Delegate GetAddRootBookmark_Lcom_pdftron_pdf_Bookmark_Handler ()
 		{
@@ -396,6 +407,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_addStdSignatureHandler_AddStdSignatureHandler_arrayBLjava_lang_String__J;
 #pragma warning disable 0169
 		static Delegate GetAddStdSignatureHandler_arrayBLjava_lang_String_Handler ()
 		{
@@ -449,6 +461,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_addStdSignatureHandler_AddStdSignatureHandler_Ljava_lang_String_Ljava_lang_String__J;
 #pragma warning disable 0169
 		static Delegate GetAddStdSignatureHandler_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -487,6 +500,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_appendTextDiff_AppendTextDiff_Lcom_pdftron_pdf_Page_Lcom_pdftron_pdf_Page__I;
 #pragma warning disable 0169
 		static Delegate GetAppendTextDiff_Lcom_pdftron_pdf_Page_Lcom_pdftron_pdf_Page_Handler ()
 		{
@@ -530,6 +544,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_appendTextDiff_AppendTextDiff_Lcom_pdftron_pdf_PDFDoc_Lcom_pdftron_pdf_PDFDoc__I;
 #pragma warning disable 0169
 		static Delegate GetAppendTextDiff_Lcom_pdftron_pdf_PDFDoc_Lcom_pdftron_pdf_PDFDoc_Handler ()
 		{
@@ -565,6 +580,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_appendTextDiff_AppendTextDiff_Lcom_pdftron_pdf_PDFDoc_Lcom_pdftron_pdf_PDFDoc_Lcom_pdftron_pdf_TextDiffOptions__I;
 #pragma warning disable 0169
 		static Delegate GetAppendTextDiff_Lcom_pdftron_pdf_PDFDoc_Lcom_pdftron_pdf_PDFDoc_Lcom_pdftron_pdf_TextDiffOptions_Handler ()
 		{
@@ -607,6 +623,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_appendVisualDiff_AppendVisualDiff_Lcom_pdftron_pdf_Page_Lcom_pdftron_pdf_Page_Lcom_pdftron_pdf_DiffOptions__V;
 #pragma warning disable 0169
 		static Delegate GetAppendVisualDiff_Lcom_pdftron_pdf_Page_Lcom_pdftron_pdf_Page_Lcom_pdftron_pdf_DiffOptions_Handler ()
 		{

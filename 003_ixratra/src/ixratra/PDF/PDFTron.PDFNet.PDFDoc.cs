@@ -28,6 +28,7 @@ namespace ixratra.PDF {
 			return __rm;
 		}
 
+		static Delegate cb_timedLockRead_TimedLockRead_I_Z;
 		/// <summary>
 		/// Builds the delegate once and caches it in the static field. Later registrations reuse
 		/// it, and the static reference stops it from being garbage collected while native code
@@ -69,6 +70,7 @@ namespace ixratra.PDF {
 			return __rm;
 		}
 
+		static Delegate cb_tryLock_TryLock_Z;
 		/// <summary>
 		/// Builds and caches the tryLock callback delegate, following the same rule as the other
 		/// handler factories.
@@ -102,6 +104,7 @@ namespace ixratra.PDF {
 			return __rm;
 		}
 
+		static Delegate cb_tryLockRead_TryLockRead_Z;
 		/// <summary>
 		/// Builds and caches the tryLockRead callback delegate.
 		/// </summary>
@@ -135,6 +138,7 @@ namespace ixratra.PDF {
 			return __rm;
 		}
 
+		static Delegate cb_unlock_Unlock_V;
 		/// <summary>
 		/// Builds and caches the unlock callback delegate. Because it is an Action, its shape
 		/// matches the void Java signature.
@@ -168,6 +172,7 @@ namespace ixratra.PDF {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_unlockRead_UnlockRead_V;
 		/// <summary>
 		/// Builds and caches the unlockRead callback delegate.
 		/// </summary>
@@ -199,6 +204,7 @@ namespace ixratra.PDF {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_verifySignedDigitalSignatures_VerifySignedDigitalSignatures_Lcom_pdftron_pdf_VerificationOptions__Lcom_pdftron_pdf_PDFDoc_SignaturesVerificationStatus_;
 		/// <summary>
 		/// Builds the JNI callback delegate once, caches it in a static field and reuses it after
 		/// that. The name of this method must match the third argument of the Register attribute on

@@ -8,6 +8,7 @@ namespace ixratra.PDF {
   /// </summary>
   public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 
+    static Delegate cb_smartZoom_SmartZoom_II_Z;
 #pragma warning disable 0169
     /// <summary>
     /// The marshalling delegate is built once and cached in a static field, so every later callback
@@ -113,6 +114,7 @@ namespace ixratra.PDF {
 			return new PDFViewCtrl.IOnCanvasSizeChangeListenerImplementor (this);
 		}
 
+    static Delegate cb_smartZoom_SmartZoom_IIZ_Z;
 #pragma warning disable 0169
     static Delegate GetSmartZoom_IIZHandler ()
     {
@@ -128,6 +130,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_snapToNearestInDoc_SnapToNearestInDoc_DD_Landroid_graphics_PointF_;
 #pragma warning disable 0169
     static Delegate GetSnapToNearestInDoc_DDHandler ()
     {
@@ -145,6 +148,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_snapToNearestInDoc2_SnapToNearestInDoc2_DD_Landroid_graphics_PointF_;
 #pragma warning disable 0169
     static Delegate GetSnapToNearestInDoc2_DDHandler ()
     {
@@ -160,6 +164,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_snapToNearestInDocFromPageSpace_SnapToNearestInDocFromPageSpace_DDI_Landroid_graphics_PointF_;
 #pragma warning disable 0169
     static Delegate GetSnapToNearestInDocFromPageSpace_DDIHandler ()
     {
@@ -175,6 +180,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_takeUndoSnapshot_TakeUndoSnapshot_Ljava_lang_String__Ljava_lang_String_;
 #pragma warning disable 0169
     static Delegate GetTakeUndoSnapshot_Ljava_lang_String_Handler ()
     {
@@ -195,6 +201,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_turnPageInNonContinuousMode_TurnPageInNonContinuousMode_IZ_Z;
 #pragma warning disable 0169
     static Delegate GetTurnPageInNonContinuousMode_IZHandler ()
     {
@@ -210,6 +217,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_undo_Undo_Ljava_lang_String_;
 #pragma warning disable 0169
     static Delegate GetUndoHandler ()
     {
@@ -225,6 +233,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_update_Update_V;
 #pragma warning disable 0169
     static Delegate GetUpdateHandler ()
     {
@@ -240,6 +249,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_update_Update_Z_V;
 #pragma warning disable 0169
     static Delegate GetUpdate_ZHandler ()
     {
@@ -255,6 +265,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_update_Update_Lcom_pdftron_pdf_Annot_I_V;
 #pragma warning disable 0169
     static Delegate GetUpdate_Lcom_pdftron_pdf_Annot_IHandler ()
     {
@@ -273,6 +284,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_update_Update_Lcom_pdftron_pdf_Rect__V;
 #pragma warning disable 0169
     static Delegate GetUpdate_Lcom_pdftron_pdf_Rect_Handler ()
     {
@@ -289,6 +301,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_updateOCGContext_UpdateOCGContext_V;
 #pragma warning disable 0169
 		/// <summary>
 		/// The callback hook carries the same obsolete mark as the method it forwards to, so
@@ -310,6 +323,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_updatePageLayout_UpdatePageLayout_V;
 #pragma warning disable 0169
     static Delegate GetUpdatePageLayoutHandler ()
     {
@@ -325,6 +339,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_waitForRendering_WaitForRendering_V;
 #pragma warning disable 0169
     static Delegate GetWaitForRenderingHandler ()
     {
@@ -340,6 +355,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_waitForRendering_WaitForRendering_I_V;
 #pragma warning disable 0169
     static Delegate GetWaitForRendering_IHandler ()
     {
@@ -355,6 +371,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_wereAnnotsForMousePrepared_WereAnnotsForMousePrepared_I_Z;
 #pragma warning disable 0169
     static Delegate GetWereAnnotsForMousePrepared_IHandler ()
     {
@@ -370,6 +387,7 @@ namespace ixratra.PDF {
     }
 #pragma warning restore 0169
 
+    static Delegate cb_wereWordsPrepared_WereWordsPrepared_I_Z;
 #pragma warning disable 0169
     static Delegate GetWereWordsPrepared_IHandler ()
     {

@@ -3,7 +3,6 @@ using Java.Interop;
 
 namespace ixratra.PDF
 {
-    [global::Android.Runtime.RegisterAttribute("com/pdftron/pdf/PDFViewCtrl", DoNotGenerateAcw=true)]
     public partial class PDFViewCtrl : global::Android.Views.ViewGroup
     {
 	/// <summary>
@@ -11,6 +10,9 @@ namespace ixratra.PDF
 	/// listener kind. The reference is weak, so these fields do not keep the implementor alive. If
 	/// its target is gone, the next add treats the slot as empty and registers a fresh implementor.
 	/// </summary>
+	WeakReference? weak_implementor_AddDocumentDownloadListener;
+	WeakReference? weak_implementor_AddDocumentLoadListener;
+	WeakReference? weak_implementor_AddOnCanvasSizeChangeListener;
 	WeakReference? weak_implementor_AddPageChangeListener;
 	WeakReference? weak_implementor_AddOnPageLayoutChangeListener;
 	WeakReference? weak_implementor_AddPageSlidingListener;

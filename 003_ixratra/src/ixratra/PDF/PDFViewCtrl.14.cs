@@ -1,15 +1,11 @@
 using System;
 using System.Text;
-using Android.App;
 using Android.Content;
 using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
-using Android.Widget;
-using Java.IO;
-using ixratra.PDF.Tools;
 using Java.Interop;
 namespace ixratra.PDF {
 	public partial class PDFViewCtrl : global::Android.Views.ViewGroup {

@@ -8,17 +8,13 @@ using Android.Views;
 
 using System;
 
-using Android.App;
 
 using Java.Lang;
 
 using Java.Interop;
 
-using Android.Text;
 
-using Android.Webkit;
 
-using Java.Util.Concurrent;
 
 namespace ixratra.PDF
 {
@@ -37,7 +33,7 @@ namespace ixratra.PDF
             /// The base constructor is given a zero handle so that this constructor decides whether
             /// a Java instance still has to be created.
             /// </summary>
-            public IOnCanvasSizeChangeListenerImplementor (object sender)
+            public unsafe IOnCanvasSizeChangeListenerImplementor (object sender)
                 : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // A non-zero handle means a Java peer already exists for this object, and a second
@@ -112,7 +108,7 @@ namespace ixratra.PDF
 
             public global::System.EventHandler Handler;
 
-            public IOnPageLayoutChangeListenerImplementor (object sender)
+            public unsafe IOnPageLayoutChangeListenerImplementor (object sender)
                 : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // An existing handle means the Java peer was already created, so construction
@@ -484,7 +480,7 @@ namespace ixratra.PDF
 
             public global::System.EventHandler<PDFViewCtrl.PageNumberChangedEventArgs> Handler;
 
-            public IPageChangeListenerImplementor (object sender)
+            public unsafe IPageChangeListenerImplementor (object sender)
                 : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // An existing handle means the Java peer already exists, so no second Java
@@ -652,7 +648,6 @@ namespace ixratra.PDF
             }
         }
 
-        [global::Android.Runtime.Register ("com/pdftron/pdf/PDFViewCtrl$PagePresentationMode", DoNotGenerateAcw=true)]
         public sealed partial class PagePresentationModes : global::Java.Lang.Enum {
 
             /// <summary>

@@ -1,28 +1,505 @@
 using System.Runtime.CompilerServices;
-using Android.App;
 using Android.Content;
-using Android.Database;
 using Android.Graphics;
-using Android.Media;
 using Android.Net;
 using Android.OS;
 using Android.Runtime;
-using Android.Text;
 using Android.Util;
 using Android.Views;
-using Android.Webkit;
-using Android.Widget;
-using Java.IO;
 using Java.Lang;
-using Java.Util;
-using Java.Util.Concurrent.Atomic;
-using Java.Util.Concurrent.Locks;
 
 namespace ixratra.PDF {
 
 public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']"
+	[global::Android.Runtime.Register ("com/pdftron/pdf/PDFViewCtrl$ToolManager", DoNotGenerateAcw=true)]
 	internal partial class IToolManagerInvoker : global::Java.Lang.Object, global::ixratra.PDF.PDFViewCtrl.IToolManager {
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members_com_pdftron_pdf_PDFViewCtrl_ToolManager; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override nint ThresholdClass {
+			get { return _members_com_pdftron_pdf_PDFViewCtrl_ToolManager.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members_com_pdftron_pdf_PDFViewCtrl_ToolManager.ManagedPeerType; }
+		}
+
+		public IToolManagerInvoker (nint handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		// The invoker's own delegate cache: PDFViewCtrl has fields of the same names for its own
+		// handlers, and these hide them inside this class.
+		static global::System.Delegate? cb_isCreatingAnnotation_GetIsCreatingAnnotation_Z;
+		static global::System.Delegate? cb_onAnnotPainterUpdated_OnAnnotPainterUpdated_IJLcom_pdftron_pdf_CurvePainter__V;
+		static global::System.Delegate? cb_onChangePointerIcon_OnChangePointerIcon_Landroid_view_PointerIcon__V;
+		static global::System.Delegate? cb_onClose_OnClose_V;
+		static global::System.Delegate? cb_onConfigurationChanged_OnConfigurationChanged_Landroid_content_res_Configuration__V;
+		static global::System.Delegate? cb_onControlReady_OnControlReady_V;
+		static global::System.Delegate? cb_onCustomEvent_OnCustomEvent_Ljava_lang_Object__V;
+		static global::System.Delegate? cb_onDestroy_OnDestroy_V;
+		static global::System.Delegate? cb_onDocumentDownloadEvent_OnDocumentDownloadEvent_Lcom_pdftron_pdf_PDFViewCtrl_DownloadState_IIILjava_lang_String__V;
+		static global::System.Delegate? cb_onDoubleTapEnd_OnDoubleTapEnd_Landroid_view_MotionEvent__V;
+		static global::System.Delegate? cb_onDoubleTapEvent_OnDoubleTapEvent_Landroid_view_MotionEvent__Z;
+		static global::System.Delegate? cb_onDoubleTapZoomAnimationBegin_OnDoubleTapZoomAnimationBegin_V;
+		static global::System.Delegate? cb_onDoubleTapZoomAnimationEnd_OnDoubleTapZoomAnimationEnd_V;
+		static global::System.Delegate? cb_onDoubleTap_OnDoubleTap_Landroid_view_MotionEvent__Z;
+		static global::System.Delegate? cb_onDown_OnDown_Landroid_view_MotionEvent__Z;
+		static global::System.Delegate? cb_onDrawEdgeEffects_OnDrawEdgeEffects_Landroid_graphics_Canvas_II_Z;
+		static global::System.Delegate? cb_onDraw_OnDraw_Landroid_graphics_Canvas_Landroid_graphics_Matrix__V;
+		static global::System.Delegate? cb_onFlingStop_OnFlingStop_Z;
+		static global::System.Delegate? cb_onGenericMotionEvent_OnGenericMotionEvent_Landroid_view_MotionEvent__Z;
+		static global::System.Delegate? cb_onKeyUp_OnKeyUp_ILandroid_view_KeyEvent__Z;
+		static global::System.Delegate? cb_onLayout_OnLayout_ZIIII_V;
+		static global::System.Delegate? cb_onLongPress_OnLongPress_Landroid_view_MotionEvent__Z;
+		static global::System.Delegate? cb_onMove_OnMove_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF_Z;
+		static global::System.Delegate? cb_onPageTurning_OnPageTurning_II_V;
+		static global::System.Delegate? cb_onPause_OnPause_V;
+		static global::System.Delegate? cb_onPointerDown_OnPointerDown_Landroid_view_MotionEvent__Z;
+		static global::System.Delegate? cb_onPostSingleTapConfirmed_OnPostSingleTapConfirmed_V;
+		static global::System.Delegate? cb_onPullEdgeEffects_OnPullEdgeEffects_IF_V;
+		static global::System.Delegate? cb_onReleaseEdgeEffects_OnReleaseEdgeEffects_V;
+		static global::System.Delegate? cb_onRenderingFinished_OnRenderingFinished_V;
+		static global::System.Delegate? cb_onResume_OnResume_V;
+		static global::System.Delegate? cb_onScaleBegin_OnScaleBegin_FF_Z;
+		static global::System.Delegate? cb_onScaleEnd_OnScaleEnd_FF_Z;
+		static global::System.Delegate? cb_onScale_OnScale_FF_Z;
+		static global::System.Delegate? cb_onScrollChanged_OnScrollChanged_IIII_V;
+		static global::System.Delegate? cb_onSetDoc_OnSetDoc_V;
+		static global::System.Delegate? cb_onShowPress_OnShowPress_Landroid_view_MotionEvent__Z;
+		static global::System.Delegate? cb_onSingleTapConfirmed_OnSingleTapConfirmed_Landroid_view_MotionEvent__Z;
+		static global::System.Delegate? cb_onSingleTapUp_OnSingleTapUp_Landroid_view_MotionEvent__Z;
+		static global::System.Delegate? cb_onUp_OnUp_Landroid_view_MotionEvent_Lcom_pdftron_pdf_PDFViewCtrl_PriorEventMode__Z;
+
+#pragma warning disable 0169
+		static global::System.Delegate GetIsCreatingAnnotationHandler ()
+		{
+			if (cb_isCreatingAnnotation_GetIsCreatingAnnotation_Z is null)
+				cb_isCreatingAnnotation_GetIsCreatingAnnotation_Z = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_GetIsCreatingAnnotation);
+			return cb_isCreatingAnnotation_GetIsCreatingAnnotation_Z;
+		}
+
+		static bool n_GetIsCreatingAnnotation (nint jnienv, nint native__this)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return __this.IsCreatingAnnotation;
+		}
+#pragma warning restore 0169
+
+		public unsafe bool IsCreatingAnnotation {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='isCreatingAnnotation' and count(parameter)=0]"
+			get {
+				const string __id = "isCreatingAnnotation.()Z";
+				return _members_com_pdftron_pdf_PDFViewCtrl_ToolManager.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+			}
+		}
+
+#pragma warning disable 0169
+		static global::System.Delegate GetOnAnnotPainterUpdated_IJLcom_pdftron_pdf_CurvePainter_Handler ()
+		{
+			if (cb_onAnnotPainterUpdated_OnAnnotPainterUpdated_IJLcom_pdftron_pdf_CurvePainter__V is null)
+				cb_onAnnotPainterUpdated_OnAnnotPainterUpdated_IJLcom_pdftron_pdf_CurvePainter__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIJL_V) n_OnAnnotPainterUpdated_IJLcom_pdftron_pdf_CurvePainter_);
+			return cb_onAnnotPainterUpdated_OnAnnotPainterUpdated_IJLcom_pdftron_pdf_CurvePainter__V;
+		}
+
+		static void n_OnAnnotPainterUpdated_IJLcom_pdftron_pdf_CurvePainter_ (nint jnienv, nint native__this, int p0, long p1, nint native_p2)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p2 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.CurvePainter> (native_p2, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.OnAnnotPainterUpdated (p0, p1, p2);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='onAnnotPainterUpdated' and count(parameter)=3]"
+		public unsafe void OnAnnotPainterUpdated (int p0, long p1, global::ixratra.PDF.CurvePainter? p2)
+		{
+			const string __id = "onAnnotPainterUpdated.(IJLcom/pdftron/pdf/CurvePainter;)V";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
+				__args [0] = new global::Java.Interop.JniArgumentValue (p0);
+				__args [1] = new global::Java.Interop.JniArgumentValue (p1);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				_members_com_pdftron_pdf_PDFViewCtrl_ToolManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p2);
+			}
+		}
+
+#pragma warning disable 0169
+		static global::System.Delegate GetOnChangePointerIcon_Landroid_view_PointerIcon_Handler ()
+		{
+			if (cb_onChangePointerIcon_OnChangePointerIcon_Landroid_view_PointerIcon__V is null)
+				cb_onChangePointerIcon_OnChangePointerIcon_Landroid_view_PointerIcon__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnChangePointerIcon_Landroid_view_PointerIcon_);
+			return cb_onChangePointerIcon_OnChangePointerIcon_Landroid_view_PointerIcon__V;
+		}
+
+		static void n_OnChangePointerIcon_Landroid_view_PointerIcon_ (nint jnienv, nint native__this, nint native_p0)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Android.Views.PointerIcon> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.OnChangePointerIcon (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='onChangePointerIcon' and count(parameter)=1]"
+		public unsafe void OnChangePointerIcon (global::Android.Views.PointerIcon? p0)
+		{
+			const string __id = "onChangePointerIcon.(Landroid/view/PointerIcon;)V";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members_com_pdftron_pdf_PDFViewCtrl_ToolManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+#pragma warning disable 0169
+		static global::System.Delegate GetOnCloseHandler ()
+		{
+			if (cb_onClose_OnClose_V is null)
+				cb_onClose_OnClose_V = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnClose);
+			return cb_onClose_OnClose_V;
+		}
+
+		static void n_OnClose (nint jnienv, nint native__this)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.OnClose ();
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='onClose' and count(parameter)=0]"
+		public unsafe void OnClose ()
+		{
+			const string __id = "onClose.()V";
+			_members_com_pdftron_pdf_PDFViewCtrl_ToolManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+#pragma warning disable 0169
+		static global::System.Delegate GetOnConfigurationChanged_Landroid_content_res_Configuration_Handler ()
+		{
+			if (cb_onConfigurationChanged_OnConfigurationChanged_Landroid_content_res_Configuration__V is null)
+				cb_onConfigurationChanged_OnConfigurationChanged_Landroid_content_res_Configuration__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnConfigurationChanged_Landroid_content_res_Configuration_);
+			return cb_onConfigurationChanged_OnConfigurationChanged_Landroid_content_res_Configuration__V;
+		}
+
+		static void n_OnConfigurationChanged_Landroid_content_res_Configuration_ (nint jnienv, nint native__this, nint native_p0)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.Configuration> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.OnConfigurationChanged (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='onConfigurationChanged' and count(parameter)=1]"
+		public unsafe void OnConfigurationChanged (global::Android.Content.Res.Configuration? p0)
+		{
+			const string __id = "onConfigurationChanged.(Landroid/content/res/Configuration;)V";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members_com_pdftron_pdf_PDFViewCtrl_ToolManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+#pragma warning disable 0169
+		static global::System.Delegate GetOnControlReadyHandler ()
+		{
+			if (cb_onControlReady_OnControlReady_V is null)
+				cb_onControlReady_OnControlReady_V = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnControlReady);
+			return cb_onControlReady_OnControlReady_V;
+		}
+
+		static void n_OnControlReady (nint jnienv, nint native__this)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.OnControlReady ();
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='onControlReady' and count(parameter)=0]"
+		public unsafe void OnControlReady ()
+		{
+			const string __id = "onControlReady.()V";
+			_members_com_pdftron_pdf_PDFViewCtrl_ToolManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+#pragma warning disable 0169
+		static global::System.Delegate GetOnCustomEvent_Ljava_lang_Object_Handler ()
+		{
+			if (cb_onCustomEvent_OnCustomEvent_Ljava_lang_Object__V is null)
+				cb_onCustomEvent_OnCustomEvent_Ljava_lang_Object__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnCustomEvent_Ljava_lang_Object_);
+			return cb_onCustomEvent_OnCustomEvent_Ljava_lang_Object__V;
+		}
+
+		static void n_OnCustomEvent_Ljava_lang_Object_ (nint jnienv, nint native__this, nint native_p0)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.OnCustomEvent (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='onCustomEvent' and count(parameter)=1]"
+		public unsafe void OnCustomEvent (global::Java.Lang.Object? p0)
+		{
+			const string __id = "onCustomEvent.(Ljava/lang/Object;)V";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members_com_pdftron_pdf_PDFViewCtrl_ToolManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+#pragma warning disable 0169
+		static global::System.Delegate GetOnDestroyHandler ()
+		{
+			if (cb_onDestroy_OnDestroy_V is null)
+				cb_onDestroy_OnDestroy_V = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnDestroy);
+			return cb_onDestroy_OnDestroy_V;
+		}
+
+		static void n_OnDestroy (nint jnienv, nint native__this)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.OnDestroy ();
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='onDestroy' and count(parameter)=0]"
+		public unsafe void OnDestroy ()
+		{
+			const string __id = "onDestroy.()V";
+			_members_com_pdftron_pdf_PDFViewCtrl_ToolManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+#pragma warning disable 0169
+		static global::System.Delegate GetOnDocumentDownloadEvent_Lcom_pdftron_pdf_PDFViewCtrl_DownloadState_IIILjava_lang_String_Handler ()
+		{
+			if (cb_onDocumentDownloadEvent_OnDocumentDownloadEvent_Lcom_pdftron_pdf_PDFViewCtrl_DownloadState_IIILjava_lang_String__V is null)
+				cb_onDocumentDownloadEvent_OnDocumentDownloadEvent_Lcom_pdftron_pdf_PDFViewCtrl_DownloadState_IIILjava_lang_String__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIIL_V) n_OnDocumentDownloadEvent_Lcom_pdftron_pdf_PDFViewCtrl_DownloadState_IIILjava_lang_String_);
+			return cb_onDocumentDownloadEvent_OnDocumentDownloadEvent_Lcom_pdftron_pdf_PDFViewCtrl_DownloadState_IIILjava_lang_String__V;
+		}
+
+		static void n_OnDocumentDownloadEvent_Lcom_pdftron_pdf_PDFViewCtrl_DownloadState_IIILjava_lang_String_ (nint jnienv, nint native__this, nint native_state, int pageNum, int pageDownloaded, int pageCount, nint native_message)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var state = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.DownloadState> (native_state, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var message = global::Android.Runtime.JNIEnv.GetString (native_message, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.OnDocumentDownloadEvent (state, pageNum, pageDownloaded, pageCount, message);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='onDocumentDownloadEvent' and count(parameter)=5]"
+		public unsafe void OnDocumentDownloadEvent (global::ixratra.PDF.PDFViewCtrl.DownloadState? state, int pageNum, int pageDownloaded, int pageCount, string? message)
+		{
+			const string __id = "onDocumentDownloadEvent.(Lcom/pdftron/pdf/PDFViewCtrl$DownloadState;IIILjava/lang/String;)V";
+			nint native_message = global::Android.Runtime.JNIEnv.NewString (message);
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [5];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((state == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) state).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue (pageNum);
+				__args [2] = new global::Java.Interop.JniArgumentValue (pageDownloaded);
+				__args [3] = new global::Java.Interop.JniArgumentValue (pageCount);
+				__args [4] = new global::Java.Interop.JniArgumentValue (native_message);
+				_members_com_pdftron_pdf_PDFViewCtrl_ToolManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (state);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_message);
+			}
+		}
+
+#pragma warning disable 0169
+		static global::System.Delegate GetOnDoubleTap_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_onDoubleTap_OnDoubleTap_Landroid_view_MotionEvent__Z is null)
+				cb_onDoubleTap_OnDoubleTap_Landroid_view_MotionEvent__Z = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_OnDoubleTap_Landroid_view_MotionEvent_);
+			return cb_onDoubleTap_OnDoubleTap_Landroid_view_MotionEvent__Z;
+		}
+
+		static bool n_OnDoubleTap_Landroid_view_MotionEvent_ (nint jnienv, nint native__this, nint native_p0)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			return __this.OnDoubleTap (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='onDoubleTap' and count(parameter)=1]"
+		public unsafe bool OnDoubleTap (global::Android.Views.MotionEvent? p0)
+		{
+			const string __id = "onDoubleTap.(Landroid/view/MotionEvent;)Z";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				return _members_com_pdftron_pdf_PDFViewCtrl_ToolManager.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+#pragma warning disable 0169
+		static global::System.Delegate GetOnDoubleTapEnd_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_onDoubleTapEnd_OnDoubleTapEnd_Landroid_view_MotionEvent__V is null)
+				cb_onDoubleTapEnd_OnDoubleTapEnd_Landroid_view_MotionEvent__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDoubleTapEnd_Landroid_view_MotionEvent_);
+			return cb_onDoubleTapEnd_OnDoubleTapEnd_Landroid_view_MotionEvent__V;
+		}
+
+		static void n_OnDoubleTapEnd_Landroid_view_MotionEvent_ (nint jnienv, nint native__this, nint native_p0)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.OnDoubleTapEnd (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='onDoubleTapEnd' and count(parameter)=1]"
+		public unsafe void OnDoubleTapEnd (global::Android.Views.MotionEvent? p0)
+		{
+			const string __id = "onDoubleTapEnd.(Landroid/view/MotionEvent;)V";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members_com_pdftron_pdf_PDFViewCtrl_ToolManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+#pragma warning disable 0169
+		static global::System.Delegate GetOnDoubleTapEvent_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_onDoubleTapEvent_OnDoubleTapEvent_Landroid_view_MotionEvent__Z is null)
+				cb_onDoubleTapEvent_OnDoubleTapEvent_Landroid_view_MotionEvent__Z = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_OnDoubleTapEvent_Landroid_view_MotionEvent_);
+			return cb_onDoubleTapEvent_OnDoubleTapEvent_Landroid_view_MotionEvent__Z;
+		}
+
+		static bool n_OnDoubleTapEvent_Landroid_view_MotionEvent_ (nint jnienv, nint native__this, nint native_p0)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			return __this.OnDoubleTapEvent (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='onDoubleTapEvent' and count(parameter)=1]"
+		public unsafe bool OnDoubleTapEvent (global::Android.Views.MotionEvent? p0)
+		{
+			const string __id = "onDoubleTapEvent.(Landroid/view/MotionEvent;)Z";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				return _members_com_pdftron_pdf_PDFViewCtrl_ToolManager.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+#pragma warning disable 0169
+		static global::System.Delegate GetOnDoubleTapZoomAnimationBeginHandler ()
+		{
+			if (cb_onDoubleTapZoomAnimationBegin_OnDoubleTapZoomAnimationBegin_V is null)
+				cb_onDoubleTapZoomAnimationBegin_OnDoubleTapZoomAnimationBegin_V = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnDoubleTapZoomAnimationBegin);
+			return cb_onDoubleTapZoomAnimationBegin_OnDoubleTapZoomAnimationBegin_V;
+		}
+
+		static void n_OnDoubleTapZoomAnimationBegin (nint jnienv, nint native__this)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.OnDoubleTapZoomAnimationBegin ();
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='onDoubleTapZoomAnimationBegin' and count(parameter)=0]"
+		public unsafe void OnDoubleTapZoomAnimationBegin ()
+		{
+			const string __id = "onDoubleTapZoomAnimationBegin.()V";
+			_members_com_pdftron_pdf_PDFViewCtrl_ToolManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+#pragma warning disable 0169
+		static global::System.Delegate GetOnDoubleTapZoomAnimationEndHandler ()
+		{
+			if (cb_onDoubleTapZoomAnimationEnd_OnDoubleTapZoomAnimationEnd_V is null)
+				cb_onDoubleTapZoomAnimationEnd_OnDoubleTapZoomAnimationEnd_V = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnDoubleTapZoomAnimationEnd);
+			return cb_onDoubleTapZoomAnimationEnd_OnDoubleTapZoomAnimationEnd_V;
+		}
+
+		static void n_OnDoubleTapZoomAnimationEnd (nint jnienv, nint native__this)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.OnDoubleTapZoomAnimationEnd ();
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='onDoubleTapZoomAnimationEnd' and count(parameter)=0]"
+		public unsafe void OnDoubleTapZoomAnimationEnd ()
+		{
+			const string __id = "onDoubleTapZoomAnimationEnd.()V";
+			_members_com_pdftron_pdf_PDFViewCtrl_ToolManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+#pragma warning disable 0169
+		static global::System.Delegate GetOnDown_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_onDown_OnDown_Landroid_view_MotionEvent__Z is null)
+				cb_onDown_OnDown_Landroid_view_MotionEvent__Z = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_OnDown_Landroid_view_MotionEvent_);
+			return cb_onDown_OnDown_Landroid_view_MotionEvent__Z;
+		}
+
+		static bool n_OnDown_Landroid_view_MotionEvent_ (nint jnienv, nint native__this, nint native_p0)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			return __this.OnDown (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='onDown' and count(parameter)=1]"
+		public unsafe bool OnDown (global::Android.Views.MotionEvent? p0)
+		{
+			const string __id = "onDown.(Landroid/view/MotionEvent;)Z";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				return _members_com_pdftron_pdf_PDFViewCtrl_ToolManager.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+#pragma warning disable 0169
+		static global::System.Delegate GetOnDraw_Landroid_graphics_Canvas_Landroid_graphics_Matrix_Handler ()
+		{
+			if (cb_onDraw_OnDraw_Landroid_graphics_Canvas_Landroid_graphics_Matrix__V is null)
+				cb_onDraw_OnDraw_Landroid_graphics_Canvas_Landroid_graphics_Matrix__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_OnDraw_Landroid_graphics_Canvas_Landroid_graphics_Matrix_);
+			return cb_onDraw_OnDraw_Landroid_graphics_Canvas_Landroid_graphics_Matrix__V;
+		}
+
+		static void n_OnDraw_Landroid_graphics_Canvas_Landroid_graphics_Matrix_ (nint jnienv, nint native__this, nint native_canvas, nint native_tfm)
+		{
+			global::ixratra.PDF.PDFViewCtrl.IToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IToolManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var canvas = global::Java.Lang.Object.GetObject<global::Android.Graphics.Canvas> (native_canvas, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var tfm = global::Java.Lang.Object.GetObject<global::Android.Graphics.Matrix> (native_tfm, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.OnDraw (canvas, tfm);
+		}
+#pragma warning restore 0169
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl.ToolManager']/method[@name='onDraw' and count(parameter)=2 and parameter[1][@type='android.graphics.Canvas'] and parameter[2][@type='android.graphics.Matrix']]"
 		public unsafe void OnDraw (global::Android.Graphics.Canvas? canvas, global::Android.Graphics.Matrix? tfm)
 		{

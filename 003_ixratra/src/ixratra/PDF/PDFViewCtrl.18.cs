@@ -326,7 +326,7 @@ namespace ixratra.PDF
             /// Methods without arguments pass null for the argument block instead of an empty
             /// array.
             /// </summary>
-            public void OnAddProgressIndicator ()
+            public unsafe void OnAddProgressIndicator ()
             {
                 const string __id = "onAddProgressIndicator.()V";
                 _members_com_pdftron_pdf_PDFViewCtrl_UniversalDocumentProgressIndicatorListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
@@ -419,7 +419,7 @@ namespace ixratra.PDF
                 global::Java.Lang.Object.GetObject<ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer).OnRemoveContentPendingIndicator ();
             }
 
-            public void OnRemoveContentPendingIndicator ()
+            public unsafe void OnRemoveContentPendingIndicator ()
             {
                 const string __id = "onRemoveContentPendingIndicator.()V";
                 _members_com_pdftron_pdf_PDFViewCtrl_UniversalDocumentProgressIndicatorListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
@@ -439,7 +439,7 @@ namespace ixratra.PDF
                 global::Java.Lang.Object.GetObject<ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer).OnRemoveProgressIndicator ();
             }
 
-            public void OnRemoveProgressIndicator ()
+            public unsafe void OnRemoveProgressIndicator ()
             {
                 const string __id = "onRemoveProgressIndicator.()V";
                 _members_com_pdftron_pdf_PDFViewCtrl_UniversalDocumentProgressIndicatorListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
@@ -459,7 +459,7 @@ namespace ixratra.PDF
                 global::Java.Lang.Object.GetObject<ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer).OnShowContentPendingIndicator ();
             }
 
-            public void OnShowContentPendingIndicator ()
+            public unsafe void OnShowContentPendingIndicator ()
             {
                 const string __id = "onShowContentPendingIndicator.()V";
                 _members_com_pdftron_pdf_PDFViewCtrl_UniversalDocumentProgressIndicatorListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);

@@ -28,7 +28,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		/// <summary>
 		/// The integer that the Java constant carries, read on each access rather than cached.
 		/// </summary>
-		public int Value {
+		public unsafe int Value {
 			[global::Android.Runtime.Register ("getValue", "()I", "")]
 			get {
 				const string __id = "getValue.()I";
@@ -155,25 +155,6 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		/// </summary>
 		[global::Android.Runtime.Register ("onPageChange", "(IILcom/pdftron/pdf/PDFViewCtrl$PageChangeState;)V", "GetOnPageChange_IILcom_pdftron_pdf_PDFViewCtrl_PageChangeState_Handler:ixratra.PDF.PDFViewCtrl/IPageChangeListenerInvoker, QuariLin")]
 		void OnPageChange (int oldPage, int curPage, global::ixratra.PDF.PDFViewCtrl.PageChangeState? state);
-
-	}
-
-	[global::Android.Runtime.Register ("com/pdftron/pdf/PDFViewCtrl$PageSlidingListener", "", "ixratra.PDF.PDFViewCtrl/IPageSlidingListenerInvoker")]
-	public interface IPageSlidingListener : global::Android.Runtime.IJavaObject {
-
-		[global::Android.Runtime.Register ("onScrollOffsetChanged", "(II)V", "GetOnScrollOffsetChanged_IIHandler:ixratra.PDF.PDFViewCtrl/IPageSlidingListenerInvoker, QuariLin")]
-		void OnScrollOffsetChanged (int p0, int p1);
-
-	}
-
-	[global::Android.Runtime.Register ("com/pdftron/pdf/PDFViewCtrl$RenderingListener", "", "ixratra.PDF.PDFViewCtrl/IRenderingListenerInvoker")]
-	public interface IRenderingListener : global::Android.Runtime.IJavaObject {
-
-		[global::Android.Runtime.Register ("onRenderingFinished", "()V", "GetOnRenderingFinishedHandler:ixratra.PDF.PDFViewCtrl/IRenderingListenerInvoker, QuariLin")]
-		void OnRenderingFinished ();
-
-		[global::Android.Runtime.Register ("onRenderingStarted", "()V", "GetOnRenderingStartedHandler:ixratra.PDF.PDFViewCtrl/IRenderingListenerInvoker, QuariLin")]
-		void OnRenderingStarted ();
 
 	}
 

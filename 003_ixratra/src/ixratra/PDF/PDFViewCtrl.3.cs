@@ -2,6 +2,53 @@ using System;
 
 namespace ixratra.PDF {
 	public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
+		static global::System.Delegate? cb_addDocumentDownloadListener_AddDocumentDownloadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentDownloadListener__V;
+#pragma warning disable 0169
+		static global::System.Delegate GetAddDocumentDownloadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentDownloadListener_Handler ()
+		{
+			if (cb_addDocumentDownloadListener_AddDocumentDownloadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentDownloadListener__V is null)
+				cb_addDocumentDownloadListener_AddDocumentDownloadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentDownloadListener__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddDocumentDownloadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentDownloadListener_);
+			return cb_addDocumentDownloadListener_AddDocumentDownloadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentDownloadListener__V;
+		}
+
+		static void n_AddDocumentDownloadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentDownloadListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::ixratra.PDF.PDFViewCtrl __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener? p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.AddDocumentDownloadListener (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl']/method[@name='addDocumentDownloadListener' and count(parameter)=1 and parameter[1][@type='com.pdftron.pdf.PDFViewCtrl.DocumentDownloadListener']]"
+		[global::Android.Runtime.Register ("addDocumentDownloadListener", "(Lcom/pdftron/pdf/PDFViewCtrl$DocumentDownloadListener;)V", "GetAddDocumentDownloadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentDownloadListener_Handler")]
+		public virtual unsafe void AddDocumentDownloadListener (global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener? p0)
+		{
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("addDocumentDownloadListener.(Lcom/pdftron/pdf/PDFViewCtrl$DocumentDownloadListener;)V", this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		static global::System.Delegate? cb_addDocumentLoadListener_AddDocumentLoadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentLoadListener__V;
+#pragma warning disable 0169
+		static global::System.Delegate GetAddDocumentLoadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentLoadListener_Handler ()
+		{
+			if (cb_addDocumentLoadListener_AddDocumentLoadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentLoadListener__V is null)
+				cb_addDocumentLoadListener_AddDocumentLoadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentLoadListener__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddDocumentLoadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentLoadListener_);
+			return cb_addDocumentLoadListener_AddDocumentLoadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentLoadListener__V;
+		}
+
+		static void n_AddDocumentLoadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentLoadListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::ixratra.PDF.PDFViewCtrl __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener? p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.AddDocumentLoadListener (p0);
+		}
+#pragma warning restore 0169
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl']/method[@name='addDocumentLoadListener' and count(parameter)=1 and parameter[1][@type='com.pdftron.pdf.PDFViewCtrl.DocumentLoadListener']]"
 		[global::Android.Runtime.Register ("addDocumentLoadListener", "(Lcom/pdftron/pdf/PDFViewCtrl$DocumentLoadListener;)V", "GetAddDocumentLoadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentLoadListener_Handler")]
 		public virtual unsafe void AddDocumentLoadListener (global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener? p0)

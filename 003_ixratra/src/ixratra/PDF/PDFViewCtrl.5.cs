@@ -37,6 +37,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getPageNumberFromScreenPt_GetPageNumberFromScreenPt_DD_I;
 		static Delegate GetGetPageNumberFromScreenPt_DDHandler ()
 		{
 			// The delegate is built once and held in a static field. Java can call through it at
@@ -68,6 +69,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getPageRectForAnnot_GetPageRectForAnnot_Lcom_pdftron_pdf_Annot_I_Lcom_pdftron_pdf_Rect_;
 		static Delegate GetGetPageRectForAnnot_Lcom_pdftron_pdf_Annot_IHandler ()
 		{
 			// The marshal delegate type must match n_GetPageRectForAnnot exactly: two pointers, an
@@ -107,6 +109,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getPostProcessedColor_GetPostProcessedColor_Lcom_pdftron_pdf_ColorPt__Lcom_pdftron_pdf_ColorPt_;
 		static Delegate GetGetPostProcessedColor_Lcom_pdftron_pdf_ColorPt_Handler ()
 		{
 			if (cb_getPostProcessedColor_GetPostProcessedColor_Lcom_pdftron_pdf_ColorPt__Lcom_pdftron_pdf_ColorPt_ == null)
@@ -139,6 +142,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getScreenRectForAnnot_GetScreenRectForAnnot_Lcom_pdftron_pdf_Annot_I_Lcom_pdftron_pdf_Rect_;
 		static Delegate GetGetScreenRectForAnnot_Lcom_pdftron_pdf_Annot_IHandler ()
 		{
 			if (cb_getScreenRectForAnnot_GetScreenRectForAnnot_Lcom_pdftron_pdf_Annot_I_Lcom_pdftron_pdf_Rect_ == null)
@@ -172,6 +176,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getScrollOffsetForCanvasId_GetScrollOffsetForCanvasId_I_I;
 		static Delegate GetGetScrollOffsetForCanvasId_IHandler ()
 		{
 			if (cb_getScrollOffsetForCanvasId_GetScrollOffsetForCanvasId_I_I == null)
@@ -199,6 +204,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getScrollXOffsetInTools_GetScrollXOffsetInTools_I_I;
 		static Delegate GetGetScrollXOffsetInTools_IHandler ()
 		{
 			if (cb_getScrollXOffsetInTools_GetScrollXOffsetInTools_I_I == null)
@@ -224,6 +230,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getScrollYOffsetInTools_GetScrollYOffsetInTools_I_I;
 		static Delegate GetGetScrollYOffsetInTools_IHandler ()
 		{
 			if (cb_getScrollYOffsetInTools_GetScrollYOffsetInTools_I_I == null)
@@ -249,6 +256,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getSelection_GetSelection_I_Lcom_pdftron_pdf_PDFViewCtrl_Selection_;
 		static Delegate GetGetSelection_IHandler ()
 		{
 			if (cb_getSelection_GetSelection_I_Lcom_pdftron_pdf_PDFViewCtrl_Selection_ == null)
@@ -274,6 +282,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getThumbAsync_GetThumbAsync_I_V;
 		static Delegate GetGetThumbAsync_IHandler ()
 		{
 			if (cb_getThumbAsync_GetThumbAsync_I_V == null)
@@ -299,6 +308,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getVisiblePages_GetVisiblePages_arrayI;
 		static Delegate GetGetVisiblePagesHandler ()
 		{
 			if (cb_getVisiblePages_GetVisiblePages_arrayI == null)
@@ -327,6 +337,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getVisiblePagesInTransition_GetVisiblePagesInTransition_arrayI;
 		static Delegate GetGetVisiblePagesInTransitionHandler ()
 		{
 			if (cb_getVisiblePagesInTransition_GetVisiblePagesInTransition_arrayI == null)
@@ -352,6 +363,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getZoomForViewMode_GetZoomForViewMode_Lcom_pdftron_pdf_PDFViewCtrl_PageViewMode__D;
 		static Delegate GetGetZoomForViewMode_Lcom_pdftron_pdf_PDFViewCtrl_PageViewMode_Handler ()
 		{
 			if (cb_getZoomForViewMode_GetZoomForViewMode_Lcom_pdftron_pdf_PDFViewCtrl_PageViewMode__D == null)
@@ -385,6 +397,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_gotoFirstPage_GotoFirstPage_Z;
 		static Delegate GetGotoFirstPageHandler ()
 		{
 			if (cb_gotoFirstPage_GotoFirstPage_Z == null)
@@ -410,6 +423,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_gotoLastPage_GotoLastPage_Z;
 		static Delegate GetGotoLastPageHandler ()
 		{
 			if (cb_gotoLastPage_GotoLastPage_Z == null)
@@ -433,6 +447,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_gotoNextPage_GotoNextPage_Z;
 		static Delegate GetGotoNextPageHandler ()
 		{
 			if (cb_gotoNextPage_GotoNextPage_Z == null)
@@ -456,6 +471,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_gotoNextPage_GotoNextPage_Z_V;
 		static Delegate GetGotoNextPage_ZHandler ()
 		{
 			// gotoNextPage has two Java overloads, "()Z" and "(Z)V". Each needs its own cached
@@ -485,6 +501,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_gotoPreviousPage_GotoPreviousPage_Z;
 		static Delegate GetGotoPreviousPageHandler ()
 		{
 			if (cb_gotoPreviousPage_GotoPreviousPage_Z == null)
@@ -508,6 +525,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_gotoPreviousPage_GotoPreviousPage_Z_V;
 		static Delegate GetGotoPreviousPage_ZHandler ()
 		{
 			// The same overload rule as gotoNextPage applies: the "(Z)V" variant has its own field
@@ -536,6 +554,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_handleDoubleTap_HandleDoubleTap_Landroid_view_MotionEvent__Z;
 		static Delegate GetHandleDoubleTap_Landroid_view_MotionEvent_Handler ()
 		{
 			if (cb_handleDoubleTap_HandleDoubleTap_Landroid_view_MotionEvent__Z == null)
@@ -569,6 +588,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_hasSelectionOnPage_HasSelectionOnPage_I_Z;
 		static Delegate GetHasSelectionOnPage_IHandler ()
 		{
 			if (cb_hasSelectionOnPage_HasSelectionOnPage_I_Z == null)
@@ -583,6 +603,16 @@ namespace ixratra.PDF {
 		static bool n_HasSelectionOnPage_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			return global::Java.Lang.Object.GetObject<ixratra.PDF.PDFViewCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).HasSelectionOnPage (p0);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl']/method[@name='hasSelectionOnPage' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("hasSelectionOnPage", "(I)Z", "GetHasSelectionOnPage_IHandler")]
+		public virtual unsafe bool HasSelectionOnPage (int p0)
+		{
+			const string __id = "hasSelectionOnPage.(I)Z";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
 	}

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace ixratra.PDF {
 
-[global::Android.Runtime.Register ("com/pdftron/pdf/PDFViewCtrl", DoNotGenerateAcw=true)]
 public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 	/// <summary>
 	/// This static field is the only thing that keeps the onScale native callback delegate

@@ -63,6 +63,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_openUniversalDocument_OpenUniversalDocument_Lcom_pdftron_pdf_DocumentConversion__V;
 	/// <summary>
 	/// Builds the JNI callback once and stores it in a static field. That field keeps the delegate
 	/// reachable for as long as Java may call through it. Two threads arriving together may each
@@ -98,6 +99,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_openUrlAsync_OpenUrlAsync_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_pdftron_pdf_PDFViewCtrl_HTTPRequestOptions__V;
 	/// <summary>
 	/// The marshal delegate type must have the same parameter list as the n_ method it wraps: the
 	/// JNI environment, the Java this and four object references, returning nothing.
@@ -147,6 +149,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_pause_Pause_V;
 	/// <summary>
 	/// Callbacks with no arguments use the two-pointer delegate, carrying only the JNI environment
 	/// and the Java this.
@@ -173,6 +176,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("pause.()V", this, null);
 	}
 
+	static Delegate cb_postCustomEvent_PostCustomEvent_Ljava_lang_Object__V;
 	static Delegate GetPostCustomEvent_Ljava_lang_Object_Handler ()
 	{
 		if (cb_postCustomEvent_PostCustomEvent_Ljava_lang_Object__V == null)
@@ -206,6 +210,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_prepareAnnotsForMouse_PrepareAnnotsForMouse_I_V;
 	/// <summary>
 	/// Each overload of prepareAnnotsForMouse has its own cached delegate and handler name, because
 	/// Java binds them by signature, (I) versus (IDD).
@@ -235,6 +240,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("prepareAnnotsForMouse.(I)V", this, __args);
 	}
 
+	static Delegate cb_prepareAnnotsForMouse_PrepareAnnotsForMouse_IDD_V;
 	static Delegate GetPrepareAnnotsForMouse_IDDHandler ()
 	{
 		if (cb_prepareAnnotsForMouse_PrepareAnnotsForMouse_IDD_V == null)
@@ -261,6 +267,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("prepareAnnotsForMouse.(IDD)V", this, __args);
 	}
 
+	static Delegate cb_prepareWords_PrepareWords_I_V;
 	static Delegate GetPrepareWords_IHandler ()
 	{
 		if (cb_prepareWords_PrepareWords_I_V == null)
@@ -284,6 +291,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("prepareWords.(I)V", this, __args);
 	}
 
+	static Delegate cb_purgeMemory_PurgeMemory_V;
 	static Delegate GetPurgeMemoryHandler ()
 	{
 		if (cb_purgeMemory_PurgeMemory_V == null)
@@ -306,6 +314,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("purgeMemory.()V", this, null);
 	}
 
+	static Delegate cb_purgeMemoryDueToOOM_PurgeMemoryDueToOOM_V;
 	static Delegate GetPurgeMemoryDueToOOMHandler ()
 	{
 		if (cb_purgeMemoryDueToOOM_PurgeMemoryDueToOOM_V == null)
@@ -353,6 +362,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_redo_Redo_Ljava_lang_String_;
 	static Delegate GetRedoHandler ()
 	{
 		if (cb_redo_Redo_Ljava_lang_String_ == null)
@@ -381,6 +391,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("redo.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
+	static Delegate cb_refreshAndUpdate_RefreshAndUpdate_Lcom_pdftron_pdf_ViewChangeCollection__V;
 	static Delegate GetRefreshAndUpdate_Lcom_pdftron_pdf_ViewChangeCollection_Handler ()
 	{
 		if (cb_refreshAndUpdate_RefreshAndUpdate_Lcom_pdftron_pdf_ViewChangeCollection__V == null)
@@ -411,6 +422,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_removeDocumentDownloadListener_RemoveDocumentDownloadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentDownloadListener__V;
 	static Delegate GetRemoveDocumentDownloadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentDownloadListener_Handler ()
 	{
 		if (cb_removeDocumentDownloadListener_RemoveDocumentDownloadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentDownloadListener__V == null)
@@ -444,6 +456,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_removeDocumentLoadListener_RemoveDocumentLoadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentLoadListener__V;
 	static Delegate GetRemoveDocumentLoadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentLoadListener_Handler ()
 	{
 		if (cb_removeDocumentLoadListener_RemoveDocumentLoadListener_Lcom_pdftron_pdf_PDFViewCtrl_DocumentLoadListener__V == null)
@@ -474,6 +487,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_removeOnCanvasSizeChangeListener_RemoveOnCanvasSizeChangeListener_Lcom_pdftron_pdf_PDFViewCtrl_OnCanvasSizeChangeListener__V;
 	static Delegate GetRemoveOnCanvasSizeChangeListener_Lcom_pdftron_pdf_PDFViewCtrl_OnCanvasSizeChangeListener_Handler ()
 	{
 		if (cb_removeOnCanvasSizeChangeListener_RemoveOnCanvasSizeChangeListener_Lcom_pdftron_pdf_PDFViewCtrl_OnCanvasSizeChangeListener__V == null)
@@ -504,6 +518,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_removeOnPageLayoutChangeListener_RemoveOnPageLayoutChangeListener_Lcom_pdftron_pdf_PDFViewCtrl_OnPageLayoutChangeListener__V;
 	/// <summary>
 	/// This follows the same caching pattern. The static field keeps the callback delegate
 	/// reachable for Java.

@@ -4,7 +4,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace ixratra.PDF {
-	[Register ("com/pdftron/pdf/PDFViewCtrl", DoNotGenerateAcw=true)]
 	public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 #pragma warning disable 0169
 		static void n_RemoveOnPageLayoutChangeListener_Lcom_pdftron_pdf_PDFViewCtrl_OnPageLayoutChangeListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
@@ -48,6 +47,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_removePageChangeListener_RemovePageChangeListener_Lcom_pdftron_pdf_PDFViewCtrl_PageChangeListener__V;
 #pragma warning disable 0169
 		static Delegate GetRemovePageChangeListener_Lcom_pdftron_pdf_PDFViewCtrl_PageChangeListener_Handler ()
 		{
@@ -93,6 +93,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_removePageSlidingListener_RemovePageSlidingListener_Lcom_pdftron_pdf_PDFViewCtrl_PageSlidingListener__V;
 #pragma warning disable 0169
 		static Delegate GetRemovePageSlidingListener_Lcom_pdftron_pdf_PDFViewCtrl_PageSlidingListener_Handler ()
 		{
@@ -127,6 +128,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_removeThumbAsyncListener_RemoveThumbAsyncListener_Lcom_pdftron_pdf_PDFViewCtrl_ThumbAsyncListener__V;
 #pragma warning disable 0169
 		static Delegate GetRemoveThumbAsyncListener_Lcom_pdftron_pdf_PDFViewCtrl_ThumbAsyncListener_Handler ()
 		{
@@ -160,6 +162,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_removeUniversalDocumentConversionListener_RemoveUniversalDocumentConversionListener_Lcom_pdftron_pdf_PDFViewCtrl_UniversalDocumentConversionListener__V;
 #pragma warning disable 0169
 		static Delegate GetRemoveUniversalDocumentConversionListener_Lcom_pdftron_pdf_PDFViewCtrl_UniversalDocumentConversionListener_Handler ()
 		{
@@ -194,6 +197,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_requestRendering_RequestRendering_V;
 #pragma warning disable 0169
 		static Delegate GetRequestRenderingHandler ()
 		{
@@ -220,6 +224,7 @@ namespace ixratra.PDF {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_resume_Resume_V;
 #pragma warning disable 0169
 		static Delegate GetResumeHandler ()
 		{
@@ -246,6 +251,7 @@ namespace ixratra.PDF {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_revertAllChanges_RevertAllChanges_V;
 #pragma warning disable 0169
 		static Delegate GetRevertAllChangesHandler ()
 		{
@@ -271,6 +277,7 @@ namespace ixratra.PDF {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_rotateClockwise_RotateClockwise_V;
 #pragma warning disable 0169
 		static Delegate GetRotateClockwiseHandler ()
 		{
@@ -295,6 +302,7 @@ namespace ixratra.PDF {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_rotateCounterClockwise_RotateCounterClockwise_V;
 #pragma warning disable 0169
 		static Delegate GetRotateCounterClockwiseHandler ()
 		{
@@ -318,6 +326,7 @@ namespace ixratra.PDF {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_select_Select_DDDD_Z;
 #pragma warning disable 0169
 		static Delegate GetSelect_DDDDHandler ()
 		{
@@ -352,6 +361,7 @@ namespace ixratra.PDF {
 			return __rm;
 		}
 
+		static Delegate cb_select_Select_DDIDDI_Z;
 #pragma warning disable 0169
 		static Delegate GetSelect_DDIDDIHandler ()
 		{
@@ -390,6 +400,7 @@ namespace ixratra.PDF {
 			return __rm;
 		}
 
+		static Delegate cb_selectAll_SelectAll_V;
 #pragma warning disable 0169
 		static Delegate GetSelectAllHandler ()
 		{
@@ -413,6 +424,7 @@ namespace ixratra.PDF {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_selectAndJumpWithHighlights_SelectAndJumpWithHighlights_Lcom_pdftron_pdf_Highlights__Z;
 #pragma warning disable 0169
 		static Delegate GetSelectAndJumpWithHighlights_Lcom_pdftron_pdf_Highlights_Handler ()
 		{
@@ -450,6 +462,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_selectByRect_SelectByRect_DDDD_Z;
 #pragma warning disable 0169
 		static Delegate GetSelectByRect_DDDDHandler ()
 		{
@@ -481,6 +494,7 @@ namespace ixratra.PDF {
 			return __rm;
 		}
 
+		static Delegate cb_selectByStructWithSmartSnapping_SelectByStructWithSmartSnapping_DDDD_Z;
 #pragma warning disable 0169
 		static Delegate GetSelectByStructWithSmartSnapping_DDDDHandler ()
 		{
@@ -512,6 +526,7 @@ namespace ixratra.PDF {
 			return __rm;
 		}
 
+		static Delegate cb_selectByStructWithSnapping_SelectByStructWithSnapping_DDDDZZ_Z;
 #pragma warning disable 0169
 		static Delegate GetSelectByStructWithSnapping_DDDDZZHandler ()
 		{
@@ -548,6 +563,7 @@ namespace ixratra.PDF {
 			return __rm;
 		}
 
+		static Delegate cb_selectWithHighlights_SelectWithHighlights_Lcom_pdftron_pdf_Highlights__Z;
 #pragma warning disable 0169
 		static Delegate GetSelectWithHighlights_Lcom_pdftron_pdf_Highlights_Handler ()
 		{
@@ -583,6 +599,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_selectWithSelection_SelectWithSelection_Lcom_pdftron_pdf_PDFViewCtrl_Selection__Z;
 #pragma warning disable 0169
 		static Delegate GetSelectWithSelection_Lcom_pdftron_pdf_PDFViewCtrl_Selection_Handler ()
 		{

@@ -35,6 +35,7 @@ namespace ixratra.PDF
             }
         }
 
+        static Delegate cb_setActionCompletedListener_SetActionCompletedListener_Lcom_pdftron_pdf_PDFViewCtrl_ActionCompletedListener__V;
         /// <summary>
         /// This is the connector named as the third Register argument. The runtime calls it by that
         /// name when it binds the Java method to managed code, so renaming it breaks calls that
@@ -91,6 +92,7 @@ namespace ixratra.PDF
             }
         }
 
+        static Delegate cb_setAntiAliasing_SetAntiAliasing_Z_V;
         private static Delegate GetSetAntiAliasing_ZHandler()
         {
             // The marshal delegate type has to fit n_SetAntiAliasing_Z: two pointers, one boolean,
@@ -118,6 +120,7 @@ namespace ixratra.PDF
             _members.InstanceMethods.InvokeVirtualVoidMethod("setAntiAliasing.(Z)V", this, __a);
         }
 
+        static Delegate cb_setBuiltInPageSlidingAnimationDuration_SetBuiltInPageSlidingAnimationDuration_I_V;
         private static Delegate GetSetBuiltInPageSlidingAnimationDuration_IHandler()
         {
             if (cb_setBuiltInPageSlidingAnimationDuration_SetBuiltInPageSlidingAnimationDuration_I_V == null)
@@ -144,6 +147,7 @@ namespace ixratra.PDF
             _members.InstanceMethods.InvokeVirtualVoidMethod("setBuiltInPageSlidingAnimationDuration.(I)V", this, __a);
         }
 
+        static Delegate cb_setBuiltInPageSlidingEnabled_SetBuiltInPageSlidingEnabled_Z_V;
         private static Delegate GetSetBuiltInPageSlidingEnabled_ZHandler()
         {
             if (cb_setBuiltInPageSlidingEnabled_SetBuiltInPageSlidingEnabled_Z_V == null)
@@ -169,6 +173,7 @@ namespace ixratra.PDF
             _members.InstanceMethods.InvokeVirtualVoidMethod("setBuiltInPageSlidingEnabled.(Z)V", this, __a);
         }
 
+        static Delegate cb_setBuiltInPageSlidingState_SetBuiltInPageSlidingState_Z_V;
         private static Delegate GetSetBuiltInPageSlidingState_ZHandler()
         {
             if (cb_setBuiltInPageSlidingState_SetBuiltInPageSlidingState_Z_V == null)
@@ -190,6 +195,7 @@ namespace ixratra.PDF
             _members.InstanceMethods.InvokeVirtualVoidMethod("setBuiltInPageSlidingState.(Z)V", this, __a);
         }
 
+        static Delegate cb_setBuiltInPageSlidingThreshSpeed_SetBuiltInPageSlidingThreshSpeed_I_V;
         private static Delegate GetSetBuiltInPageSlidingThreshSpeed_IHandler()
         {
             if (cb_setBuiltInPageSlidingThreshSpeed_SetBuiltInPageSlidingThreshSpeed_I_V == null)
@@ -214,6 +220,7 @@ namespace ixratra.PDF
             _members.InstanceMethods.InvokeVirtualVoidMethod("setBuiltInPageSlidingThreshSpeed.(I)V", this, __a);
         }
 
+        static Delegate cb_setBuiltInZoomAnimationDuration_SetBuiltInZoomAnimationDuration_I_V;
         private static Delegate GetSetBuiltInZoomAnimationDuration_IHandler()
         {
             if (cb_setBuiltInZoomAnimationDuration_SetBuiltInZoomAnimationDuration_I_V == null)
@@ -239,6 +246,7 @@ namespace ixratra.PDF
             _members.InstanceMethods.InvokeVirtualVoidMethod("setBuiltInZoomAnimationDuration.(I)V", this, __a);
         }
 
+        static Delegate cb_setCaching_SetCaching_Z_V;
         private static Delegate GetSetCaching_ZHandler()
         {
             if (cb_setCaching_SetCaching_Z_V == null)
@@ -264,6 +272,7 @@ namespace ixratra.PDF
             _members.InstanceMethods.InvokeVirtualVoidMethod("setCaching.(Z)V", this, __a);
         }
 
+        static Delegate cb_setClientBackgroundColor_SetClientBackgroundColor_IIIZ_V;
         private static Delegate GetSetClientBackgroundColor_IIIZHandler()
         {
             if (cb_setClientBackgroundColor_SetClientBackgroundColor_IIIZ_V == null)
@@ -296,6 +305,7 @@ namespace ixratra.PDF
             _members.InstanceMethods.InvokeVirtualVoidMethod("setClientBackgroundColor.(IIIZ)V", this, __a);
         }
 
+        static Delegate cb_setColorPostProcessColors_SetColorPostProcessColors_II_V;
         private static Delegate GetSetColorPostProcessColors_IIHandler()
         {
             if (cb_setColorPostProcessColors_SetColorPostProcessColors_II_V == null)
@@ -322,6 +332,7 @@ namespace ixratra.PDF
             _members.InstanceMethods.InvokeVirtualVoidMethod("setColorPostProcessColors.(II)V", this, __a);
         }
 
+        static Delegate cb_setColorPostProcessMapFile_SetColorPostProcessMapFile_Lcom_pdftron_filters_Filter__V;
         private static Delegate GetSetColorPostProcessMapFile_Lcom_pdftron_filters_Filter_Handler()
         {
             if (cb_setColorPostProcessMapFile_SetColorPostProcessMapFile_Lcom_pdftron_filters_Filter__V == null)
@@ -358,6 +369,7 @@ namespace ixratra.PDF
             }
         }
 
+        static Delegate cb_setCurrentPage_SetCurrentPage_I_Z;
         /// <summary>
         /// The cached field name ends in _I_Z because this Java method returns a boolean, unlike
         /// the void setters around it.
@@ -392,6 +404,7 @@ namespace ixratra.PDF
             return _members.InstanceMethods.InvokeVirtualBooleanMethod("setCurrentPage.(I)Z", this, __a);
         }
 
+        static Delegate cb_setDebug_SetDebug_Z_V;
         private static Delegate GetSetDebug_ZHandler()
         {
             if (cb_setDebug_SetDebug_Z_V == null)
@@ -413,6 +426,7 @@ namespace ixratra.PDF
             _members.InstanceMethods.InvokeVirtualVoidMethod("setDebug.(Z)V", this, __a);
         }
 
+        static Delegate cb_setDefaultPageColor_SetDefaultPageColor_I_V;
         private static Delegate GetSetDefaultPageColor_IHandler()
         {
             if (cb_setDefaultPageColor_SetDefaultPageColor_I_V == null)
@@ -438,6 +452,7 @@ namespace ixratra.PDF
             _members.InstanceMethods.InvokeVirtualVoidMethod("setDefaultPageColor.(I)V", this, __a);
         }
 
+        static Delegate cb_setDefaultPageColor_SetDefaultPageColor_III_V;
         private static Delegate GetSetDefaultPageColor_IIIHandler()
         {
             if (cb_setDefaultPageColor_SetDefaultPageColor_III_V == null)
@@ -466,6 +481,7 @@ namespace ixratra.PDF
             _members.InstanceMethods.InvokeVirtualVoidMethod("setDefaultPageColor.(III)V", this, __a);
         }
 
+        static Delegate cb_setDevicePixelDensity_SetDevicePixelDensity_DD_V;
         private static Delegate GetSetDevicePixelDensity_DDHandler()
         {
             if (cb_setDevicePixelDensity_SetDevicePixelDensity_DD_V == null)
@@ -493,6 +509,7 @@ namespace ixratra.PDF
             _members.InstanceMethods.InvokeVirtualVoidMethod("setDevicePixelDensity.(DD)V", this, __a);
         }
 
+        static Delegate cb_setDisplayCutout_SetDisplayCutout_II_V;
         private static Delegate GetSetDisplayCutout_IIHandler()
         {
             if (cb_setDisplayCutout_SetDisplayCutout_II_V == null)
@@ -519,6 +536,7 @@ namespace ixratra.PDF
             _members.InstanceMethods.InvokeVirtualVoidMethod("setDisplayCutout.(II)V", this, __a);
         }
 
+        static Delegate cb_setDrawAnnotations_SetDrawAnnotations_Z_V;
         private static Delegate GetSetDrawAnnotations_ZHandler()
         {
             if (cb_setDrawAnnotations_SetDrawAnnotations_Z_V == null)
@@ -544,6 +562,7 @@ namespace ixratra.PDF
             _members.InstanceMethods.InvokeVirtualVoidMethod("setDrawAnnotations.(Z)V", this, __a);
         }
 
+        static Delegate cb_setErrorReportListener_SetErrorReportListener_Lcom_pdftron_pdf_PDFViewCtrl_ErrorReportListener__V;
         private static Delegate GetSetErrorReportListener_Lcom_pdftron_pdf_PDFViewCtrl_ErrorReportListener_Handler()
         {
             if (cb_setErrorReportListener_SetErrorReportListener_Lcom_pdftron_pdf_PDFViewCtrl_ErrorReportListener__V == null)
@@ -580,6 +599,7 @@ namespace ixratra.PDF
             }
         }
 
+        static Delegate cb_setFieldHighlightColor_SetFieldHighlightColor_Lcom_pdftron_pdf_ColorPt__V;
         /// <summary>
         /// The connector for the field highlight setter follows the same lazy create and reuse rule
         /// as the others.

@@ -6,6 +6,7 @@ namespace ixratra.PDF;
 
 public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 
+	static Delegate cb_getCanvasHeight_GetCanvasHeight_D;
 #pragma warning disable 0169
 	/// <summary>
 	/// Returns the delegate the runtime registers as the native side of getCanvasHeight when a
@@ -50,6 +51,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_getCanvasWidth_GetCanvasWidth_D;
 #pragma warning disable 0169
 	static Delegate GetGetCanvasWidthHandler ()
 	{
@@ -74,6 +76,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_getClientBackgroundColor_GetClientBackgroundColor_I;
 #pragma warning disable 0169
 	static Delegate GetGetClientBackgroundColorHandler ()
 	{
@@ -98,6 +101,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_getColorPostProcessMode_GetColorPostProcessMode_I;
 #pragma warning disable 0169
 	static Delegate GetGetColorPostProcessModeHandler ()
 	{
@@ -113,6 +117,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 	}
 #pragma warning restore 0169
 
+	static Delegate cb_setColorPostProcessMode_SetColorPostProcessMode_I_V;
 #pragma warning disable 0169
 	static Delegate GetSetColorPostProcessMode_IHandler ()
 	{
@@ -148,6 +153,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_getCurCanvasId_GetCurCanvasId_I;
 #pragma warning disable 0169
 	static Delegate GetGetCurCanvasIdHandler ()
 	{
@@ -172,6 +178,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_getCurrentMousePosition_GetCurrentMousePosition_Landroid_graphics_PointF_;
 #pragma warning disable 0169
 	static Delegate GetGetCurrentMousePositionHandler ()
 	{
@@ -200,6 +207,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_getCurrentPage_GetCurrentPage_I;
 #pragma warning disable 0169
 	static Delegate GetGetCurrentPageHandler ()
 	{
@@ -224,6 +232,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_getDirectionalLockEnabled_GetDirectionalLockEnabled_Z;
 #pragma warning disable 0169
 	static Delegate GetGetDirectionalLockEnabledHandler ()
 	{
@@ -239,6 +248,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 	}
 #pragma warning restore 0169
 
+	static Delegate cb_setDirectionalLockEnabled_SetDirectionalLockEnabled_Z_V;
 #pragma warning disable 0169
 	static Delegate GetSetDirectionalLockEnabled_ZHandler ()
 	{
@@ -272,6 +282,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_getDisplayCutoutBottom_GetDisplayCutoutBottom_I;
 #pragma warning disable 0169
 	static Delegate GetGetDisplayCutoutBottomHandler ()
 	{
@@ -296,6 +307,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_getDisplayCutoutTop_GetDisplayCutoutTop_I;
 #pragma warning disable 0169
 	static Delegate GetGetDisplayCutoutTopHandler ()
 	{
@@ -320,6 +332,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_getExternalAnnotManager_GetExternalAnnotManager_Lcom_pdftron_pdf_ExternalAnnotManager_;
 #pragma warning disable 0169
 	static Delegate GetGetExternalAnnotManagerHandler ()
 	{
@@ -347,6 +360,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_getHScrollPos_GetHScrollPos_I;
 #pragma warning disable 0169
 	static Delegate GetGetHScrollPosHandler ()
 	{
@@ -362,6 +376,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 	}
 #pragma warning restore 0169
 
+	static Delegate cb_setHScrollPos_SetHScrollPos_I_V;
 #pragma warning disable 0169
 	static Delegate GetSetHScrollPos_IHandler ()
 	{
@@ -395,6 +410,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_hasSelection_HasSelection_Z;
 #pragma warning disable 0169
 	static Delegate GetHasSelectionHandler ()
 	{
@@ -419,6 +435,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_getDoc_GetInnerDoc_Lcom_pdftron_pdf_PDFDoc_;
 #pragma warning disable 0169
 	static Delegate GetGetInnerDocHandler ()
 	{
@@ -436,6 +453,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 	}
 #pragma warning restore 0169
 
+	static Delegate cb_setDoc_SetInnerDoc_Lcom_pdftron_pdf_PDFDoc__V;
 #pragma warning disable 0169
 	static Delegate GetSetInnerDoc_Lcom_pdftron_pdf_PDFDoc_Handler ()
 	{
@@ -488,6 +506,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 	/// </summary>
 	protected PDFViewCtrl (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+	static Delegate cb_isAnnotationLayerEnabled_IsAnnotationLayerEnabled_Z;
 #pragma warning disable 0169
 	static Delegate GetIsAnnotationLayerEnabledHandler ()
 	{
@@ -512,6 +531,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_isDuringFling_IsDuringFling_Z;
 #pragma warning disable 0169
 	static Delegate GetIsDuringFlingHandler ()
 	{
@@ -535,6 +555,7 @@ public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 		}
 	}
 
+	static Delegate cb_isFinishedRendering_IsFinishedRendering_Z;
 #pragma warning disable 0169
 	static Delegate GetIsFinishedRenderingHandler ()
 	{

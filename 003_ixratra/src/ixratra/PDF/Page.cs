@@ -108,7 +108,7 @@ namespace ixratra.PDF {
 		[Register (".ctor", "()V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode",
 		                                                          Justification = "_members.InstanceMethods.StartCreateInstance() uses an exported type.")]
-		public Page () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Page () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or an activation from Java may already have set Handle before this body
 			// runs. In that case a second Java instance must not be created, so the constructor

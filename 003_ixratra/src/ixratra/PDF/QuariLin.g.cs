@@ -8,7 +8,6 @@ using Tuple = System.Tuple;
 #nullable disable
 
 namespace ixratra.PDF {
-	[global::Android.Runtime.Register ("com/pdftron/pdf/PDFViewCtrl", DoNotGenerateAcw=true)]
 	public partial class PDFViewCtrl : global::Android.Views.ViewGroup {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='PDFViewCtrl']/method[@name='setRequiredFieldBorderColor' and count(parameter)=1 and parameter[1][@type='com.pdftron.pdf.ColorPt']]"

@@ -64,7 +64,7 @@ namespace ixratra.PDF
         }
 
         [Register ("cancelAllRequests", "()V", "")]
-        public static void CancelAllRequests ()
+        public static unsafe void CancelAllRequests ()
         {
             _members.StaticMethods.InvokeVoidMethod ("cancelAllRequests.()V", null);
         }
@@ -86,7 +86,7 @@ namespace ixratra.PDF
         }
 
         [Register ("clearCache", "()V", "")]
-        public static void ClearCache ()
+        public static unsafe void ClearCache ()
         {
             _members.StaticMethods.InvokeVoidMethod ("clearCache.()V", null);
         }
@@ -113,7 +113,7 @@ namespace ixratra.PDF
         }
 
         [Register ("initialize", "()V", "")]
-        public static void Initialize ()
+        public static unsafe void Initialize ()
         {
             _members.StaticMethods.InvokeVoidMethod ("initialize.()V", null);
         }

@@ -13,7 +13,7 @@ namespace ixratra.PDF.PDFUA
 	/// com/pdftron/pdf/pdfua/PDFUAOptions
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/pdftron/pdf/pdfua/PDFUAOptions", DoNotGenerateAcw=true)]
-	public class PDFUAOptions : global::ixratra.PDF.PDFUA.OptionsBase {
+	public class PDFUAOptions : global::ixratra.PDF.OptionsBase {
 		/// <summary>
 		/// The JNI class name here must match the Register attribute on the class. Member lookups
 		/// by "name.signature" resolve against this class, so a mismatch fails only at run time,
