@@ -5,6 +5,8 @@ using Java.Interop;
 namespace pdftron.PDF.Tools {
 	public partial class ToolManager {
 
+	WeakReference? weak_implementor_AddActionGoBackListener;
+	WeakReference? weak_implementor_AddAnnotationModificationListener;
 	public event EventHandler ActionGoBack {
 		add {
 			// All handlers of this event share one implementor, held through the weak_implementor
@@ -29,6 +31,7 @@ namespace pdftron.PDF.Tools {
 	}
 
 #pragma warning disable 0169
+	static Delegate? cb_setSpecialAnnotationListener_SetSpecialAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_SpecialAnnotationListener__V;
 	static Delegate GetSetSpecialAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_SpecialAnnotationListener_Handler ()
 	{
 		// The marshalling delegate is created lazily and cached in a static field, so every
@@ -83,6 +86,7 @@ namespace pdftron.PDF.Tools {
 	}
 
 #pragma warning disable 0169
+	static Delegate? cb_setThemeProvider_SetThemeProvider_Lcom_pdftron_pdf_utils_ThemeProvider__V;
 	static Delegate GetSetThemeProvider_Lcom_pdftron_pdf_utils_ThemeProvider_Handler ()
 	{
 		if (cb_setThemeProvider_SetThemeProvider_Lcom_pdftron_pdf_utils_ThemeProvider__V == null)
@@ -117,6 +121,7 @@ namespace pdftron.PDF.Tools {
 	}
 
 #pragma warning disable 0169
+	static Delegate? cb_setUsePressureSensitiveSignatures_SetUsePressureSensitiveSignatures_Z_V;
 	static Delegate GetSetUsePressureSensitiveSignatures_ZHandler ()
 	{
 		if (cb_setUsePressureSensitiveSignatures_SetUsePressureSensitiveSignatures_Z_V == null)
@@ -145,6 +150,7 @@ namespace pdftron.PDF.Tools {
 	}
 
 #pragma warning disable 0169
+	static Delegate? cb_showBuiltInPageNumber_ShowBuiltInPageNumber_V;
 	static Delegate GetShowBuiltInPageNumberHandler () {
 		if (cb_showBuiltInPageNumber_ShowBuiltInPageNumber_V == null)
 			cb_showBuiltInPageNumber_ShowBuiltInPageNumber_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ShowBuiltInPageNumber);
@@ -167,6 +173,7 @@ namespace pdftron.PDF.Tools {
 	}
 
 #pragma warning disable 0169
+	static Delegate? cb_skipNextTapEvent_SkipNextTapEvent_V;
 	static Delegate GetSkipNextTapEventHandler () {
 		if (cb_skipNextTapEvent_SkipNextTapEvent_V == null)
 			cb_skipNextTapEvent_SkipNextTapEvent_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_SkipNextTapEvent);
@@ -189,6 +196,7 @@ namespace pdftron.PDF.Tools {
 	}
 
 #pragma warning disable 0169
+	static Delegate? cb_skipReadOnlyCheck_SkipReadOnlyCheck_Z;
 	static Delegate GetSkipReadOnlyCheckHandler () {
 		if (cb_skipReadOnlyCheck_SkipReadOnlyCheck_Z == null)
 			cb_skipReadOnlyCheck_SkipReadOnlyCheck_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_SkipReadOnlyCheck);
@@ -275,6 +283,7 @@ namespace pdftron.PDF.Tools {
 		}
 	}
 
+	WeakReference? weak_implementor_AddAnnotationsSelectionListener;
 	public event EventHandler<pdftron.PDF.Tools.ToolManager.AnnotationsRemovedOnPageEventArgs> AnnotationsRemovedOnPage {
 		add {
 			EventHelper.AddEventHandler<pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, IAnnotationModificationListenerImplementor> (ref weak_implementor_AddAnnotationModificationListener, __CreateIAnnotationModificationListenerImplementor, AddAnnotationModificationListener, __h => __h.OnAnnotationsRemovedOnPageHandler += value);
@@ -293,6 +302,7 @@ namespace pdftron.PDF.Tools {
 		return new IAnnotationModificationListenerImplementor (this);
 	}
 
+	WeakReference? weak_implementor_AddDialogListener;
 	public event EventHandler<pdftron.PDF.Tools.ToolManager.AnnotationsSelectionEventArgs> AnnotationsSelection {
 		add {
 			// All selection handlers share one implementor and one Java registration.
@@ -308,6 +318,7 @@ namespace pdftron.PDF.Tools {
 		return new IAnnotationsSelectionListenerImplementor (this);
 	}
 
+	WeakReference? weak_implementor_AddFullSaveListener;
 	public event EventHandler<pdftron.PDF.Tools.ToolManager.DialogEventArgs> Dialog {
 		add {
 			// After the first add the implementor stays registered with Java for the rest of this
@@ -327,6 +338,7 @@ namespace pdftron.PDF.Tools {
 		return new IDialogListenerImplementor (this);
 	}
 
+	WeakReference? weak_implementor_AddOnLayoutListener;
 	public event EventHandler FullSave {
 		add {
 			// FullSave follows the same shared-implementor scheme and is unregistered only when it
