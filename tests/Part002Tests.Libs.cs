@@ -78,11 +78,18 @@ namespace Tests
 			Host.Answer (TagsoupParser, "getFeature.(Ljava/lang/String;)Z", call => (string) call.Args [0] == Parser.NamespacesFeature);
 			Host.Answer (TagsoupParser, "getContentHandler.()Lorg/xml/sax/ContentHandler;", new JavaObject ("org/ccil/cowan/tagsoup/XMLWriter"));
 
+			var writer = new XMLWriter (NewJavaObject<Java.IO.Writer> ("java/io/StringWriter"));
+			var schema = new HTMLSchema ();
+
 			parser.SetFeature (Parser.NamespacesFeature, false);
+			parser.SetProperty (Parser.SchemaProperty, schema);
+			parser.ContentHandler = writer;
 			parser.Parse (input);
 
 			Assert.Contains (Host.Calls, c => c.Target == parser.Handle && c.Class == TagsoupParser && c.Member == "<init>.()V");
 			Assert.Equal (new object [] { Parser.NamespacesFeature, false }, CallOn (parser, TagsoupParser, "setFeature.(Ljava/lang/String;Z)V").Args);
+			Assert.Equal (new object [] { Parser.SchemaProperty, schema.Handle }, CallOn (parser, TagsoupParser, "setProperty.(Ljava/lang/String;Ljava/lang/Object;)V").Args);
+			Assert.Equal (writer.Handle, CallOn (parser, TagsoupParser, "setContentHandler.(Lorg/xml/sax/ContentHandler;)V").Args [0]);
 			Assert.Equal (input.Handle, CallOn (parser, TagsoupParser, "parse.(Lorg/xml/sax/InputSource;)V").Args [0]);
 			Assert.True (parser.GetFeature (Parser.NamespacesFeature));
 			Assert.False (parser.GetFeature (Parser.ValidationFeature));
