@@ -966,7 +966,7 @@ namespace pdftron.Collab.Utils {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.pdftron.collab.utils']/class[@name='Keys']/constructor[@name='Keys' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public unsafe Keys () : base (IntPtr.Zero, JniHandleOwnership.DoNothing)
+		public unsafe Keys () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle can already be set when the object is being created from the Java side or
 			// through a derived type. Creating a second Java instance in that case would leave two

@@ -183,4 +183,40 @@ namespace pdftron.Collab.DB.Dao {
 		[global::Android.Runtime.Register ("update", "(Ljava/lang/String;Ljava/lang/String;ILjava/util/Date;)V", "GetUpdate_Ljava_lang_String_Ljava_lang_String_ILjava_util_Date_Handler:pdftron.Collab.DB.Dao.IReplyDaoInvoker, pdftron-collab")]
 		void Update (string id, string contents, int page, global::Java.Util.Date date);
 	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.collab.db.dao']/interface[@name='UserDao']"
+	[Register ("com/pdftron/collab/db/dao/UserDao", "", "pdftron.Collab.DB.Dao.IUserDaoInvoker")]
+	public interface IUserDao : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.collab.db.dao']/interface[@name='UserDao']/method[@name='deleteAll' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("deleteAll", "()V", "GetDeleteAllHandler:pdftron.Collab.DB.Dao.IUserDaoInvoker, pdftron-collab")]
+		void DeleteAll ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.collab.db.dao']/interface[@name='UserDao']/method[@name='getCurrentUser' and count(parameter)=0]"
+		global::AndroidX.Lifecycle.LiveData CurrentUser {
+			[global::Android.Runtime.Register ("getCurrentUser", "()Landroidx/lifecycle/LiveData;", "GetGetCurrentUserHandler:pdftron.Collab.DB.Dao.IUserDaoInvoker, pdftron-collab")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.collab.db.dao']/interface[@name='UserDao']/method[@name='getCurrentUserSync' and count(parameter)=0]"
+		global::pdftron.Collab.DB.Entity.UserEntity CurrentUserSync {
+			[global::Android.Runtime.Register ("getCurrentUserSync", "()Lcom/pdftron/collab/db/entity/UserEntity;", "GetGetCurrentUserSyncHandler:pdftron.Collab.DB.Dao.IUserDaoInvoker, pdftron-collab")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.collab.db.dao']/interface[@name='UserDao']/method[@name='getUserSync' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("getUserSync", "(Ljava/lang/String;)Lcom/pdftron/collab/db/entity/UserEntity;", "GetGetUserSync_Ljava_lang_String_Handler:pdftron.Collab.DB.Dao.IUserDaoInvoker, pdftron-collab")]
+		global::pdftron.Collab.DB.Entity.UserEntity GetUserSync (string id);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.collab.db.dao']/interface[@name='UserDao']/method[@name='insert' and count(parameter)=1 and parameter[1][@type='com.pdftron.collab.db.entity.UserEntity']]"
+		[global::Android.Runtime.Register ("insert", "(Lcom/pdftron/collab/db/entity/UserEntity;)V", "GetInsert_Lcom_pdftron_collab_db_entity_UserEntity_Handler:pdftron.Collab.DB.Dao.IUserDaoInvoker, pdftron-collab")]
+		void Insert (global::pdftron.Collab.DB.Entity.UserEntity userEntity);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.collab.db.dao']/interface[@name='UserDao']/method[@name='update' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("update", "(Ljava/lang/String;Ljava/lang/String;)V", "GetUpdate_Ljava_lang_String_Ljava_lang_String_Handler:pdftron.Collab.DB.Dao.IUserDaoInvoker, pdftron-collab")]
+		void Update (string id, string activeAnnotation);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.collab.db.dao']/interface[@name='UserDao']/method[@name='updateIsCurrentUser' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean']]"
+		[global::Android.Runtime.Register ("updateIsCurrentUser", "(Ljava/lang/String;Z)V", "GetUpdateIsCurrentUser_Ljava_lang_String_ZHandler:pdftron.Collab.DB.Dao.IUserDaoInvoker, pdftron-collab")]
+		void UpdateIsCurrentUser (string id, bool isCurrentUser);
+	}
 }
