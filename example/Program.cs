@@ -14,6 +14,14 @@ static class Program
 
 		Step ("003 core: engine build information", () => ixratra.PDFNet.BuildConfig.LibraryPackageName);
 		Step ("001 connection: build information", () => new pdftron.Collab.WebViewerServer.BuildConfig ().GetType ().FullName);
+
+		const string Server = "http://127.0.0.1:8090/";
+		Host.Answer ("com/pdftron/collab/webviewerserver/BlackBoxConnection", "isStarted.()Z", true);
+		var connection = new pdftron.Collab.WebViewerServer.BlackBoxConnection ();
+		Step ("001 connection: connect to a server share on this machine", () => {
+			connection.Start (Server, Server + "files/report.pdf", "share-1", "u1", "Ann");
+			return connection.IsStarted;
+		});
 	}
 
 	static void Step (string title, Func<object> call)

@@ -1,4 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
+using pdftron.Collab.DB.Entity;
+using pdftron.Collab.UI.Viewer;
 using pdftron.Collab.WebViewerServer;
 using StandIn;
 using Xunit;
@@ -6,11 +11,59 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>Part 001: the web socket connection for collaboration (jobs W1–W3).</summary>
-	public class Part001Tests
+	public partial class Part001Tests
 	{
 		public Part001Tests ()
 		{
 			Host.Start ();
+		}
+
+		const string Connection = "com/pdftron/collab/webviewerserver/BlackBoxConnection";
+
+		static JavaCall Call (string member, IntPtr target)
+		{
+			return Host.Calls.Last (c => c.Class == Connection && c.Member == member && c.Target == target);
+		}
+
+		[Fact]
+		public void W1_ConnectToServerShare ()
+		{
+			var manager = Java.Lang.Object.GetObject<CollabManager> (JNIEnv.StartCreateInstance ("com/pdftron/collab/ui/viewer/CollabManager", "()V"), JniHandleOwnership.DoNotTransfer);
+			var connection = new BlackBoxConnection ();
+			Host.Answer (Connection, "isStarted.()Z", true);
+
+			connection.SetCollabManager (manager);
+			connection.Start ("http://127.0.0.1:8090/", "http://127.0.0.1:8090/files/report.pdf", "share-1", "u1", "Ann");
+			Assert.True (connection.IsStarted);
+			connection.Stop ();
+
+			Call ("<init>.()V", connection.Handle);
+			Assert.Equal (new object [] { manager.Handle }, Call ("setCollabManager.(Lcom/pdftron/collab/ui/viewer/CollabManager;)V", connection.Handle).Args);
+			Assert.Equal (new object [] { "http://127.0.0.1:8090/", "http://127.0.0.1:8090/files/report.pdf", "share-1", "u1", "Ann" },
+				Call ("start.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", connection.Handle).Args);
+			Call ("stop.()V", connection.Handle);
+		}
+
+		class Forwarding : BlackBoxConnection
+		{
+			public List<object> Sent = new List<object> ();
+
+			public override void OnSendAnnotation (string action, IList<AnnotationEntity> annotations, string documentId, string userName)
+			{
+				Sent.AddRange (new object [] { action, annotations.Single (), documentId, userName });
+			}
+		}
+
+		[Fact]
+		public void W2_JavaForwardsLocalEditsToManagedSubclass ()
+		{
+			var connection = new Forwarding ();
+			var annotation = Java.Lang.Object.GetObject<AnnotationEntity> (JNIEnv.StartCreateInstance ("com/pdftron/collab/db/entity/AnnotationEntity", "()V"), JniHandleOwnership.DoNotTransfer);
+			Assert.IsAssignableFrom<CollabManager.CollabManagerListener> (connection);
+
+			Host.CallFromJava (connection, "onSendAnnotation", "(Ljava/lang/String;Ljava/util/ArrayList;Ljava/lang/String;Ljava/lang/String;)V",
+				"add", new JavaList<AnnotationEntity> { annotation }, "doc-1", "Ann");
+			Assert.Equal (new object [] { "add", annotation, "doc-1", "Ann" }, connection.Sent);
 		}
 
 		[Fact]

@@ -8,7 +8,6 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Java.Interop;
 using pdftron.Collab.UI.Viewer;
 using pdftron.Collab.DB.Entity;
