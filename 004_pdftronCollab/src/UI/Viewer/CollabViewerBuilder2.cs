@@ -140,7 +140,7 @@ namespace pdftron.Collab.UI.Viewer
 		}
 
 		[global::Android.Runtime.Register ("describeContents", "()I", "GetDescribeContentsHandler")]
-		public override int DescribeContents ()
+		public override unsafe int DescribeContents ()
 		{
 			const string __id = "describeContents.()I";
 			// DescribeContents is part of Android's Parcelable contract. The int result is passed
