@@ -1,5 +1,5 @@
-// Stand-in shell of java.lang.Number (Mono.Android, not served here): its Java name, its Java superclass, the
-// (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+// Stand-in shell of java.lang.Number (Mono.Android, not served here): its Java name, its Java
+// superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -18,6 +18,14 @@ namespace Java.Lang
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
+	internal sealed class NumberInvoker : Number
+	{
+		public NumberInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
 	}

@@ -1,5 +1,5 @@
 // Stand-in shell of java.util.Locale (Mono.Android, not served here): its Java name, its Java superclass, the
-// (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+// (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call or override.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -17,7 +17,7 @@ namespace Java.Util
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		internal Locale (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		public Locale (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -1,5 +1,5 @@
-// Stand-in shell of io.reactivex.disposables.CompositeDisposable (Xamarin.Android.ReactiveX.RxJava, not served here): its Java name, its Java superclass, the
-// (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+// Stand-in shell of io.reactivex.disposables.CompositeDisposable (ReactiveX, not served here): its Java name, its Java
+// superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -7,7 +7,7 @@ using Java.Interop;
 namespace ReactiveX.Disposables
 {
 	[Register ("io/reactivex/disposables/CompositeDisposable", DoNotGenerateAcw = true)]
-	public sealed class CompositeDisposable : Java.Lang.Object
+	public partial class CompositeDisposable : global::Java.Lang.Object, IDisposable
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/reactivex/disposables/CompositeDisposable", typeof (CompositeDisposable));
 
@@ -17,7 +17,7 @@ namespace ReactiveX.Disposables
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		internal CompositeDisposable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected CompositeDisposable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

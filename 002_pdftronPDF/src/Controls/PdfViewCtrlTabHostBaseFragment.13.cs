@@ -8,6 +8,7 @@ namespace pdftron.PDF.Controls {
 	{
 		internal partial class ITabHostListenerInvoker : Java.Lang.Object, PdfViewCtrlTabHostBaseFragment.ITabHostListener {
 #pragma warning disable 0169
+			static Delegate cb_onNavButtonPressed_OnNavButtonPressed_V;
 			/// <summary>
 			/// The marshalling delegate is created on first use and cached in a static field, so it
 			/// is not collected while native code still holds the callback. A race here at worst
@@ -34,6 +35,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onOpenDocError_OnOpenDocError_Z;
 			static Delegate GetOnOpenDocErrorHandler ()
 			{
 				if (cb_onOpenDocError_OnOpenDocError_Z == null)
@@ -55,6 +57,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onShowFileInFolder_OnShowFileInFolder_Ljava_lang_String_Ljava_lang_String_I_V;
 			static Delegate GetOnShowFileInFolder_Ljava_lang_String_Ljava_lang_String_IHandler ()
 			{
 				if (cb_onShowFileInFolder_OnShowFileInFolder_Ljava_lang_String_Ljava_lang_String_I_V == null)
@@ -92,6 +95,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onStartSearchMode_OnStartSearchMode_V;
 			static Delegate GetOnStartSearchModeHandler ()
 			{
 				if (cb_onStartSearchMode_OnStartSearchMode_V == null)
@@ -111,6 +115,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onTabChanged_OnTabChanged_Ljava_lang_String__V;
 			static Delegate GetOnTabChanged_Ljava_lang_String_Handler ()
 			{
 				if (cb_onTabChanged_OnTabChanged_Ljava_lang_String__V == null)
@@ -167,6 +172,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onTabHostHidden_OnTabHostHidden_V;
 			static Delegate GetOnTabHostHiddenHandler ()
 			{
 				if (cb_onTabHostHidden_OnTabHostHidden_V == null)
@@ -186,6 +192,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onTabHostShown_OnTabHostShown_V;
 			static Delegate GetOnTabHostShownHandler ()
 			{
 				if (cb_onTabHostShown_OnTabHostShown_V == null)
@@ -238,6 +245,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onToolbarCreateOptionsMenu_OnToolbarCreateOptionsMenu_Landroid_view_Menu_Landroid_view_MenuInflater__Z;
 			static Delegate GetOnToolbarCreateOptionsMenu_Landroid_view_Menu_Landroid_view_MenuInflater_Handler ()
 			{
 				if (cb_onToolbarCreateOptionsMenu_OnToolbarCreateOptionsMenu_Landroid_view_Menu_Landroid_view_MenuInflater__Z == null)
@@ -274,6 +282,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onToolbarOptionsItemSelected_OnToolbarOptionsItemSelected_Landroid_view_MenuItem__Z;
 			static Delegate GetOnToolbarOptionsItemSelected_Landroid_view_MenuItem_Handler ()
 			{
 				if (cb_onToolbarOptionsItemSelected_OnToolbarOptionsItemSelected_Landroid_view_MenuItem__Z == null)
@@ -305,6 +314,7 @@ namespace pdftron.PDF.Controls {
 			}
 
 #pragma warning disable 0169
+			static Delegate cb_onToolbarPrepareOptionsMenu_OnToolbarPrepareOptionsMenu_Landroid_view_Menu__Z;
 			static Delegate GetOnToolbarPrepareOptionsMenu_Landroid_view_Menu_Handler ()
 			{
 				if (cb_onToolbarPrepareOptionsMenu_OnToolbarPrepareOptionsMenu_Landroid_view_Menu__Z == null)
@@ -705,65 +715,181 @@ namespace pdftron.PDF.Controls {
 			public EventHandler OnLastTabClosedHandler;
 #pragma warning restore 0169
 
+			public void OnLastTabClosed ()
+			{
+				var __h = OnLastTabClosedHandler;
+				if (__h != null)
+					__h (sender, new System.EventArgs ());
+			}
+
 #pragma warning disable 0169
 
 			public EventHandler OnNavButtonPressedHandler;
 #pragma warning restore 0169
+
+			public void OnNavButtonPressed ()
+			{
+				var __h = OnNavButtonPressedHandler;
+				if (__h != null)
+					__h (sender, new System.EventArgs ());
+			}
 
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.OpenDocErrorEventArgs> OnOpenDocErrorHandler;
 #pragma warning restore 0169
 
+			public bool OnOpenDocError ()
+			{
+				var __h = OnOpenDocErrorHandler;
+				if (__h == null)
+					return false;
+
+				var __e = new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.OpenDocErrorEventArgs (true);
+				__h (sender, __e);
+
+				return __e.Handled;
+			}
+
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ShowFileInFolderEventArgs> OnShowFileInFolderHandler;
 #pragma warning restore 0169
+
+			public void OnShowFileInFolder (string fileName, string filepath, int itemSource)
+			{
+				var __h = OnShowFileInFolderHandler;
+				if (__h != null)
+					__h (sender, new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ShowFileInFolderEventArgs (fileName, filepath, itemSource));
+			}
 
 #pragma warning disable 0169
 
 			public EventHandler OnStartSearchModeHandler;
 #pragma warning restore 0169
 
+			public void OnStartSearchMode ()
+			{
+				var __h = OnStartSearchModeHandler;
+				if (__h != null)
+					__h (sender, new System.EventArgs ());
+			}
+
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.TabChangedEventArgs> OnTabChangedHandler;
 #pragma warning restore 0169
+
+			public void OnTabChanged (string tag)
+			{
+				var __h = OnTabChangedHandler;
+				if (__h != null)
+					__h (sender, new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.TabChangedEventArgs (tag));
+			}
 
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.TabDocumentLoadedEventArgs> OnTabDocumentLoadedHandler;
 #pragma warning restore 0169
 
+			public void OnTabDocumentLoaded (string tag)
+			{
+				var __h = OnTabDocumentLoadedHandler;
+				if (__h != null)
+					__h (sender, new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.TabDocumentLoadedEventArgs (tag));
+			}
+
 #pragma warning disable 0169
 
 			public EventHandler OnTabHostHiddenHandler;
 #pragma warning restore 0169
+
+			public void OnTabHostHidden ()
+			{
+				var __h = OnTabHostHiddenHandler;
+				if (__h != null)
+					__h (sender, new System.EventArgs ());
+			}
 
 #pragma warning disable 0169
 
 			public EventHandler OnTabHostShownHandler;
 #pragma warning restore 0169
 
+			public void OnTabHostShown ()
+			{
+				var __h = OnTabHostShownHandler;
+				if (__h != null)
+					__h (sender, new System.EventArgs ());
+			}
+
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.TabPausedEventArgs> OnTabPausedHandler;
 #pragma warning restore 0169
+
+			public void OnTabPaused (global::pdftron.PDF.Model.FileInfo fileInfo, bool isDocModifiedAfterOpening)
+			{
+				var __h = OnTabPausedHandler;
+				if (__h != null)
+					__h (sender, new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.TabPausedEventArgs (fileInfo, isDocModifiedAfterOpening));
+			}
 
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ToolbarCreateOptionsMenuEventArgs> OnToolbarCreateOptionsMenuHandler;
 #pragma warning restore 0169
 
+			public bool OnToolbarCreateOptionsMenu (global::Android.Views.IMenu menu, global::Android.Views.MenuInflater inflater)
+			{
+				var __h = OnToolbarCreateOptionsMenuHandler;
+				if (__h == null)
+					return false;
+
+				var __e = new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ToolbarCreateOptionsMenuEventArgs (true, menu, inflater);
+				__h (sender, __e);
+
+				return __e.Handled;
+			}
+
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ToolbarOptionsItemSelectedEventArgs> OnToolbarOptionsItemSelectedHandler;
 #pragma warning restore 0169
 
+			public bool OnToolbarOptionsItemSelected (global::Android.Views.IMenuItem item)
+			{
+				var __h = OnToolbarOptionsItemSelectedHandler;
+				if (__h == null)
+					return false;
+
+				var __e = new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ToolbarOptionsItemSelectedEventArgs (true, item);
+				__h (sender, __e);
+
+				return __e.Handled;
+			}
+
 #pragma warning disable 0169
 
 			public EventHandler<global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ToolbarPrepareOptionsMenuEventArgs> OnToolbarPrepareOptionsMenuHandler;
 #pragma warning restore 0169
+
+			public bool OnToolbarPrepareOptionsMenu (global::Android.Views.IMenu menu)
+			{
+				var __h = OnToolbarPrepareOptionsMenuHandler;
+				if (__h == null)
+					return false;
+
+				var __e = new global::pdftron.PDF.Controls.PdfViewCtrlTabHostBaseFragment.ToolbarPrepareOptionsMenuEventArgs (true, menu);
+				__h (sender, __e);
+
+				return __e.Handled;
+			}
+
+			internal static bool __IsEmpty (ITabHostListenerImplementor value)
+			{
+				return value.CanRecreateActivityHandler == null && value.CanShowFileCloseSnackbarHandler == null && value.CanShowFileInFolderHandler == null && value.OnExitSearchModeHandler == null && value.OnJumpToSdCardFolderHandler == null && value.OnLastTabClosedHandler == null && value.OnNavButtonPressedHandler == null && value.OnOpenDocErrorHandler == null && value.OnShowFileInFolderHandler == null && value.OnStartSearchModeHandler == null && value.OnTabChangedHandler == null && value.OnTabDocumentLoadedHandler == null && value.OnTabHostHiddenHandler == null && value.OnTabHostShownHandler == null && value.OnTabPausedHandler == null && value.OnToolbarCreateOptionsMenuHandler == null && value.OnToolbarOptionsItemSelectedHandler == null && value.OnToolbarPrepareOptionsMenuHandler == null;
+			}
 		}
 	}
 }

@@ -4,10 +4,9 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 using Android.Text;
-using Android.Views.InputMethods;
 using Android.Content;
 using pdftron.PDF.Model;
-using DialogAnnotNote = pdftron.PDF.Dialog.Annotnote.DialogAnnotNote;
+using DialogAnnotNote = pdftron.PDF.Tools.DialogAnnotNote;
 using pdftron.PDF.Tools.Utils;
 
 namespace pdftron.PDF.Tools
