@@ -442,7 +442,7 @@ namespace pdftron.Collab.UI.Viewer
         /// and redo state should be refreshed.
         /// </summary>
         [Register ("com/pdftron/collab/ui/viewer/CollabViewerTabFragment2$CollabTabListener", "", "pdftron.Collab.UI.Viewer.CollabViewerTabFragment2/ICollabTabListenerInvoker")]
-        public interface ICollabTabListener : IJavaObject, IDisposable, IJavaPeerable {
+        public interface ICollabTabListener : IJavaObject, global::System.IDisposable, IJavaPeerable {
 
             CollabManager CollabManager {
                 [Register ("getCollabManager", "()Lcom/pdftron/collab/ui/viewer/CollabManager;", "GetGetCollabManagerHandler:pdftron.Collab.UI.Viewer.CollabViewerTabFragment2/ICollabTabListenerInvoker, pdftron-collab")]
