@@ -3,7 +3,70 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace ixratra.PDF {
+	// Metadata.xml XPath class reference: path="/component/package[@name='com.pdftron.pdf']/class[@name='PDFDoc']"
+	[global::Android.Runtime.Register ("com/pdftron/pdf/PDFDoc", DoNotGenerateAcw=true)]
 	public partial class PDFDoc : global::ixratra.SDF.Doc {
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PDFDoc (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/component/package[@name='com.pdftron.pdf']/class[@name='PDFDoc']/constructor[@name='PDFDoc' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe PDFDoc (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Ljava/lang/String;)V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		static Delegate cb_isEncrypted_IsEncrypted_Z;
+#pragma warning disable 0169
+		static Delegate GetIsEncryptedHandler ()
+		{
+			if (cb_isEncrypted_IsEncrypted_Z == null)
+				cb_isEncrypted_IsEncrypted_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsEncrypted);
+			return cb_isEncrypted_IsEncrypted_Z;
+		}
+
+		static bool n_IsEncrypted (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFDoc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsEncrypted;
+		}
+#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/component/package[@name='com.pdftron.pdf']/class[@name='PDFDoc']/method[@name='isEncrypted' and count(parameter)=0]"
 		public virtual unsafe bool IsEncrypted {
