@@ -22,6 +22,25 @@ static class Program
 			connection.Start (Server, Server + "files/report.pdf", "share-1", "u1", "Ann");
 			return connection.IsStarted;
 		});
+
+		var context = Java.Lang.Object.GetObject<Android.Content.Context> (Android.Runtime.JNIEnv.StartCreateInstance ("android/content/Context", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+		var attrs = Java.Lang.Object.GetObject<Android.Util.IAttributeSet> (Android.Runtime.JNIEnv.StartCreateInstance ("android/util/AttributeSet", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+		Host.Answer ("com/pdftron/pdf/PDFNet", "hasBeenInitialized.()Z", true);
+		Step ("003 core: initialise the engine", () => {
+			ixratra.PDF.PDFNet.Initialize (context, 0, "demo-key");
+			return ixratra.PDF.PDFNet.HasBeenInitialized;
+		});
+		ixratra.PDF.PDFViewCtrl view = null;
+		Step ("003 core: put the view control on screen", () => {
+			view = new ixratra.PDF.PDFViewCtrl (context, attrs);
+			view.Resume ();
+			return view;
+		});
+		Host.Answer ("com/pdftron/pdf/PDFViewCtrl", "getDoc.()Lcom/pdftron/pdf/PDFDoc;", new JavaObject ("com/pdftron/pdf/PDFDoc"));
+		Step ("003 core: open a document in the view control", () => {
+			view.OpenUrlAsync (Server + "files/report.pdf", "/cache", null, null);
+			return view.InnerDoc;
+		});
 	}
 
 	static void Step (string title, Func<object> call)
