@@ -1669,7 +1669,7 @@ namespace pdftron.PDF.Controls {
         this.sender = sender;
       }
 
-      public EventHandler Handler;
+      public global::System.EventHandler Handler;
 
       public void OnThumbnailsEditAttemptWhileReadOnly ()
       {
@@ -1690,7 +1690,7 @@ namespace pdftron.PDF.Controls {
     /// Subscribing here and calling SetOnThumbnailsEditAttemptWhileReadOnlyListener directly share
     /// one Java field, so the later of the two wins.
     /// </summary>
-    public event EventHandler ThumbnailsEditAttemptWhileReadOnly {
+    public event global::System.EventHandler ThumbnailsEditAttemptWhileReadOnly {
     add {
       global::Java.Interop.EventHelper.AddEventHandler<IOnThumbnailsEditAttemptWhileReadOnlyListener, IOnThumbnailsEditAttemptWhileReadOnlyListenerImplementor> (
         ref weak_implementor_SetOnThumbnailsEditAttemptWhileReadOnlyListener,
