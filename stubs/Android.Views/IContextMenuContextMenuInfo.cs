@@ -1,5 +1,5 @@
-// Stand-in shell of android.view.ContextMenu.ContextMenuInfo (Mono.Android, not served here): its Java name and its Invoker, for
-// the object that Java hands back.
+// Stand-in shell of android.view.ContextMenu.ContextMenuInfo (Mono.Android, not served here): its Java name, its Java
+// interfaces, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -7,16 +7,18 @@ using Java.Interop;
 namespace Android.Views
 {
 	[Register ("android/view/ContextMenu$ContextMenuInfo", "", "Android.Views.IContextMenuContextMenuInfoInvoker")]
-	public interface IContextMenuContextMenuInfo : IJavaObject, IJavaPeerable, IDisposable
+	public partial interface IContextMenuContextMenuInfo : IJavaObject, IJavaPeerable
 	{
 	}
 
 	[Register ("android/view/ContextMenu$ContextMenuInfo", DoNotGenerateAcw = true)]
-	internal sealed class IContextMenuContextMenuInfoInvoker : Java.Lang.Object, IContextMenuContextMenuInfo
+	internal partial class IContextMenuContextMenuInfoInvoker : global::Java.Lang.Object, IContextMenuContextMenuInfo
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/ContextMenu$ContextMenuInfo", typeof (IContextMenuContextMenuInfoInvoker));
 
 		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 

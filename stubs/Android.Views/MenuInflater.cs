@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Android.Views
 {
 	[Register ("android/view/MenuInflater", DoNotGenerateAcw = true)]
-	public class MenuInflater : Java.Lang.Object
+	public partial class MenuInflater : global::Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/MenuInflater", typeof (MenuInflater));
 

@@ -1,4 +1,4 @@
-// Stand-in shell of androidx.transition.Transition (Xamarin.AndroidX.Transition, not served here): its Java name, its Java
+// Stand-in shell of androidx.transition.Transition (AndroidX.Transition, not served here): its Java name, its Java
 // superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
@@ -7,7 +7,7 @@ using Java.Interop;
 namespace AndroidX.Transitions
 {
 	[Register ("androidx/transition/Transition", DoNotGenerateAcw = true)]
-	public abstract class Transition : Java.Lang.Object
+	public abstract partial class Transition : global::Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/transition/Transition", typeof (Transition));
 
@@ -22,16 +22,18 @@ namespace AndroidX.Transitions
 		}
 
 		[Register ("androidx/transition/Transition$TransitionListener", "", "AndroidX.Transitions.Transition/ITransitionListenerInvoker")]
-		public interface ITransitionListener : IJavaObject, IJavaPeerable, IDisposable
+		public partial interface ITransitionListener : IJavaObject, IJavaPeerable
 		{
 		}
 
 		[Register ("androidx/transition/Transition$TransitionListener", DoNotGenerateAcw = true)]
-		internal sealed class ITransitionListenerInvoker : Java.Lang.Object, ITransitionListener
+		internal partial class ITransitionListenerInvoker : global::Java.Lang.Object, ITransitionListener
 		{
 			static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/transition/Transition$TransitionListener", typeof (ITransitionListenerInvoker));
 
 			public override JniPeerMembers JniPeerMembers => _members;
+
+			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 
 			protected override Type ThresholdType => _members.ManagedPeerType;
 
@@ -42,7 +44,7 @@ namespace AndroidX.Transitions
 	}
 
 	[Register ("androidx/transition/Transition", DoNotGenerateAcw = true)]
-	internal sealed class TransitionInvoker : Transition
+	internal sealed partial class TransitionInvoker : Transition
 	{
 		public TransitionInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
