@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Android.Content.Res
 {
 	[Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]
-	public sealed class Configuration : Java.Lang.Object
+	public sealed partial class Configuration : global::Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/res/Configuration", typeof (Configuration));
 

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Android.OS
 {
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
-	public class Handler : Java.Lang.Object
+	public partial class Handler : global::Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Handler", typeof (Handler));
 

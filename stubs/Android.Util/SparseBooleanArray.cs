@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Android.Util
 {
 	[Register ("android/util/SparseBooleanArray", DoNotGenerateAcw = true)]
-	public class SparseBooleanArray : Java.Lang.Object
+	public partial class SparseBooleanArray : global::Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/util/SparseBooleanArray", typeof (SparseBooleanArray));
 

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Android.Views
 {
 	[Register ("android/view/PointerIcon", DoNotGenerateAcw = true)]
-	public sealed class PointerIcon : Java.Lang.Object
+	public sealed partial class PointerIcon : global::Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/PointerIcon", typeof (PointerIcon));
 

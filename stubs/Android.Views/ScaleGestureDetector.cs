@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Android.Views
 {
 	[Register ("android/view/ScaleGestureDetector", DoNotGenerateAcw = true)]
-	public class ScaleGestureDetector : Java.Lang.Object
+	public partial class ScaleGestureDetector : global::Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/ScaleGestureDetector", typeof (ScaleGestureDetector));
 

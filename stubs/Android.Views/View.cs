@@ -104,5 +104,68 @@ namespace Android.Views
 			{
 			}
 		}
+
+		[Register ("android/view/View$OnLayoutChangeListener", "", "Android.Views.View/IOnLayoutChangeListenerInvoker")]
+		public partial interface IOnLayoutChangeListener : IJavaObject, IJavaPeerable
+		{
+		}
+
+		[Register ("android/view/View$OnLayoutChangeListener", DoNotGenerateAcw = true)]
+		internal partial class IOnLayoutChangeListenerInvoker : global::Java.Lang.Object, IOnLayoutChangeListener
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/View$OnLayoutChangeListener", typeof (IOnLayoutChangeListenerInvoker));
+
+			public override JniPeerMembers JniPeerMembers => _members;
+
+			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+			protected override Type ThresholdType => _members.ManagedPeerType;
+
+			public IOnLayoutChangeListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
+		}
+
+		[Register ("android/view/View$OnFocusChangeListener", "", "Android.Views.View/IOnFocusChangeListenerInvoker")]
+		public partial interface IOnFocusChangeListener : IJavaObject, IJavaPeerable
+		{
+		}
+
+		[Register ("android/view/View$OnFocusChangeListener", DoNotGenerateAcw = true)]
+		internal partial class IOnFocusChangeListenerInvoker : global::Java.Lang.Object, IOnFocusChangeListener
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/View$OnFocusChangeListener", typeof (IOnFocusChangeListenerInvoker));
+
+			public override JniPeerMembers JniPeerMembers => _members;
+
+			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+			protected override Type ThresholdType => _members.ManagedPeerType;
+
+			public IOnFocusChangeListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
+		}
+
+		[Register ("android/view/View$OnCreateContextMenuListener", "", "Android.Views.View/IOnCreateContextMenuListenerInvoker")]
+		public partial interface IOnCreateContextMenuListener : IJavaObject, IJavaPeerable
+		{
+		}
+
+		[Register ("android/view/View$OnCreateContextMenuListener", DoNotGenerateAcw = true)]
+		internal partial class IOnCreateContextMenuListenerInvoker : global::Java.Lang.Object, IOnCreateContextMenuListener
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/View$OnCreateContextMenuListener", typeof (IOnCreateContextMenuListenerInvoker));
+
+			public override JniPeerMembers JniPeerMembers => _members;
+
+			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+			protected override Type ThresholdType => _members.ManagedPeerType;
+
+			public IOnCreateContextMenuListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
+		}
 	}
 }

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace AndroidX.AppCompat.Widget
 {
 	[Register ("androidx/appcompat/widget/PopupMenu", DoNotGenerateAcw = true)]
-	public class PopupMenu : Java.Lang.Object
+	public partial class PopupMenu : global::Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/appcompat/widget/PopupMenu", typeof (PopupMenu));
 

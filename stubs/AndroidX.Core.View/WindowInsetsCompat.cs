@@ -7,7 +7,7 @@ using Java.Interop;
 namespace AndroidX.Core.View
 {
 	[Register ("androidx/core/view/WindowInsetsCompat", DoNotGenerateAcw = true)]
-	public class WindowInsetsCompat : Java.Lang.Object
+	public partial class WindowInsetsCompat : global::Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/core/view/WindowInsetsCompat", typeof (WindowInsetsCompat));
 

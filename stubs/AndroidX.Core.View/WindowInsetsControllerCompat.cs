@@ -7,7 +7,7 @@ using Java.Interop;
 namespace AndroidX.Core.View
 {
 	[Register ("androidx/core/view/WindowInsetsControllerCompat", DoNotGenerateAcw = true)]
-	public sealed class WindowInsetsControllerCompat : Java.Lang.Object
+	public sealed partial class WindowInsetsControllerCompat : global::Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/core/view/WindowInsetsControllerCompat", typeof (WindowInsetsControllerCompat));
 

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Java.Util.Concurrent.Atomic
 {
 	[Register ("java/util/concurrent/atomic/AtomicBoolean", DoNotGenerateAcw = true)]
-	public class AtomicBoolean : Java.Lang.Object
+	public partial class AtomicBoolean : global::Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/concurrent/atomic/AtomicBoolean", typeof (AtomicBoolean));
 
