@@ -1813,7 +1813,7 @@ namespace pdftron.PDF.Controls
             private object sender;
             public EventHandler<ColorLayoutClickedEventArgs> Handler;
 
-            public IOnColorLayoutClickedListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe IOnColorLayoutClickedListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // This skips creating a Java object when the runtime has already attached one.
                 if (Handle != IntPtr.Zero)
@@ -1848,7 +1848,7 @@ namespace pdftron.PDF.Controls
             private object sender;
             public EventHandler<MoreAnnotTypeClickedEventArgs> Handler;
 
-            public IOnMoreAnnotTypeClickedListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe IOnMoreAnnotTypeClickedListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;
@@ -1880,7 +1880,7 @@ namespace pdftron.PDF.Controls
             public EventHandler<PresetDeselectedEventArgs> OnPresetDeselectedHandler;
             public EventHandler<PresetSelectedEventArgs> OnPresetSelectedHandler;
 
-            public IOnPresetSelectedListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe IOnPresetSelectedListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;
@@ -1918,7 +1918,7 @@ namespace pdftron.PDF.Controls
             private object sender;
             public EventHandler<StyleLayoutClickedEventArgs> Handler;
 
-            public IOnStyleLayoutClickedListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe IOnStyleLayoutClickedListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;

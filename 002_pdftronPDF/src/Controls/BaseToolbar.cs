@@ -311,7 +311,7 @@ public abstract class BaseToolbar : InsectHandlerToolbar {
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='BaseToolbar']/method[@name='getButtonsClickListener' and count(parameter)=0]"
-	protected virtual global::Android.Views.View.IOnClickListener ButtonsClickListener {
+	protected virtual unsafe global::Android.Views.View.IOnClickListener ButtonsClickListener {
 		[global::Android.Runtime.Register ("getButtonsClickListener", "()Landroid/view/View$OnClickListener;", "GetGetButtonsClickListenerHandler")]
 		get {
 			const string __id = "getButtonsClickListener.()Landroid/view/View$OnClickListener;";
@@ -341,7 +341,7 @@ public abstract class BaseToolbar : InsectHandlerToolbar {
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='BaseToolbar']/method[@name='isShowing' and count(parameter)=0]"
-	public virtual bool IsShowing {
+	public virtual unsafe bool IsShowing {
 		[global::Android.Runtime.Register ("isShowing", "()Z", "GetIsShowingHandler")]
 		get {
 			const string __id = "isShowing.()Z";

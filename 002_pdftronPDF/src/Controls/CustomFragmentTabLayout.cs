@@ -741,7 +741,7 @@ namespace pdftron.PDF.Controls
 
             object sender;
 
-            public IOnTabModificationListenerImplementor(object sender)
+            public unsafe IOnTabModificationListenerImplementor(object sender)
                 : base(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
             {
                 // When Java creates this listener first, the handle is already bound and a second

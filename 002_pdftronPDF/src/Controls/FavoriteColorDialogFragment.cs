@@ -896,7 +896,7 @@ namespace pdftron.PDF.Controls {
 
             object sender;
             
-            public IOnEditFinishedListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe IOnEditFinishedListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;

@@ -165,7 +165,7 @@ namespace pdftron.PDF.Controls
 		/// Java implementation; removing one would leave the invoker unable to satisfy the abstract
 		/// managed base.
 		/// </summary>
-		protected override int ContentLayoutRes {
+		protected override unsafe int ContentLayoutRes {
 			[global::Android.Runtime.Register ("getContentLayoutRes", "()I", "GetGetContentLayoutResHandler")]
 			get {
 				const string __id = "getContentLayoutRes.()I";
@@ -177,7 +177,7 @@ namespace pdftron.PDF.Controls
 			}
 		}
 
-		public override bool IsAnnotationMode {
+		public override unsafe bool IsAnnotationMode {
 			[global::Android.Runtime.Register ("isAnnotationMode", "()Z", "GetIsAnnotationModeHandler")]
 			get {
 				const string __id = "isAnnotationMode.()Z";
@@ -190,7 +190,7 @@ namespace pdftron.PDF.Controls
 		}
 
 		[global::Android.Runtime.Register ("getGenericMotionEnabledViews", "()[Landroid/view/View;", "GetGetGenericMotionEnabledViewsHandler")]
-		protected override global::Android.Views.View [] GetGenericMotionEnabledViews ()
+		protected override unsafe global::Android.Views.View [] GetGenericMotionEnabledViews ()
 		{
 			const string __id = "getGenericMotionEnabledViews.()[Landroid/view/View;";
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
@@ -202,7 +202,7 @@ namespace pdftron.PDF.Controls
 
 
 		[global::Android.Runtime.Register ("onHideToolbars", "()Z", "GetOnHideToolbarsHandler")]
-		public override bool OnHideToolbars ()
+		public override unsafe bool OnHideToolbars ()
 		{
 			const string __id = "onHideToolbars.()Z";
 			// The boolean returned by the Java implementation is passed back unchanged; this
@@ -213,7 +213,7 @@ namespace pdftron.PDF.Controls
 
 
 		[global::Android.Runtime.Register ("postNavChange", "()V", "GetPostNavChangeHandler")]
-		protected override void PostNavChange ()
+		protected override unsafe void PostNavChange ()
 		{
 			const string __id = "postNavChange.()V";
 			// The empty finally has no effect at run time; the call behaves the same as an
@@ -227,7 +227,7 @@ namespace pdftron.PDF.Controls
 
 
 		[global::Android.Runtime.Register ("preparingNavChange", "()V", "GetPreparingNavChangeHandler")]
-		protected override void PreparingNavChange ()
+		protected override unsafe void PreparingNavChange ()
 		{
 			const string __id = "preparingNavChange.()V";
 			try {
@@ -257,7 +257,7 @@ namespace pdftron.PDF.Controls
 
 
 		[global::Android.Runtime.Register ("sliderRefreshPageCount", "()V", "GetSliderRefreshPageCountHandler")]
-		protected override void SliderRefreshPageCount ()
+		protected override unsafe void SliderRefreshPageCount ()
 		{
 			const string __id = "sliderRefreshPageCount.()V";
 			try {

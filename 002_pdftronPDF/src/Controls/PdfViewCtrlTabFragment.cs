@@ -208,7 +208,7 @@ namespace pdftron.PDF.Controls
         /// is honoured. The null-forgiving operator suppresses the warning only; a null Java result
         /// still comes back as null.
         /// </summary>
-        public virtual global::pdftron.PDF.Controls.NativeAnnotationToolbar AnnotationToolbar {
+        public virtual unsafe global::pdftron.PDF.Controls.NativeAnnotationToolbar AnnotationToolbar {
             [Register ("getAnnotationToolbar", "()Lcom/pdftron/pdf/controls/AnnotationToolbar;", "GetGetAnnotationToolbarHandler")]
             get {
                 const string __id = "getAnnotationToolbar.()Lcom/pdftron/pdf/controls/AnnotationToolbar;";
@@ -241,7 +241,7 @@ namespace pdftron.PDF.Controls
         /// The value is read from Java through the "()I" signature on every access and is not
         /// cached.
         /// </summary>
-        protected override int ContentLayoutRes {
+        protected override unsafe int ContentLayoutRes {
             [Register ("getContentLayoutRes", "()I", "GetGetContentLayoutResHandler")]
             get {
                 const string __id = "getContentLayoutRes.()I";
@@ -274,7 +274,7 @@ namespace pdftron.PDF.Controls
         /// Overrides the base-class property so reads resolve against this class's peer members
         /// table. The value is read from Java on every access.
         /// </summary>
-        public override bool IsAnnotationMode {
+        public override unsafe bool IsAnnotationMode {
             [Register ("isAnnotationMode", "()Z", "GetIsAnnotationModeHandler")]
             get {
                 const string __id = "isAnnotationMode.()Z";
@@ -307,7 +307,7 @@ namespace pdftron.PDF.Controls
         /// Each read asks Java, so the result can change between reads while the UI thread updates
         /// the slider.
         /// </summary>
-        public virtual bool IsThumbSliderVisible {
+        public virtual unsafe bool IsThumbSliderVisible {
             [Register ("isThumbSliderVisible", "()Z", "GetIsThumbSliderVisibleHandler")]
             get {
                 const string __id = "isThumbSliderVisible.()Z";

@@ -189,7 +189,7 @@ namespace pdftron.PDF.Controls
                 /// <summary>
                 /// Forwards to the Java listener. Nothing is marshalled besides the receiver.
                 /// </summary>
-                public void OnToggleReflowMode ()
+                public unsafe void OnToggleReflowMode ()
                 {
                     const string __id = "onToggleReflowMode.()V";
                     try {
@@ -270,7 +270,7 @@ namespace pdftron.PDF.Controls
                 /// Asks the Java implementation. The answer is whatever that listener returns, with
                 /// no default on the managed side.
                 /// </summary>
-                public bool CanRecreateActivity ()
+                public unsafe bool CanRecreateActivity ()
                 {
                     const string __id = "canRecreateActivity.()Z";
                     try {
@@ -299,7 +299,7 @@ namespace pdftron.PDF.Controls
                 /// <summary>
                 /// The answer comes only from the Java listener.
                 /// </summary>
-                public bool CanShowFileCloseSnackbar ()
+                public unsafe bool CanShowFileCloseSnackbar ()
                 {
                     const string __id = "canShowFileCloseSnackbar.()Z";
                     try {
@@ -325,7 +325,7 @@ namespace pdftron.PDF.Controls
                 }
         #pragma warning restore 0169
 
-                public bool CanShowFileInFolder ()
+                public unsafe bool CanShowFileInFolder ()
                 {
                     const string __id = "canShowFileInFolder.()Z";
                     try {
@@ -351,7 +351,7 @@ namespace pdftron.PDF.Controls
                 }
         #pragma warning restore 0169
 
-                public void OnExitSearchMode ()
+                public unsafe void OnExitSearchMode ()
                 {
                     const string __id = "onExitSearchMode.()V";
                     try {
@@ -379,7 +379,7 @@ namespace pdftron.PDF.Controls
                 /// <summary>
                 /// Forwarded with no arguments.
                 /// </summary>
-                public void OnJumpToSdCardFolder ()
+                public unsafe void OnJumpToSdCardFolder ()
                 {
                     const string __id = "onJumpToSdCardFolder.()V";
                     try {
@@ -404,7 +404,7 @@ namespace pdftron.PDF.Controls
                 }
         #pragma warning restore 0169
 
-                public void OnLastTabClosed ()
+                public unsafe void OnLastTabClosed ()
                 {
                     const string __id = "onLastTabClosed.()V";
                     try {
@@ -429,7 +429,7 @@ namespace pdftron.PDF.Controls
                 }
         #pragma warning restore 0169
 
-                public void OnNavButtonPressed ()
+                public unsafe void OnNavButtonPressed ()
                 {
                     const string __id = "onNavButtonPressed.()V";
                     try {
@@ -461,7 +461,7 @@ namespace pdftron.PDF.Controls
                 /// <summary>
                 /// Forwards to the Java listener and returns its boolean unchanged.
                 /// </summary>
-                public bool OnOpenDocError ()
+                public unsafe bool OnOpenDocError ()
                 {
                     const string __id = "onOpenDocError.()Z";
                     try {
@@ -540,7 +540,7 @@ namespace pdftron.PDF.Controls
                 }
         #pragma warning restore 0169
 
-                public void OnStartSearchMode ()
+                public unsafe void OnStartSearchMode ()
                 {
                     const string __id = "onStartSearchMode.()V";
                     try {
@@ -636,7 +636,7 @@ namespace pdftron.PDF.Controls
                 }
         #pragma warning restore 0169
 
-                public void OnTabHostHidden ()
+                public unsafe void OnTabHostHidden ()
                 {
                     const string __id = "onTabHostHidden.()V";
                     try {
@@ -661,7 +661,7 @@ namespace pdftron.PDF.Controls
                 }
         #pragma warning restore 0169
 
-                public void OnTabHostShown ()
+                public unsafe void OnTabHostShown ()
                 {
                     const string __id = "onTabHostShown.()V";
                     try {

@@ -52,7 +52,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 		[Register(".ctor", "()V", "")]
-		public PrintAnnotationsSummaryDialogFragment() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public unsafe PrintAnnotationsSummaryDialogFragment() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			// A subclass constructor may already have created the Java object, so it is not
 			// created a second time.
 			if (Handle != IntPtr.Zero)
@@ -232,7 +232,7 @@ namespace pdftron.PDF.Controls {
 
 			public EventHandler<PrintAnnotationsSummaryEventArgs> Handler;
 
-			public IPrintAnnotationsSummaryListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+			public unsafe IPrintAnnotationsSummaryListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 				if (Handle != IntPtr.Zero)
 					return;
 

@@ -70,7 +70,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 		[Register(".ctor", "()V", "")]
-		public ReadingModeSettingsDialog() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public unsafe ReadingModeSettingsDialog() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			// The Java object is created only if a subclass constructor has not already made one.
 			if (Handle != IntPtr.Zero)
 				return;
@@ -118,7 +118,7 @@ namespace pdftron.PDF.Controls {
 		}
 
 		[Register("newInstance", "()Lcom/pdftron/pdf/controls/ReadingModeSettingsDialog;", "")]
-		public static ReadingModeSettingsDialog NewInstance() {
+		public static unsafe ReadingModeSettingsDialog NewInstance() {
 			var result = _members.StaticMethods.InvokeObjectMethod("newInstance.()Lcom/pdftron/pdf/controls/ReadingModeSettingsDialog;", null);
 			return Java.Lang.Object.GetObject<ReadingModeSettingsDialog>(result.Handle, JniHandleOwnership.TransferLocalRef);
 		}

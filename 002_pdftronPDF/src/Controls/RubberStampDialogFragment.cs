@@ -59,7 +59,7 @@ namespace pdftron.PDF.Controls {
 
 		private static Delegate? cb_getTargetPoint_GetTargetPoint_Landroid_graphics_PointF_;
 
-		public virtual global::Android.Graphics.PointF? TargetPoint {
+		public virtual unsafe global::Android.Graphics.PointF? TargetPoint {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='RubberStampDialogFragment']/method[@name='getTargetPoint' and count(parameter)=0]"
 			[Register ("getTargetPoint", "()Landroid/graphics/PointF;", "GetGetTargetPointHandler")]
 			get {
