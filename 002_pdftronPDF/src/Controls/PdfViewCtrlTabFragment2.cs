@@ -211,7 +211,7 @@ public partial class PdfViewCtrlTabFragment2 : global::pdftron.PDF.Controls.PdfV
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabFragment2']/method[@name='getActiveSeekBar' and count(parameter)=0]"
 		[Register ("getActiveSeekBar", "()Lcom/pdftron/pdf/widget/seekbar/DocumentSlider;", "GetGetActiveSeekBarHandler")]
 		get {
-			return global::Java.Lang.Object.GetObject<global::pdftron.PDF.Widget.Seekbar.DocumentSlider> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getActiveSeekBar.()Lcom/pdftron/pdf/widget/seekbar/DocumentSlider;", this, null), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::pdftron.PDF.Widget.Seekbar.DocumentSlider> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getActiveSeekBar.()Lcom/pdftron/pdf/widget/seekbar/DocumentSlider;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 
@@ -313,7 +313,7 @@ public partial class PdfViewCtrlTabFragment2 : global::pdftron.PDF.Controls.PdfV
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='PdfViewCtrlTabFragment2']/method[@name='getOverlayStub' and count(parameter)=0]"
 		[Register ("getOverlayStub", "()Landroid/view/View;", "GetGetOverlayStubHandler")]
 		get {
-			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getOverlayStub.()Landroid/view/View;", this, null), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getOverlayStub.()Landroid/view/View;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -340,7 +340,7 @@ public partial class PdfViewCtrlTabFragment2 : global::pdftron.PDF.Controls.PdfV
 	{
 		// The Java array is copied into a fresh managed View array each call, and the local
 		// reference is released; a null array becomes null despite the non-null return type.
-		return (global::Android.Views.View[]?) JNIEnv.GetArray (_members.InstanceMethods.InvokeVirtualObjectMethod ("getGenericMotionEnabledViews.()[Landroid/view/View;", this, null), JniHandleOwnership.TransferLocalRef, typeof (global::Android.Views.View))!;
+		return (global::Android.Views.View[]?) JNIEnv.GetArray (_members.InstanceMethods.InvokeVirtualObjectMethod ("getGenericMotionEnabledViews.()[Landroid/view/View;", this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Android.Views.View))!;
 	}
 
 	static Delegate? cb_onDocumentSliderStartTrackingTouch_OnDocumentSliderStartTrackingTouch_V;

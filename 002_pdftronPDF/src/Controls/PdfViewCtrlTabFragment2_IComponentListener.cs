@@ -92,7 +92,7 @@ public partial class PdfViewCtrlTabFragment2 {
 				const string __id = "getPresetBarComponent.()Lcom/pdftron/pdf/widget/preset/component/PresetBarComponent;";
 				// The call is made as an abstract interface call because the Java object provides
 				// the method; the returned reference goes to the wrapper and null gives null.
-				return global::Java.Lang.Object.GetObject<global::pdftron.PDF.Widget.Preset.Component.PresetBarComponent> (_members_com_pdftron_pdf_controls_PdfViewCtrlTabFragment2_ComponentListener.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::pdftron.PDF.Widget.Preset.Component.PresetBarComponent> (_members_com_pdftron_pdf_controls_PdfViewCtrlTabFragment2_ComponentListener.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		

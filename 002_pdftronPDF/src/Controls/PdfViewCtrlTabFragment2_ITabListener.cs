@@ -151,7 +151,7 @@ public partial class PdfViewCtrlTabFragment2 {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (searchUp);
 			// Returns a wrapper for the Java status value, and null if Java returns null.
-			return global::Java.Lang.Object.GetObject<global::pdftron.PDF.Controls.SearchResultsView.SearchResultStatus> (_members_com_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_TabListener.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::pdftron.PDF.Controls.SearchResultsView.SearchResultStatus> (_members_com_pdftron_pdf_controls_PdfViewCtrlTabBaseFragment_TabListener.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate? cb_onHandleKeyShortcutEvent_OnHandleKeyShortcutEvent_ILandroid_view_KeyEvent__Z;

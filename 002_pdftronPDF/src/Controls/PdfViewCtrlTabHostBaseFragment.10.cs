@@ -29,16 +29,16 @@ namespace pdftron.PDF.Controls
 				// The argument block lives on the stack and is only valid inside this method. The
 				// order of the entries must match the JNI signature exactly: main message, action
 				// message, listener, then the int duration.
-				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue (native_mainMessage);
-				__args [1] = new JniArgumentValue (native_actionMessage);
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_mainMessage);
+				__args [1] = new JValue (native_actionMessage);
 				// A null listener is passed to Java as a null reference (IntPtr.Zero). Any other
 				// listener must be a Java.Lang.Object so that it has a JNI handle, or the cast
 				// throws before the call is made.
-				__args [2] = new JniArgumentValue ((clickListener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) clickListener).Handle);
+				__args [2] = new JValue ((clickListener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) clickListener).Handle);
 				// The duration is passed through unchanged as a Java int. This layer applies no
 				// range check and gives the value no meaning of its own.
-				__args [3] = new JniArgumentValue (duration);
+				__args [3] = new JValue (duration);
 				// When the runtime type is exactly the bound Java-side type, a normal virtual JNI
 				// call is made. For a managed subclass, the Java method is invoked non-virtually
 				// on ThresholdClass. A subclass override that calls base then reaches the Java
@@ -109,10 +109,10 @@ namespace pdftron.PDF.Controls
 			IntPtr native_actionMessage = JNIEnv.NewString (actionMessage);
 			try {
 				// Three entries, in signature order, with no duration argument.
-				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (native_mainMessage);
-				__args [1] = new JniArgumentValue (native_actionMessage);
-				__args [2] = new JniArgumentValue ((clickListener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) clickListener).Handle);
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_mainMessage);
+				__args [1] = new JValue (native_actionMessage);
+				__args [2] = new JValue ((clickListener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) clickListener).Handle);
 				if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, showSnackbar_Ljava_lang_String_Ljava_lang_String_Landroid_view_View_OnClickListener_mh, __args);
 				else
@@ -199,12 +199,12 @@ namespace pdftron.PDF.Controls
 				// Five entries in signature order: message, path, tag, then the two ints
 				// itemSource and duration. Swapping the two ints would still compile but would
 				// pass the wrong values to Java.
-				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
-				__args [0] = new JniArgumentValue (native_message);
-				__args [1] = new JniArgumentValue (native_path);
-				__args [2] = new JniArgumentValue (native_tag);
-				__args [3] = new JniArgumentValue (itemSource);
-				__args [4] = new JniArgumentValue (duration);
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (native_message);
+				__args [1] = new JValue (native_path);
+				__args [2] = new JValue (native_tag);
+				__args [3] = new JValue (itemSource);
+				__args [4] = new JValue (duration);
 				if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, showTabInfo_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II_mh, __args);
 				else
@@ -270,10 +270,10 @@ namespace pdftron.PDF.Controls
 			if (showUserCropDialog_Lcom_pdftron_pdf_PDFViewCtrl_ == IntPtr.Zero)
 				showUserCropDialog_Lcom_pdftron_pdf_PDFViewCtrl_ = JNIEnv.GetMethodID (class_ref, "showUserCropDialog", "(Lcom/pdftron/pdf/PDFViewCtrl;)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				JValue* __args = stackalloc JValue [1];
 				// A null viewer control is sent to Java as a null reference. This layer does not
 				// reject it.
-				__args [0] = new JniArgumentValue ((pdfViewCtrl == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pdfViewCtrl).Handle);
+				__args [0] = new JValue ((pdfViewCtrl == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pdfViewCtrl).Handle);
 				if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, showUserCropDialog_Lcom_pdftron_pdf_PDFViewCtrl_, __args);
 				else
@@ -495,9 +495,9 @@ namespace pdftron.PDF.Controls
 				updateCloseTabButtonVisibility_Z_mh = JNIEnv.GetMethodID (class_ref, "updateCloseTabButtonVisibility", "(Z)V");
 			// No try/finally is needed here, because only a primitive bool is marshalled and no
 			// local reference is created.
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			JValue* __args = stackalloc JValue [1];
 			// The bool becomes a JNI jboolean, so true and false map to Java true and false.
-			__args [0] = new JniArgumentValue (visible);
+			__args [0] = new JValue (visible);
 			if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, updateCloseTabButtonVisibility_Z_mh, __args);
 			else
@@ -681,8 +681,8 @@ namespace pdftron.PDF.Controls
 			if (updateShareButtonVisibility_Z_mh == IntPtr.Zero)
 				updateShareButtonVisibility_Z_mh = JNIEnv.GetMethodID (class_ref, "updateShareButtonVisibility", "(Z)V");
 			// Only a primitive is marshalled, so there is no local reference to release.
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (visible);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (visible);
 			if (((global::Java.Lang.Object) this).GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, updateShareButtonVisibility_Z_mh, __args);
 			else

@@ -34,7 +34,7 @@ namespace pdftron {
 					// Java object of its own registered Java type; its overrides are then
 					// reachable from Java.
 					var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-					((global::Java.Lang.Object) this).SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					// The handle is set before this call so that the Java constructor, and any
 					// virtual calls it makes back into C#, find this peer already bound.
 					_members.InstanceMethods.FinishCreateInstance (__id, this, null);
