@@ -20,5 +20,26 @@ namespace Android.Widget
 		protected SeekBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("android/widget/SeekBar$OnSeekBarChangeListener", "", "Android.Widget.SeekBar/IOnSeekBarChangeListenerInvoker")]
+		public partial interface IOnSeekBarChangeListener : IJavaObject, IJavaPeerable
+		{
+		}
+
+		[Register ("android/widget/SeekBar$OnSeekBarChangeListener", DoNotGenerateAcw = true)]
+		internal partial class IOnSeekBarChangeListenerInvoker : global::Java.Lang.Object, IOnSeekBarChangeListener
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/SeekBar$OnSeekBarChangeListener", typeof (IOnSeekBarChangeListenerInvoker));
+
+			public override JniPeerMembers JniPeerMembers => _members;
+
+			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+			protected override Type ThresholdType => _members.ManagedPeerType;
+
+			public IOnSeekBarChangeListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
+		}
 	}
 }

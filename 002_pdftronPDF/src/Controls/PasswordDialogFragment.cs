@@ -9,9 +9,7 @@ using Android.Runtime;
 using System;
 using System.Text;
 using Android.Text;
-using Android.Text.Format;
 using Java.Interop;
-using Android.Text.Method;
 
 namespace pdftron.PDF.Controls
 {

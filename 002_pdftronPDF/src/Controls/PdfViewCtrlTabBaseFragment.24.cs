@@ -1,15 +1,12 @@
 using Android;
 using Android.Content;
-using Android.Content.PM;
 using Android.Content.Res;
 using Android.Graphics;
-using Android.Media;
 using Android.Net;
 using Android.OS;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
-using Android.Views.InputMethods;
 #pragma warning disable CS0618 // Type or member is obsolete
 using Android.Widget;
 #pragma warning restore CS0618 // Type or member is obsolete

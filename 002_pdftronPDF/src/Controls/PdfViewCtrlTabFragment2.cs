@@ -7,7 +7,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Views.Animations;
-using Android.Views.InputMethods;
 using Android.Widget;
 using Java.Interop;
 

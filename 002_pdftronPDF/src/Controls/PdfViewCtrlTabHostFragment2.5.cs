@@ -3,7 +3,6 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.Widget;
 using AndroidX.CoordinatorLayout.Widget;
-using Google.Android.Material.AppBar;
 using Java.Interop;
 
 using System;
