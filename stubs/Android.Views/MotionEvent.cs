@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Android.Views
 {
 	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
-	public sealed partial class MotionEvent : global::Android.Views.InputEvent
+	public class MotionEvent : Android.Views.InputEvent
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/MotionEvent", typeof (MotionEvent));
 
