@@ -29,13 +29,13 @@ namespace AndroidX.Transitions
 		[Register ("androidx/transition/Transition$TransitionListener", DoNotGenerateAcw = true)]
 		internal partial class ITransitionListenerInvoker : global::Java.Lang.Object, ITransitionListener
 		{
-			static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/transition/Transition$TransitionListener", typeof (ITransitionListenerInvoker));
+			static readonly JniPeerMembers _members_TransitionListener = new XAPeerMembers ("androidx/transition/Transition$TransitionListener", typeof (ITransitionListenerInvoker));
 
-			public override JniPeerMembers JniPeerMembers => _members;
+			public override JniPeerMembers JniPeerMembers => _members_TransitionListener;
 
-			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+			protected override IntPtr ThresholdClass => _members_TransitionListener.JniPeerType.PeerReference.Handle;
 
-			protected override Type ThresholdType => _members.ManagedPeerType;
+			protected override Type ThresholdType => _members_TransitionListener.ManagedPeerType;
 
 			public ITransitionListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 			{
