@@ -20,5 +20,26 @@ namespace Android.Widget
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("android/widget/TextView$OnEditorActionListener", "", "Android.Widget.TextView/IOnEditorActionListenerInvoker")]
+		public partial interface IOnEditorActionListener : IJavaObject, IJavaPeerable
+		{
+		}
+
+		[Register ("android/widget/TextView$OnEditorActionListener", DoNotGenerateAcw = true)]
+		internal partial class IOnEditorActionListenerInvoker : global::Java.Lang.Object, IOnEditorActionListener
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/TextView$OnEditorActionListener", typeof (IOnEditorActionListenerInvoker));
+
+			public override JniPeerMembers JniPeerMembers => _members;
+
+			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+			protected override Type ThresholdType => _members.ManagedPeerType;
+
+			public IOnEditorActionListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
+		}
 	}
 }

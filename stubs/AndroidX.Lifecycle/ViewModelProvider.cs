@@ -69,5 +69,26 @@ namespace AndroidX.Lifecycle
 				}
 			}
 		}
+
+		[Register ("androidx/lifecycle/ViewModelProvider$Factory", "", "AndroidX.Lifecycle.ViewModelProvider/IFactoryInvoker")]
+		public partial interface IFactory : IJavaObject, IJavaPeerable
+		{
+		}
+
+		[Register ("androidx/lifecycle/ViewModelProvider$Factory", DoNotGenerateAcw = true)]
+		internal partial class IFactoryInvoker : global::Java.Lang.Object, IFactory
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/lifecycle/ViewModelProvider$Factory", typeof (IFactoryInvoker));
+
+			public override JniPeerMembers JniPeerMembers => _members;
+
+			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+			protected override Type ThresholdType => _members.ManagedPeerType;
+
+			public IFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
+		}
 	}
 }

@@ -18,7 +18,6 @@ using pdftron.PDF.Tools;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Fragment = AndroidX.Fragment.App.Fragment;
-using FragmentStatePagerAdapter = AndroidX.Fragment.App.FragmentStatePagerAdapter;
 using Locale = Java.Util.Locale;
 using Math = System.Math;
 using Menu = Android.Views.IMenu;
