@@ -161,6 +161,53 @@ namespace Tests
 			Assert.Equal (listener, Sent (View, "removePageChangeListener.(Lcom/pdftron/pdf/PDFViewCtrl$PageChangeListener;)V", view.Handle).Args [0]);
 		}
 
+		/// <summary>A managed tool manager, as an app or part 002 writes one: it notes the touches it gets.</summary>
+		sealed class Touches : Java.Lang.Object, PDFViewCtrl.IToolManager
+		{
+			public Android.Views.MotionEvent Down;
+			public PDFViewCtrl.PriorEventType Prior;
+			public bool IsCreatingAnnotation => false;
+			public void OnAnnotPainterUpdated (int p0, long p1, CurvePainter p2) { }
+			public void OnChangePointerIcon (Android.Views.PointerIcon p0) { }
+			public void OnClose () { }
+			public void OnConfigurationChanged (Android.Content.Res.Configuration p0) { }
+			public void OnControlReady () { }
+			public void OnCustomEvent (Java.Lang.Object p0) { }
+			public void OnDestroy () { }
+			public void OnDocumentDownloadEvent (PDFViewCtrl.DownloadState state, int pageNum, int pageDownloaded, int pageCount, string message) { }
+			public bool OnDoubleTap (Android.Views.MotionEvent p0) => false;
+			public void OnDoubleTapEnd (Android.Views.MotionEvent p0) { }
+			public bool OnDoubleTapEvent (Android.Views.MotionEvent p0) => false;
+			public void OnDoubleTapZoomAnimationBegin () { }
+			public void OnDoubleTapZoomAnimationEnd () { }
+			public bool OnDown (Android.Views.MotionEvent p0) { Down = p0; return true; }
+			public void OnDraw (Android.Graphics.Canvas canvas, Android.Graphics.Matrix tfm) { }
+			public bool OnDrawEdgeEffects (Android.Graphics.Canvas p0, int p1, int p2) => false;
+			public bool OnFlingStop () => false;
+			public bool OnGenericMotionEvent (Android.Views.MotionEvent p0) => false;
+			public bool OnKeyUp (int event_, Android.Views.KeyEvent p1) => false;
+			public void OnLayout (bool changed, int left, int top, int right, int bottom) { }
+			public bool OnLongPress (Android.Views.MotionEvent p0) => false;
+			public bool OnMove (Android.Views.MotionEvent e1, Android.Views.MotionEvent e2, float xDist, float yDist) => false;
+			public void OnPageTurning (int oldPage, int curPage) { }
+			public void OnPause () { }
+			public bool OnPointerDown (Android.Views.MotionEvent p0) => false;
+			public void OnPostSingleTapConfirmed () { }
+			public void OnPullEdgeEffects (int p0, float p1) { }
+			public void OnReleaseEdgeEffects () { }
+			public void OnRenderingFinished () { }
+			public void OnResume () { }
+			public bool OnScale (float p0, float p1) => false;
+			public bool OnScaleBegin (float p0, float p1) => false;
+			public bool OnScaleEnd (float p0, float p1) => false;
+			public void OnScrollChanged (int left, int top, int oldLeft, int oldTop) { }
+			public void OnSetDoc () { }
+			public bool OnShowPress (Android.Views.MotionEvent p0) => false;
+			public bool OnSingleTapConfirmed (Android.Views.MotionEvent p0) => false;
+			public bool OnSingleTapUp (Android.Views.MotionEvent p0) => false;
+			public bool OnUp (Android.Views.MotionEvent p0, PDFViewCtrl.PriorEventType p1) { Prior = p1; return true; }
+		}
+
 		[Fact]
 		public void C7_ToolInteraction ()
 		{
@@ -172,10 +219,14 @@ namespace Tests
 			Assert.True (tool.OnDown (motion));
 			Assert.Equal (motion.Handle, Sent ("com/pdftron/pdf/PDFViewCtrl$ToolManager", "onDown.(Landroid/view/MotionEvent;)Z", tool.Handle).Args [0]);
 
-			// Java calls the tool manager through the connector that the interface names.
-			Assert.Equal (true, Host.CallFromJava (tool, "onDown", "(Landroid/view/MotionEvent;)Z", motion.Handle));
-			Host.CallFromJava (tool, "onDoubleTapZoomAnimationEnd", "()V");
-			Sent ("com/pdftron/pdf/PDFViewCtrl$ToolManager", "onDoubleTapZoomAnimationEnd.()V", tool.Handle);
+			// Java calls a managed tool manager through the connectors that the interface names.
+			var touches = new Touches ();
+			var prior = Make<PDFViewCtrl.PriorEventType> ("com/pdftron/pdf/PDFViewCtrl$PriorEventMode");
+			Assert.Equal (true, Host.CallFromJava (touches, "onDown", "(Landroid/view/MotionEvent;)Z", motion.Handle));
+			Assert.Same (motion, touches.Down);
+			Assert.Equal (true, Host.CallFromJava (touches, "onUp", "(Landroid/view/MotionEvent;Lcom/pdftron/pdf/PDFViewCtrl$PriorEventMode;)Z", motion.Handle, prior.Handle));
+			Assert.Same (prior, touches.Prior);
+			Host.CallFromJava (touches, "onDoubleTapZoomAnimationEnd", "()V");
 
 			Host.Answer (View, "getAnnotationAt.(II)Lcom/pdftron/pdf/Annot;", new JavaObject ("com/pdftron/pdf/annots/Ink"));
 			Assert.IsType<ixratra.PDF.Annots.Ink> (view.GetAnnotationAt (10, 20));
