@@ -209,6 +209,24 @@ namespace Tests
 		}
 
 		[Fact]
+		public void K9_XfdfAndEntityConversion ()
+		{
+			const string Xfdf = "com/pdftron/collab/utils/XfdfUtils";
+			var doc = Make<ixratra.PDF.PDFDoc> ("com/pdftron/pdf/PDFDoc");
+			var annot = Make<ixratra.PDF.Annot> ("com/pdftron/pdf/Annot");
+			var entity = Make<AnnotationEntity> ("com/pdftron/collab/db/entity/AnnotationEntity");
+			Host.Answer (Xfdf, "toAnnotationEntity.(Lcom/pdftron/pdf/PDFDoc;Ljava/lang/String;Lcom/pdftron/pdf/Annot;)Lcom/pdftron/collab/db/entity/AnnotationEntity;", entity);
+			Host.Answer (Xfdf, "parseXfdf.(Ljava/lang/String;Ljava/lang/String;)Ljava/util/HashMap;", new JavaDictionary<string, AnnotationEntity> { ["a1"] = entity });
+			Host.Answer (Xfdf, "wrapDeleteXfdf.(Ljava/lang/String;)Ljava/lang/String;", call => XfdfUtils.XfdfStart + "<delete><id>" + call.Args [0] + "</id></delete>" + XfdfUtils.XfdfEnd);
+
+			Assert.Same (entity, XfdfUtils.ToAnnotationEntity (doc, "doc-1", annot));
+			Assert.Equal (new object [] { doc.Handle, "doc-1", annot.Handle }, Host.Calls.Last (c => c.Class == Xfdf && c.Member.StartsWith ("toAnnotationEntity.")).Args);
+			Assert.Same (entity, XfdfUtils.ParseXfdf ("doc-1", "<xfdf/>") ["a1"]);
+			Assert.EndsWith ("<delete><id>a1</id></delete></xfdf>", XfdfUtils.WrapDeleteXfdf ("a1"));
+			Assert.Equal ("remove", XfdfUtils.OpRemove);
+		}
+
+		[Fact]
 		public void K10_ProtocolKeyNames ()
 		{
 			Host.Answer ("com/pdftron/collab/utils/Keys", "ANNOT_ID.Ljava/lang/String;", "annotId");
