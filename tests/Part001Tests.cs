@@ -64,6 +64,10 @@ namespace Tests
 			Host.CallFromJava (connection, "onSendAnnotation", "(Ljava/lang/String;Ljava/util/ArrayList;Ljava/lang/String;Ljava/lang/String;)V",
 				"add", new JavaList<AnnotationEntity> { annotation }, "doc-1", "Ann");
 			Assert.Equal (new object [] { "add", annotation, "doc-1", "Ann" }, connection.Sent);
+
+			// A Java BlackBoxConnection handed back as 004's listener interface comes back as the 001 class.
+			var listener = JNIEnv.StartCreateInstance (Connection, "()V");
+			Assert.IsType<BlackBoxConnection> (Java.Lang.Object.GetObject<CollabManager.CollabManagerListener> (listener, JniHandleOwnership.DoNotTransfer));
 		}
 
 		[Fact]

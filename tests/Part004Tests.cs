@@ -313,6 +313,10 @@ namespace Tests
 			Host.Answer (Model + "$Factory", "create.(Ljava/lang/Class;)Landroidx/lifecycle/ViewModel;", model);
 			var made = Host.CallFromJava (factory, "create", "(Ljava/lang/Class;)Landroidx/lifecycle/ViewModel;", JNIEnv.FindClass (Model));
 			Assert.Equal (model.Handle, made);
+
+			// The type map names the nested Factory with '/': a Java factory comes back as AnnotationViewModel.Factory.
+			var handed = JNIEnv.StartCreateInstance (Model + "$Factory", "()V");
+			Assert.IsType<AnnotationViewModel.Factory> (Java.Lang.Object.GetObject<AndroidX.Lifecycle.ViewModelProvider.NewInstanceFactory> (handed, JniHandleOwnership.DoNotTransfer));
 		}
 	}
 }
