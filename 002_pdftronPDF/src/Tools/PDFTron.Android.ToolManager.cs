@@ -8,6 +8,39 @@ using Java.Interop;
 namespace pdftron.PDF.Tools {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.pdftron.pdf.tools']/class[@name='ToolManager']"
 	public partial class ToolManager : global::Java.Lang.Object, global::ixratra.PDF.PDFViewCtrl.IActionCompletedListener, global::ixratra.PDF.PDFViewCtrl.IToolManager {
+		static Delegate? cb_getTool_GetTool_Lcom_pdftron_pdf_tools_ToolManager_Tool_;
+#pragma warning disable 0169
+		static Delegate GetGetToolHandler ()
+		{
+			if (cb_getTool_GetTool_Lcom_pdftron_pdf_tools_ToolManager_Tool_ == null)
+				cb_getTool_GetTool_Lcom_pdftron_pdf_tools_ToolManager_Tool_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetTool);
+			return cb_getTool_GetTool_Lcom_pdftron_pdf_tools_ToolManager_Tool_;
+		}
+
+		static IntPtr n_GetTool (IntPtr jnienv, IntPtr native__this)
+		{
+			global::pdftron.PDF.Tools.ToolManager __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.Tool);
+		}
+#pragma warning restore 0169
+
+		static Delegate? cb_setTool_SetTool_Lcom_pdftron_pdf_tools_ToolManager_Tool__V;
+#pragma warning disable 0169
+		static Delegate GetSetTool_Lcom_pdftron_pdf_tools_ToolManager_Tool_Handler ()
+		{
+			if (cb_setTool_SetTool_Lcom_pdftron_pdf_tools_ToolManager_Tool__V == null)
+				cb_setTool_SetTool_Lcom_pdftron_pdf_tools_ToolManager_Tool__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetTool_Lcom_pdftron_pdf_tools_ToolManager_Tool_);
+			return cb_setTool_SetTool_Lcom_pdftron_pdf_tools_ToolManager_Tool__V;
+		}
+
+		static void n_SetTool_Lcom_pdftron_pdf_tools_ToolManager_Tool_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tool)
+		{
+			global::pdftron.PDF.Tools.ToolManager __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var tool = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager.ITool> (native_tool, JniHandleOwnership.DoNotTransfer)!;
+			__this.Tool = tool;
+		}
+#pragma warning restore 0169
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.tools']/class[@name='ToolManager']/method[@name='getTool' and count(parameter)=0]"
 		public virtual unsafe global::pdftron.PDF.Tools.ToolManager.ITool Tool {
 			[Register ("getTool", "()Lcom/pdftron/pdf/tools/ToolManager$Tool;", "GetGetToolHandler")]

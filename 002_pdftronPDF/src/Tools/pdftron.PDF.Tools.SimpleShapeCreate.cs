@@ -25,6 +25,22 @@ namespace pdftron.PDF.Tools {
 		[global::Android.Runtime.Register ("sTapToCreateHalfWidth")]
 		public const int STapToCreateHalfWidth = 50;
 
+		static Delegate? cb_getCreateAnnotType_GetCreateAnnotType_I;
+#pragma warning disable 0169
+		static Delegate GetGetCreateAnnotTypeHandler ()
+		{
+			if (cb_getCreateAnnotType_GetCreateAnnotType_I == null)
+				cb_getCreateAnnotType_GetCreateAnnotType_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetCreateAnnotType);
+			return cb_getCreateAnnotType_GetCreateAnnotType_I;
+		}
+
+		static int n_GetCreateAnnotType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::pdftron.PDF.Tools.SimpleShapeCreate __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.SimpleShapeCreate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.CreateAnnotType;
+		}
+#pragma warning restore 0169
+
 		/// <summary>
 		/// Every concrete subclass must supply this value. Java reads it through
 		/// GetGetCreateAnnotTypeHandler.
