@@ -6,7 +6,7 @@ namespace ixratra.PDF.Annots {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.pdftron.pdf.annots']/class[@name='Polygon']"
 	[global::Android.Runtime.Register ("com/pdftron/pdf/annots/Polygon", DoNotGenerateAcw=true)]
-	public partial class Polygon : global::ixratra.PDF.Annots.Markup {
+	public partial class Polygon : global::ixratra.PDF.Annots.PolyLine {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/annots/Polygon", typeof (Polygon));
 
 		internal static new IntPtr class_ref {

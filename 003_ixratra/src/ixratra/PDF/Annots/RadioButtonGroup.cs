@@ -9,7 +9,7 @@ namespace ixratra.PDF.Annots {
 	public partial class RadioButtonGroup : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/annots/RadioButtonGroup", typeof (RadioButtonGroup));
 
-		internal static IntPtr class_ref {
+		internal static new IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
