@@ -125,7 +125,6 @@ namespace pdftron.PDF.Config {
 			return cb_isDiskCachingEnabled_IsDiskCachingEnabled_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsDiskCachingEnabled (IntPtr jnienv, IntPtr native__this)
 		{
 			// This is the entry point when Java calls isDiskCachingEnabled on an object whose
@@ -145,7 +144,6 @@ namespace pdftron.PDF.Config {
 			return cb_setDiskCachingEnabled_SetDiskCachingEnabled_Z_V;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPZ_V))]
 		static void n_SetDiskCachingEnabled_Z (IntPtr jnienv, IntPtr native__this, bool diskCachingEnabled)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -193,7 +191,6 @@ namespace pdftron.PDF.Config {
 			return cb_getExtraResourcePaths_GetExtraResourcePaths_Ljava_util_ArrayList_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetExtraResourcePaths (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -231,7 +228,6 @@ namespace pdftron.PDF.Config {
 			return cb_isJavaScriptEnabled_IsJavaScriptEnabled_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsJavaScriptEnabled (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -248,7 +244,6 @@ namespace pdftron.PDF.Config {
 			return cb_setJavaScriptEnabled_SetJavaScriptEnabled_Z_V;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPZ_V))]
 		static void n_SetJavaScriptEnabled_Z (IntPtr jnienv, IntPtr native__this, bool javaScriptEnabled)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -286,7 +281,6 @@ namespace pdftron.PDF.Config {
 			return cb_getPersistentCachePath_GetPersistentCachePath_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetPersistentCachePath (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -305,7 +299,6 @@ namespace pdftron.PDF.Config {
 			return cb_setPersistentCachePath_SetPersistentCachePath_Ljava_lang_String__V;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetPersistentCachePath_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_persistentCachePath)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -358,7 +351,6 @@ namespace pdftron.PDF.Config {
 			return cb_getTempPath_GetTempPath_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetTempPath (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -375,7 +367,6 @@ namespace pdftron.PDF.Config {
 			return cb_setTempPath_SetTempPath_Ljava_lang_String__V;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetTempPath_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tempPath)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -425,7 +416,6 @@ namespace pdftron.PDF.Config {
 			return cb_getViewerCacheMaxSize_GetViewerCacheMaxSize_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetViewerCacheMaxSize (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -442,7 +432,6 @@ namespace pdftron.PDF.Config {
 			return cb_setViewerCacheMaxSize_SetViewerCacheMaxSize_I_V;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPI_V))]
 		static void n_SetViewerCacheMaxSize_I (IntPtr jnienv, IntPtr native__this, int viewerCacheMaxSize)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -480,7 +469,6 @@ namespace pdftron.PDF.Config {
 			return cb_isViewerCacheOnDisk_IsViewerCacheOnDisk_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsViewerCacheOnDisk (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -497,7 +485,6 @@ namespace pdftron.PDF.Config {
 			return cb_setViewerCacheOnDisk_SetViewerCacheOnDisk_Z_V;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPZ_V))]
 		static void n_SetViewerCacheOnDisk_Z (IntPtr jnienv, IntPtr native__this, bool viewerCacheOnDisk)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -534,7 +521,6 @@ namespace pdftron.PDF.Config {
 			return cb_addExtraResourcePaths_AddExtraResourcePaths_Ljava_io_File__V;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_AddExtraResourcePaths_Ljava_io_File_ (IntPtr jnienv, IntPtr native__this, IntPtr native_extraResourcePath)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -571,7 +557,6 @@ namespace pdftron.PDF.Config {
 			return cb_getExoticFontPluginPath_GetExoticFontPluginPath_Landroid_content_Context_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_L))]
 		static IntPtr n_GetExoticFontPluginPath_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_applicationContext)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -610,7 +595,6 @@ namespace pdftron.PDF.Config {
 			return cb_getLayoutPluginPath_GetLayoutPluginPath_Landroid_content_Context_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_L))]
 		static IntPtr n_GetLayoutPluginPath_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_applicationContext)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -644,7 +628,6 @@ namespace pdftron.PDF.Config {
 			return cb_getLayoutSmartPluginPath_GetLayoutSmartPluginPath_Landroid_content_Context_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_L))]
 		static IntPtr n_GetLayoutSmartPluginPath_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_applicationContext)
 		{
 			var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Config.PDFNetConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

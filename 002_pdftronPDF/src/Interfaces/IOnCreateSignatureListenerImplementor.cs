@@ -16,7 +16,7 @@ namespace pdftron.PDF.Interfaces {
 
 		// This constructor is public to prevent it from being optimized away by r8 optimizer, if the constructor is removed, the type cannot be used.
 		// Also having a public constructor makes this type easily instantiateable by some DI containers
-		public IOnCreateSignatureListenerImplementor (object sender)
+		public unsafe IOnCreateSignatureListenerImplementor (object sender)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a Java peer is already attached, the constructor returns here. In that case the

@@ -19,7 +19,7 @@ namespace pdftron.PDF.Interfaces {
 
 		// This constructor is public to prevent it from being optimized away by r8 optimizer, if the constructor is removed, the type cannot be used.
 		// Also having a public constructor makes this type easily instantiateable by some DI containers
-		public IOnCustomStampChangedListenerImplementor (object sender)
+		public unsafe IOnCustomStampChangedListenerImplementor (object sender)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

@@ -17,7 +17,7 @@ namespace pdftron.PDF.Interfaces {
 
 		// This constructor is public to prevent it from being optimized away by r8 optimizer, if the constructor is removed, the type cannot be used.
 		// Also having a public constructor makes this type easily instantiateable by some DI containers
-		public IOnDialogDismissListenerImplementor (object sender)
+		public unsafe IOnDialogDismissListenerImplementor (object sender)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// An early return here leaves the sender null for every event.

@@ -20,7 +20,7 @@ namespace pdftron.PDF.Interfaces {
 
 		// This constructor is public to prevent it from being optimized away by r8 optimizer, if the constructor is removed, the type cannot be used.
 		// Also having a public constructor makes this type easily instantiateable by some DI containers
-		public IOnSavedSignatureListenerImplementor (object sender)
+		public unsafe IOnSavedSignatureListenerImplementor (object sender)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Construction stops here when a peer already exists, and the sender is left
