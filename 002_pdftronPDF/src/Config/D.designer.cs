@@ -5,12 +5,10 @@ using Java.Interop;
 namespace pdftron.PDF.Config
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.pdftron.pdf.config']/class[@name='ViewerConfig']"
-	[global::Android.Runtime.Register ("com/pdftron/pdf/config/ViewerConfig", DoNotGenerateAcw=true)]
 	public partial class ViewerConfig : global::Java.Lang.Object, global::Android.OS.IParcelable {
 
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.pdftron.pdf.config']/class[@name='ViewerConfig']/class[@name='Builder']"
-		[global::Android.Runtime.Register ("com/pdftron/pdf/config/ViewerConfig$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
 
 

@@ -12,10 +12,8 @@ using Java.Lang;
 
 namespace pdftron.PDF.Config
 {
-    [Register("com/pdftron/pdf/config/ViewerConfig", DoNotGenerateAcw = true)]
     public partial class ViewerConfig : Java.Lang.Object, IParcelable
     {
-        [Register("com/pdftron/pdf/config/ViewerConfig$Builder", DoNotGenerateAcw = true)]
         public partial class Builder : Java.Lang.Object
         {
             /// <summary>

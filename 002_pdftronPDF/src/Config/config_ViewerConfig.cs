@@ -8,10 +8,8 @@ using System.Text;
 
 namespace pdftron.PDF.Config {
 // Metadata.xml XPath class reference: path="/api/package[@name='com.pdftron.pdf.config']/class[@name='ViewerConfig']"
-[Register ("com/pdftron/pdf/config/ViewerConfig", DoNotGenerateAcw=true)]
 public partial class ViewerConfig : global::Java.Lang.Object, global::Android.OS.IParcelable {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.pdftron.pdf.config']/class[@name='ViewerConfig']/class[@name='Builder']"
-	[Register ("com/pdftron/pdf/config/ViewerConfig$Builder", DoNotGenerateAcw=true)]
 	public partial class Builder : global::Java.Lang.Object {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.config']/class[@name='ViewerConfig']/class[@name='Builder']/method[@name='permanentTopToolbar' and count(parameter)=1 and parameter[1][@type='boolean']]"

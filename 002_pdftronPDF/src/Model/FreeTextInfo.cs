@@ -24,7 +24,6 @@ public partial class FreeTextInfo : global::Java.Lang.Object {
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "We don't allow Java.Interop.TypeManager to be linked away")]
-	[global::System.Runtime.CompilerServices.RequiresUnreferencedCode ("We don't allow Java.Interop.TypeManager to be linked away")]
 	protected override IntPtr ThresholdClass {
 		get { return _members.JniPeerType.PeerReference.Handle; }
 	}
@@ -32,7 +31,6 @@ public partial class FreeTextInfo : global::Java.Lang.Object {
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "We don't allow Java.Interop.TypeManager to be linked away")]
-	[global::System.Runtime.CompilerServices.RequiresUnreferencedCode ("We don't allow Java.Interop.TypeManager to be linked away")]
 	protected override global::System.Type ThresholdType {
 		get { return _members.ManagedPeerType; }
 	}

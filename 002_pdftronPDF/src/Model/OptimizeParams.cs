@@ -1,0 +1,32 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace pdftron.PDF.Model {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='OptimizeParams']"
+	[global::Android.Runtime.Register ("com/pdftron/pdf/model/OptimizeParams", DoNotGenerateAcw=true)]
+	public partial class OptimizeParams : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/model/OptimizeParams", typeof (OptimizeParams));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected OptimizeParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
