@@ -1,5 +1,5 @@
-// Stand-in shell of android.graphics.Paint (Mono.Android, not served here): its Java name, its Java
-// superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+// Stand-in shell of android.graphics.Paint (Mono.Android, not served here): its Java name, its Java superclass, the
+// (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call or override.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -17,7 +17,7 @@ namespace Android.Graphics
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		public Paint (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected Paint (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

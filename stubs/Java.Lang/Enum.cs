@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Java.Lang
 {
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
-	public abstract class Enum : Object
+	public abstract class Enum : Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Enum", typeof (Enum));
 

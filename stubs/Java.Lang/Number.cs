@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Java.Lang
 {
 	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
-	public abstract class Number : Object
+	public abstract class Number : Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Number", typeof (Number));
 
