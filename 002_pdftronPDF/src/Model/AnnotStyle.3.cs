@@ -8,6 +8,25 @@ namespace pdftron.PDF.Model {
 
 	[global::Android.Runtime.Register ("com/pdftron/pdf/model/AnnotStyle", DoNotGenerateAcw=true)]
 	public partial class AnnotStyle : global::Java.Lang.Object {
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AnnotStyle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
 
 		static Delegate? cb_getRulerTranslateUnit_GetRulerTranslateUnit_Ljava_lang_String_;
 #pragma warning disable 0169

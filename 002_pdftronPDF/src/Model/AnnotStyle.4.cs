@@ -61,6 +61,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_setAnnotAppearanceChangeListener_SetAnnotAppearanceChangeListener_Lcom_pdftron_pdf_model_AnnotStyle_OnAnnotStyleChangeListener__V;
+
 		/// <summary>
 		/// This is called through the connector name in the Register attribute when a managed
 		/// subclass overrides the method. The delegate is built once and cached in the static
@@ -110,6 +112,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_setOpacity_SetOpacity_FZ_V;
+
 		/// <summary>
 		/// The delegate is cached lazily, as for the other connectors. The marshaller type must
 		/// match the (float, boolean) signature.
@@ -148,6 +152,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_setPressureSensitivity_SetPressureSensitivity_Z_V;
+
 		/// <summary>
 		/// This is the cached connector for the boolean-only setter.
 		/// </summary>
@@ -182,6 +188,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_setRulerPrecision_SetRulerPrecision_I_V;
+
 		/// <summary>
 		/// This is the cached connector for the int setter.
 		/// </summary>
@@ -217,6 +225,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_setRulerTranslateUnit_SetRulerTranslateUnit_Lcom_pdftron_pdf_model_AnnotStyleProperty_MeasurementTranslateUnit__V;
+
 		/// <summary>
 		/// This is the cached connector for the unit setter. It takes one object argument.
 		/// </summary>
@@ -256,6 +266,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_setStrokeColor_SetStrokeColor_I_V;
+
 		/// <summary>
 		/// This is the cached connector for the stroke colour setter.
 		/// </summary>
@@ -292,6 +304,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_setStyle_SetStyle_Lcom_pdftron_pdf_model_AnnotStyle__V;
+
 		/// <summary>
 		/// This is the connector for the SetStyle overload that copies from another style. It is
 		/// separate from the (IIFF) overload because JNI resolves by full signature.
@@ -332,6 +346,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_setStyle_SetStyle_IIFF_V;
+
 		/// <summary>
 		/// The overload is distinguished from SetStyle(AnnotStyle) only by the (IIFF) signature in
 		/// the key.
@@ -372,6 +388,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_setTextSize_SetTextSize_FZ_V;
+
 		/// <summary>
 		/// This is the cached connector for the text size setter.
 		/// </summary>
@@ -407,6 +425,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_setThickness_SetThickness_FZ_V;
+
 		/// <summary>
 		/// This is the cached connector for the thickness setter.
 		/// </summary>
@@ -442,6 +462,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_toJSONString_ToJSONString_Ljava_lang_String_;
+
 		/// <summary>
 		/// This connector's marshaller returns a reference (PP_L) because the Java method returns a
 		/// String.
@@ -481,6 +503,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_updateAllListeners_UpdateAllListeners_V;
+
 		/// <summary>
 		/// This is the cached connector for the no-argument notifier.
 		/// </summary>
@@ -511,6 +535,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_updateBorderStyleListener_UpdateBorderStyleListener_Lcom_pdftron_pdf_model_ShapeBorderStyle_Z_V;
+
 		/// <summary>
 		/// This connector takes an object plus a boolean (PPLZ).
 		/// </summary>
@@ -551,6 +577,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_updateLineEndStyleListener_UpdateLineEndStyleListener_Lcom_pdftron_pdf_model_LineEndingStyle_Z_V;
+
 		/// <summary>
 		/// This shares its marshaller shape with the line-start variant. Only the method name in
 		/// the key differs.
@@ -591,6 +619,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_updateLineStartStyleListener_UpdateLineStartStyleListener_Lcom_pdftron_pdf_model_LineEndingStyle_Z_V;
+
 		/// <summary>
 		/// This is the line-start counterpart of the line-end connector. The same signature is used
 		/// under a different name.
@@ -631,6 +661,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_updateLineStyleListener_UpdateLineStyleListener_Lcom_pdftron_pdf_model_LineStyle_Z_V;
+
 		/// <summary>
 		/// This is the cached connector for the line style notifier.
 		/// </summary>
@@ -670,6 +702,8 @@ namespace pdftron.PDF.Model {
 		}
 
 #pragma warning disable 0169
+		static Delegate? cb_updateTextAlignment_UpdateTextAlignment_IIZ_V;
+
 		/// <summary>
 		/// This is the cached connector for the alignment notifier. It takes two ints and a
 		/// boolean, in that order.

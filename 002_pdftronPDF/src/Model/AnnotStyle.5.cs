@@ -29,6 +29,8 @@ namespace pdftron.PDF.Model {
 			}
 		}
 		
+		static Delegate? cb_updateTextSizeListener_UpdateTextSizeListener_FZZ_V;
+
 		/// <summary>
 		/// The delegate is made once and cached, so the Java side always gets the same callback for
 		/// updateTextSizeListener; a new delegate on each call could be collected while native code
@@ -75,6 +77,8 @@ namespace pdftron.PDF.Model {
 			}
 		}
 		
+		static Delegate? cb_updateThicknessListener_UpdateThicknessListener_FZZ_V;
+
 		/// <summary>
 		/// The delegate is made once and cached, so Java always calls back through the same
 		/// delegate for updateThicknessListener.

@@ -9,6 +9,8 @@ namespace pdftron.PDF.Model
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='getDateFormat' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='setDateFormat' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		static Delegate? cb_setDateFormat_SetDateFormat_Ljava_lang_String__V;
+
 		static Delegate GetSetDateFormat_Ljava_lang_String_Handler ()
 		{
 			// The marshalling delegate is created on first use and then cached in a static field.
@@ -73,6 +75,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='isEnabled' and count(parameter)=0]"
+		static Delegate? cb_isEnabled_IsEnabled_Z;
+
 		static Delegate GetIsEnabledHandler ()
 		{
 			if (cb_isEnabled_IsEnabled_Z == null)
@@ -92,6 +96,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='setEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		static Delegate? cb_setEnabled_SetEnabled_Z_V;
+
 		static Delegate GetSetEnabled_ZHandler ()
 		{
 			if (cb_setEnabled_SetEnabled_Z_V == null)
@@ -127,6 +133,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='getEraserType' and count(parameter)=0]"
+		static Delegate? cb_getEraserType_GetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType_;
+
 		static Delegate GetGetEraserTypeHandler ()
 		{
 			if (cb_getEraserType_GetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType_ == null)
@@ -144,6 +152,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='setEraserType' and count(parameter)=1 and parameter[1][@type='com.pdftron.pdf.tools.Eraser.EraserType']]"
+		static Delegate? cb_setEraserType_SetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType__V;
+
 		static Delegate GetSetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType_Handler ()
 		{
 			if (cb_setEraserType_SetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType__V == null)
@@ -191,6 +201,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='getFillColor' and count(parameter)=0]"
+		static Delegate? cb_getFillColor_GetFillColor_I;
+
 		static Delegate GetGetFillColorHandler ()
 		{
 			if (cb_getFillColor_GetFillColor_I == null)
@@ -208,6 +220,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='setFillColor' and count(parameter)=1 and parameter[1][@type='int']]"
+		static Delegate? cb_setFillColor_SetFillColor_I_V;
+
 		static Delegate GetSetFillColor_IHandler ()
 		{
 			if (cb_setFillColor_SetFillColor_I_V == null)
@@ -242,6 +256,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='getFont' and count(parameter)=0]"
+		static Delegate? cb_getFont_GetFont_Lcom_pdftron_pdf_model_FontResource_;
+
 		static Delegate GetGetFontHandler ()
 		{
 			if (cb_getFont_GetFont_Lcom_pdftron_pdf_model_FontResource_ == null)
@@ -260,6 +276,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='setFont' and count(parameter)=1 and parameter[1][@type='com.pdftron.pdf.model.FontResource']]"
+		static Delegate? cb_setFont_SetFont_Lcom_pdftron_pdf_model_FontResource__V;
+
 		static Delegate GetSetFont_Lcom_pdftron_pdf_model_FontResource_Handler ()
 		{
 			if (cb_setFont_SetFont_Lcom_pdftron_pdf_model_FontResource__V == null)
@@ -304,6 +322,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='getFontPath' and count(parameter)=0]"
+		static Delegate? cb_getFontPath_GetFontPath_Ljava_lang_String_;
+
 		static Delegate GetGetFontPathHandler ()
 		{
 			if (cb_getFontPath_GetFontPath_Ljava_lang_String_ == null)
@@ -332,6 +352,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasAppearance' and count(parameter)=0]"
+		static Delegate? cb_hasAppearance_HasAppearance_Z;
+
 		static Delegate GetHasAppearanceHandler ()
 		{
 			if (cb_hasAppearance_HasAppearance_Z == null)
@@ -347,6 +369,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='setHasAppearance' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		static Delegate? cb_setHasAppearance_SetHasAppearance_Z_V;
+
 		static Delegate GetSetHasAppearance_ZHandler ()
 		{
 			if (cb_setHasAppearance_SetHasAppearance_Z_V == null)
@@ -383,6 +407,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasBorderStyle' and count(parameter)=0]"
+		static Delegate? cb_hasBorderStyle_HasBorderStyle_Z;
+
 		static Delegate GetHasBorderStyleHandler ()
 		{
 			if (cb_hasBorderStyle_HasBorderStyle_Z == null)
@@ -412,6 +438,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasBorderStyleWithoutCloud' and count(parameter)=0]"
+		static Delegate? cb_hasBorderStyleWithoutCloud_HasBorderStyleWithoutCloud_Z;
+
 		static Delegate GetHasBorderStyleWithoutCloudHandler ()
 		{
 			if (cb_hasBorderStyleWithoutCloud_HasBorderStyleWithoutCloud_Z == null)
@@ -440,6 +468,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasColor' and count(parameter)=0]"
+		static Delegate? cb_hasColor_HasColor_Z;
+
 		static Delegate GetHasColorHandler ()
 		{
 			if (cb_hasColor_HasColor_Z == null)
@@ -464,6 +494,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasFillColor' and count(parameter)=0]"
+		static Delegate? cb_hasFillColor_HasFillColor_Z;
+
 		static Delegate GetHasFillColorHandler ()
 		{
 			if (cb_hasFillColor_HasFillColor_Z == null)
@@ -488,6 +520,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasFont' and count(parameter)=0]"
+		static Delegate? cb_hasFont_HasFont_Z;
+
 		static Delegate GetHasFontHandler ()
 		{
 			if (cb_hasFont_HasFont_Z == null)
@@ -512,6 +546,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasIcon' and count(parameter)=0]"
+		static Delegate? cb_hasIcon_HasIcon_Z;
+
 		static Delegate GetHasIconHandler ()
 		{
 			if (cb_hasIcon_HasIcon_Z == null)
@@ -536,6 +572,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasLineEndStyle' and count(parameter)=0]"
+		static Delegate? cb_hasLineEndStyle_HasLineEndStyle_Z;
+
 		static Delegate GetHasLineEndStyleHandler ()
 		{
 			if (cb_hasLineEndStyle_HasLineEndStyle_Z == null)
@@ -560,6 +598,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasLineStartStyle' and count(parameter)=0]"
+		static Delegate? cb_hasLineStartStyle_HasLineStartStyle_Z;
+
 		static Delegate GetHasLineStartStyleHandler ()
 		{
 			if (cb_hasLineStartStyle_HasLineStartStyle_Z == null)
@@ -584,6 +624,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasLineStyle' and count(parameter)=0]"
+		static Delegate? cb_hasLineStyle_HasLineStyle_Z;
+
 		static Delegate GetHasLineStyleHandler ()
 		{
 			if (cb_hasLineStyle_HasLineStyle_Z == null)
@@ -608,6 +650,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasOpacity' and count(parameter)=0]"
+		static Delegate? cb_hasOpacity_HasOpacity_Z;
+
 		static Delegate GetHasOpacityHandler ()
 		{
 			if (cb_hasOpacity_HasOpacity_Z == null)
@@ -632,6 +676,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasPressureSensitivity' and count(parameter)=0]"
+		static Delegate? cb_hasPressureSensitivity_HasPressureSensitivity_Z;
+
 		static Delegate GetHasPressureSensitivityHandler ()
 		{
 			if (cb_hasPressureSensitivity_HasPressureSensitivity_Z == null)
@@ -656,6 +702,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasStampId' and count(parameter)=0]"
+		static Delegate? cb_hasStampId_HasStampId_Z;
+
 		static Delegate GetHasStampIdHandler ()
 		{
 			if (cb_hasStampId_HasStampId_Z == null)
@@ -680,6 +728,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasTextAlignment' and count(parameter)=0]"
+		static Delegate? cb_hasTextAlignment_HasTextAlignment_Z;
+
 		static Delegate GetHasTextAlignmentHandler ()
 		{
 			if (cb_hasTextAlignment_HasTextAlignment_Z == null)
@@ -704,6 +754,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasTextStyle' and count(parameter)=0]"
+		static Delegate? cb_hasTextStyle_HasTextStyle_Z;
+
 		static Delegate GetHasTextStyleHandler ()
 		{
 			if (cb_hasTextStyle_HasTextStyle_Z == null)
@@ -728,6 +780,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='hasThickness' and count(parameter)=0]"
+		static Delegate? cb_hasThickness_HasThickness_Z;
+
 		static Delegate GetHasThicknessHandler ()
 		{
 			if (cb_hasThickness_HasThickness_Z == null)
@@ -752,6 +806,8 @@ namespace pdftron.PDF.Model
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='getHorizontalAlignment' and count(parameter)=0]"
+		static Delegate? cb_getHorizontalAlignment_GetHorizontalAlignment_I;
+
 		static Delegate GetGetHorizontalAlignmentHandler ()
 		{
 			// The handler is created lazily and cached like the others. Its registered name must

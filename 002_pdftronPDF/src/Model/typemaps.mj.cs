@@ -11,6 +11,8 @@ namespace pdftron.PDF.Model
 	public partial class AnnotStyle : global::Java.Lang.Object {
 
 
+		static Delegate? cb_setHorizontalAlignment_SetHorizontalAlignment_I_V;
+
 		/// <summary>
 		/// Returns the delegate that Java uses to call setHorizontalAlignment on a managed
 		/// subclass. It is made once, on first request, and then cached. Two threads racing here
@@ -66,6 +68,8 @@ namespace pdftron.PDF.Model
 			}
 		}
 
+		static Delegate? cb_getIcon_GetIcon_Ljava_lang_String_;
+
 		/// <summary>
 		/// This caches the callback for getIcon, which lets Java read a managed override of Icon.
 		/// </summary>
@@ -83,6 +87,8 @@ namespace pdftron.PDF.Model
 			// Icon gives a zero handle, which Java reads as null.
 			return JNIEnv.NewString (__this.Icon);
 		}
+
+		static Delegate? cb_setIcon_SetIcon_Ljava_lang_String__V;
 
 		/// <summary>
 		/// This caches the callback for setIcon from Java. It is built lazily once, in the same way
@@ -138,6 +144,8 @@ namespace pdftron.PDF.Model
 			}
 		}
 
+		static Delegate? cb_getInkEraserMode_GetInkEraserMode_Lcom_pdftron_pdf_tools_Eraser_InkEraserMode_;
+
 		/// <summary>
 		/// This caches the callback for getInkEraserMode, which lets Java read a managed override
 		/// of InkEraserMode.
@@ -156,6 +164,8 @@ namespace pdftron.PDF.Model
 			// null mode becomes a zero handle, which Java reads as null.
 			return JNIEnv.ToLocalJniHandle (__this.InkEraserMode);
 		}
+
+		static Delegate? cb_setInkEraserMode_SetInkEraserMode_Lcom_pdftron_pdf_tools_Eraser_InkEraserMode__V;
 
 		/// <summary>
 		/// This caches the callback for setInkEraserMode from Java.
@@ -211,6 +221,8 @@ namespace pdftron.PDF.Model
 			}
 		}
 
+		static Delegate? cb_isBasicFreeText_IsBasicFreeText_Z;
+
 		/// <summary>
 		/// This is the handler for the read-only isBasicFreeText. The Is* kind checks below follow
 		/// the same pattern: a cached delegate, a callback that forwards to the virtual property,
@@ -246,6 +258,8 @@ namespace pdftron.PDF.Model
 			}
 		}
 
+		static Delegate? cb_isCallout_IsCallout_Z;
+
 		static 	 Delegate GetIsCalloutHandler ()
 		{
 			if (cb_isCallout_IsCallout_Z == null)
@@ -267,6 +281,8 @@ namespace pdftron.PDF.Model
 				return __rm;
 			}
 		}
+
+		static Delegate? cb_isCountMeasurement_IsCountMeasurement_Z;
 
 		static 	 Delegate GetIsCountMeasurementHandler ()
 		{
@@ -290,6 +306,8 @@ namespace pdftron.PDF.Model
 			}
 		}
 
+		static Delegate? cb_isDateFreeText_IsDateFreeText_Z;
+
 		static 	 Delegate GetIsDateFreeTextHandler ()
 		{
 			if (cb_isDateFreeText_IsDateFreeText_Z == null)
@@ -311,6 +329,8 @@ namespace pdftron.PDF.Model
 				return __rm;
 			}
 		}
+
+		static Delegate? cb_isDecimalPrecision_IsDecimalPrecision_Z;
 
 		static 	 Delegate GetIsDecimalPrecisionHandler ()
 		{
@@ -334,6 +354,8 @@ namespace pdftron.PDF.Model
 			}
 		}
 
+		static Delegate? cb_isEraser_IsEraser_Z;
+
 		static 	 Delegate GetIsEraserHandler ()
 		{
 			if (cb_isEraser_IsEraser_Z == null)
@@ -355,6 +377,8 @@ namespace pdftron.PDF.Model
 				return __rm;
 			}
 		}
+
+		static Delegate? cb_isFractionPrecision_IsFractionPrecision_Z;
 
 		static 	 Delegate GetIsFractionPrecisionHandler ()
 		{
@@ -378,6 +402,8 @@ namespace pdftron.PDF.Model
 			}
 		}
 
+		static Delegate? cb_isFreeText_IsFreeText_Z;
+
 		static 	 Delegate GetIsFreeTextHandler ()
 		{
 			if (cb_isFreeText_IsFreeText_Z == null)
@@ -399,6 +425,8 @@ namespace pdftron.PDF.Model
 				return __rm;
 			}
 		}
+
+		static Delegate? cb_isFreeTextGroup_IsFreeTextGroup_Z;
 
 		static 	 Delegate GetIsFreeTextGroupHandler ()
 		{
@@ -422,6 +450,8 @@ namespace pdftron.PDF.Model
 			}
 		}
 
+		static Delegate? cb_isLine_IsLine_Z;
+
 		static 	 Delegate GetIsLineHandler ()
 		{
 			if (cb_isLine_IsLine_Z == null)
@@ -443,6 +473,8 @@ namespace pdftron.PDF.Model
 				return __rm;
 			}
 		}
+
+		static Delegate? cb_isMeasurement_IsMeasurement_Z;
 
 		static 	 Delegate GetIsMeasurementHandler ()
 		{
@@ -466,6 +498,8 @@ namespace pdftron.PDF.Model
 			}
 		}
 
+		static Delegate? cb_isRCFreeText_IsRCFreeText_Z;
+
 		static 	 Delegate GetIsRCFreeTextHandler ()
 		{
 			if (cb_isRCFreeText_IsRCFreeText_Z == null)
@@ -487,6 +521,8 @@ namespace pdftron.PDF.Model
 				return __rm;
 			}
 		}
+
+		static Delegate? cb_isRedaction_IsRedaction_Z;
 
 		static 	 Delegate GetIsRedactionHandler ()
 		{
@@ -510,6 +546,8 @@ namespace pdftron.PDF.Model
 			}
 		}
 
+		static Delegate? cb_isRubberStamp_IsRubberStamp_Z;
+
 		static 	 Delegate GetIsRubberStampHandler ()
 		{
 			if (cb_isRubberStamp_IsRubberStamp_Z == null)
@@ -531,6 +569,8 @@ namespace pdftron.PDF.Model
 				return __rm;
 			}
 		}
+
+		static Delegate? cb_isRuler_IsRuler_Z;
 
 		static 	 Delegate GetIsRulerHandler ()
 		{
@@ -554,6 +594,8 @@ namespace pdftron.PDF.Model
 			}
 		}
 
+		static Delegate? cb_isSignature_IsSignature_Z;
+
 		static 	 Delegate GetIsSignatureHandler ()
 		{
 			if (cb_isSignature_IsSignature_Z == null)
@@ -575,6 +617,8 @@ namespace pdftron.PDF.Model
 				return __rm;
 			}
 		}
+
+		static Delegate? cb_isSound_IsSound_Z;
 
 		static 	 Delegate GetIsSoundHandler ()
 		{
@@ -598,6 +642,8 @@ namespace pdftron.PDF.Model
 			}
 		}
 
+		static Delegate? cb_isSpacingFreeText_IsSpacingFreeText_Z;
+
 		static 	 Delegate GetIsSpacingFreeTextHandler ()
 		{
 			if (cb_isSpacingFreeText_IsSpacingFreeText_Z == null)
@@ -619,6 +665,8 @@ namespace pdftron.PDF.Model
 				return __rm;
 			}
 		}
+
+		static Delegate? cb_isSquare_IsSquare_Z;
 
 		static 	 Delegate GetIsSquareHandler ()
 		{
@@ -642,6 +690,8 @@ namespace pdftron.PDF.Model
 			}
 		}
 
+		static Delegate? cb_isStickyNote_IsStickyNote_Z;
+
 		static 	 Delegate GetIsStickyNoteHandler ()
 		{
 			if (cb_isStickyNote_IsStickyNote_Z == null)
@@ -663,6 +713,8 @@ namespace pdftron.PDF.Model
 				return __rm;
 			}
 		}
+
+		static Delegate? cb_isWatermark_IsWatermark_Z;
 
 		static 	 Delegate GetIsWatermarkHandler ()
 		{
@@ -686,6 +738,8 @@ namespace pdftron.PDF.Model
 			}
 		}
 
+		static Delegate? cb_isWidget_IsWidget_Z;
+
 		static 	 Delegate GetIsWidgetHandler ()
 		{
 			if (cb_isWidget_IsWidget_Z == null)
@@ -708,6 +762,8 @@ namespace pdftron.PDF.Model
 			}
 		}
 
+		static Delegate? cb_getLetterSpacing_GetLetterSpacing_F;
+
 		/// <summary>
 		/// This caches the callback for getLetterSpacing, which lets Java read a managed override
 		/// of LetterSpacing.
@@ -724,6 +780,8 @@ namespace pdftron.PDF.Model
 			global::pdftron.PDF.Model.AnnotStyle __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Model.AnnotStyle> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.LetterSpacing;
 		}
+
+		static Delegate? cb_setLetterSpacing_SetLetterSpacing_F_V;
 
 		/// <summary>
 		/// This caches the callback for setLetterSpacing from Java.
