@@ -17,7 +17,7 @@ namespace Android.Graphics
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		public Canvas (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected Canvas (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -17,7 +17,7 @@ namespace Android.Graphics
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		public Matrix (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected Matrix (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -17,7 +17,7 @@ namespace Android.Graphics
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		public PointF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected PointF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -17,7 +17,7 @@ namespace Android.Views
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		public KeyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected KeyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}
