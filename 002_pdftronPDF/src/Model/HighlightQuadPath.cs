@@ -138,7 +138,7 @@ public partial class HighlightQuadPath : global::Java.Lang.Object {
 		try {
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_quads);
-			using var __r = _members.InstanceMethods.StartCreateInstance ("([D)V", GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance ("([D)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("([D)V", this, __args);
 		} finally {
