@@ -14,6 +14,14 @@ static class Program
 
 		Step ("003 core: engine build information", () => ixratra.PDFNet.BuildConfig.LibraryPackageName);
 		Step ("001 connection: build information", () => new pdftron.Collab.WebViewerServer.BuildConfig ().GetType ().FullName);
+
+		Host.Answer ("com/pdftron/pdf/config/PDFNetConfig", "getDefaultConfig.()Lcom/pdftron/pdf/config/PDFNetConfig;", new JavaObject ("com/pdftron/pdf/config/PDFNetConfig"));
+		Step ("002 tools: viewer defaults of the core (T1)", () => {
+			var config = pdftron.PDF.Config.PDFNetConfig.DefaultConfig;
+			config.JavaScriptEnabled = true;
+			config.TempPath = "/data/user/0/app/cache/tmp";
+			return config;
+		});
 	}
 
 	static void Step (string title, Func<object> call)

@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Runtime;
+using pdftron.PDF.Config;
+using pdftron.PDF.Interfaces;
+using pdftron.PDF.Model;
+using pdftron.PDF.ViewModel;
+using StandIn;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>Part 002, folders Config, Interfaces, Model, ViewModel and Utils (jobs T1, T3, T4, T7, T12, T13, T16, T17).</summary>
+	public partial class Part002Tests
+	{
+		const string PdfNetConfigClass = "com/pdftron/pdf/config/PDFNetConfig";
+
+		sealed class SavedSignatureListener : Java.Lang.Object, IOnSavedSignatureListener
+		{
+			public string Selected;
+			public bool? EditMode;
+
+			public void OnCreateSignatureClicked ()
+			{
+			}
+
+			public void OnEditModeChanged (bool isEdit) => EditMode = isEdit;
+
+			public void OnSignatureSelected (string filepath) => Selected = filepath;
+		}
+
+		sealed class QuietRedactionViewModel : RedactionViewModel
+		{
+			public int CloseClicks;
+
+			public QuietRedactionViewModel (Android.App.Application application) : base (application)
+			{
+			}
+
+			public override void OnRedactBySearchCloseClicked () => CloseClicks++;
+		}
+
+		[Fact]
+		public void T1_ViewerDefaultsComeFromTheCoreConfigAndAreSetOnIt ()
+		{
+			Host.Start ();
+			Host.Answer (PdfNetConfigClass, "getDefaultConfig.()Lcom/pdftron/pdf/config/PDFNetConfig;", new JavaObject (PdfNetConfigClass));
+			Host.Answer (PdfNetConfigClass, "loadFromXML.(Landroid/content/Context;I)Lcom/pdftron/pdf/config/PDFNetConfig;", new JavaObject (PdfNetConfigClass));
+			Host.Answer (PdfNetConfigClass, "getTempPath.()Ljava/lang/String;", "/data/cache/tmp");
+
+			var config = PDFNetConfig.DefaultConfig;
+			config.JavaScriptEnabled = false;
+			config.TempPath = "/data/cache/tmp";
+			var context = NewJavaObject<Android.Content.Context> ("android/content/Context");
+			var loaded = PDFNetConfig.LoadFromXML (context, 0x7f130001);
+
+			Assert.IsType<PDFNetConfig> (config);
+			Assert.IsType<PDFNetConfig> (loaded);
+			Assert.NotEqual (config.Handle, loaded.Handle);
+			Assert.Equal ("/data/cache/tmp", config.TempPath);
+			Assert.Equal (new object [] { false }, CallOn (config, PdfNetConfigClass, "setJavaScriptEnabled.(Z)V").Args);
+			Assert.Equal (new object [] { "/data/cache/tmp" }, CallOn (config, PdfNetConfigClass, "setTempPath.(Ljava/lang/String;)V").Args);
+			var load = Host.Calls.Last (c => c.Class == PdfNetConfigClass && c.Member == "loadFromXML.(Landroid/content/Context;I)Lcom/pdftron/pdf/config/PDFNetConfig;");
+			Assert.Equal (new object [] { context.Handle, 0x7f130001 }, load.Args);
+		}
+
+		[Fact]
+		public void T12_BookmarksAreHandedToTheViewModelAndItsLiveDataComesBack ()
+		{
+			Host.Start ();
+			const string ViewModelClass = "com/pdftron/pdf/viewmodel/BookmarksViewModel";
+			Host.Answer (ViewModelClass, "getBookmarks.()Landroidx/lifecycle/LiveData;", new JavaObject ("androidx/lifecycle/MutableLiveData"));
+			var application = NewJavaObject<Android.App.Application> ("android/app/Application");
+			var context = NewJavaObject<Android.Content.Context> ("android/content/Context");
+
+			var model = new BookmarksViewModel (application);
+			var item = new UserBookmarkItem (context, 1207L, 3);
+			model.SetBookmarks (new List<UserBookmarkItem> { item });
+			var bookmarks = model.Bookmarks;
+
+			Assert.Equal (new object [] { application.Handle }, CallOn (model, ViewModelClass, "<init>.(Landroid/app/Application;)V").Args);
+			Assert.Equal (new object [] { context.Handle, 1207L, 3 }, CallOn (item, "com/pdftron/pdf/model/UserBookmarkItem", "<init>.(Landroid/content/Context;JI)V").Args);
+			var sent = JavaList<UserBookmarkItem>.FromJniHandle ((IntPtr) CallOn (model, ViewModelClass, "setBookmarks.(Ljava/util/List;)V").Args [0], JniHandleOwnership.DoNotTransfer);
+			Assert.Same (item, Assert.Single (sent));
+			Assert.IsType<AndroidX.Lifecycle.MutableLiveData> (bookmarks);
+		}
+
+		[Fact]
+		public void T16_RedactionViewModelSendsItsEventsAndJavaReachesAManagedOverride ()
+		{
+			Host.Start ();
+			const string ViewModelClass = "com/pdftron/pdf/viewmodel/RedactionViewModel";
+			var application = NewJavaObject<Android.App.Application> ("android/app/Application");
+			var page = NewJavaObject<Java.Lang.Integer> ("java/lang/Integer");
+
+			var model = new RedactionViewModel (application);
+			model.OnRedactByPage (new List<Java.Lang.Integer> { page });
+			var shortcuts = new ViewerShortcutViewModel ();
+			var key = NewJavaObject<Android.Views.KeyEvent> ("android/view/KeyEvent");
+			shortcuts.SetKeyboardEvent (29, key);
+			var overriding = new QuietRedactionViewModel (application);
+			Host.CallFromJava (overriding, "onRedactBySearchCloseClicked", "()V");
+
+			var pages = JavaList<Java.Lang.Integer>.FromJniHandle ((IntPtr) CallOn (model, ViewModelClass, "onRedactByPage.(Ljava/util/ArrayList;)V").Args [0], JniHandleOwnership.DoNotTransfer);
+			Assert.Same (page, Assert.Single (pages));
+			Assert.Equal (new object [] { 29, key.Handle }, CallOn (shortcuts, "com/pdftron/pdf/viewmodel/ViewerShortcutViewModel", "setKeyboardEvent.(ILandroid/view/KeyEvent;)V").Args);
+			Assert.Equal (1, overriding.CloseClicks);
+			Assert.DoesNotContain (Host.Calls, c => c.Target == overriding.Handle && c.Member == "onRedactBySearchCloseClicked.()V");
+		}
+
+		[Fact]
+		public void T17_JavaReachesAManagedSignatureListenerAndAJavaStampListenerGetsItsCalls ()
+		{
+			Host.Start ();
+			var listener = new SavedSignatureListener ();
+			Host.CallFromJava (listener, "onSignatureSelected", "(Ljava/lang/String;)V", "/sdcard/sig-1.png");
+			Host.CallFromJava (listener, "onEditModeChanged", "(Z)V", true);
+
+			var javaListener = NewJavaObject<IOnCustomStampChangedListener> ("com/pdftron/pdf/interfaces/OnCustomStampChangedListener");
+			var bitmap = NewJavaObject<Android.Graphics.Bitmap> ("android/graphics/Bitmap");
+			javaListener.OnCustomStampUpdated (bitmap, 2);
+
+			Assert.Equal ("/sdcard/sig-1.png", listener.Selected);
+			Assert.True (listener.EditMode);
+			Assert.Equal (new object [] { bitmap.Handle, 2 }, CallOn (javaListener, "com/pdftron/pdf/interfaces/OnCustomStampChangedListener", "onCustomStampUpdated.(Landroid/graphics/Bitmap;I)V").Args);
+		}
+	}
+}
