@@ -15,6 +15,33 @@ static class Program
 		Step ("003 core: engine build information", () => ixratra.PDFNet.BuildConfig.LibraryPackageName);
 		Step ("001 connection: build information", () => new pdftron.Collab.WebViewerServer.BuildConfig ().GetType ().FullName);
 
+		const string Server = "http://127.0.0.1:8090/";
+		Host.Answer ("com/pdftron/collab/webviewerserver/BlackBoxConnection", "isStarted.()Z", true);
+		var connection = new pdftron.Collab.WebViewerServer.BlackBoxConnection ();
+		Step ("001 connection: connect to a server share on this machine", () => {
+			connection.Start (Server, Server + "files/report.pdf", "share-1", "u1", "Ann");
+			return connection.IsStarted;
+		});
+
+		var context = Java.Lang.Object.GetObject<Android.Content.Context> (Android.Runtime.JNIEnv.StartCreateInstance ("android/content/Context", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+		var attrs = Java.Lang.Object.GetObject<Android.Util.IAttributeSet> (Android.Runtime.JNIEnv.StartCreateInstance ("android/util/AttributeSet", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+		Host.Answer ("com/pdftron/pdf/PDFNet", "hasBeenInitialized.()Z", true);
+		Step ("003 core: initialise the engine", () => {
+			ixratra.PDF.PDFNet.Initialize (context, 0, "demo-key");
+			return ixratra.PDF.PDFNet.HasBeenInitialized;
+		});
+		ixratra.PDF.PDFViewCtrl view = null;
+		Step ("003 core: put the view control on screen", () => {
+			view = new ixratra.PDF.PDFViewCtrl (context, attrs);
+			view.Resume ();
+			return view;
+		});
+		Host.Answer ("com/pdftron/pdf/PDFViewCtrl", "getDoc.()Lcom/pdftron/pdf/PDFDoc;", new JavaObject ("com/pdftron/pdf/PDFDoc"));
+		Step ("003 core: open a document in the view control", () => {
+			view.OpenUrlAsync (Server + "files/report.pdf", "/cache", null, null);
+			return view.InnerDoc;
+		});
+
 		Host.Answer ("com/pdftron/pdf/config/PDFNetConfig", "getDefaultConfig.()Lcom/pdftron/pdf/config/PDFNetConfig;", new JavaObject ("com/pdftron/pdf/config/PDFNetConfig"));
 		Step ("002 tools: viewer defaults of the core (T1)", () => {
 			var config = pdftron.PDF.Config.PDFNetConfig.DefaultConfig;

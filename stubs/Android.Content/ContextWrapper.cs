@@ -1,5 +1,5 @@
-// Stand-in shell of android.content.ContextWrapper (Mono.Android, not served here): its Java name, its Java
-// superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+// Stand-in shell of android.content.ContextWrapper (Mono.Android, not served here): its Java name, its Java superclass, the
+// (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Android.Content
 {
 	[Register ("android/content/ContextWrapper", DoNotGenerateAcw = true)]
-	public class ContextWrapper : Context
+	public class ContextWrapper : Android.Content.Context
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/ContextWrapper", typeof (ContextWrapper));
 
@@ -17,7 +17,7 @@ namespace Android.Content
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		public ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -1,5 +1,5 @@
-// Stand-in shell of android.os.Bundle (Mono.Android, not served here): its Java name, its Java
-// superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+// Stand-in shell of android.os.Bundle (Mono.Android, not served here): its Java name, its Java superclass, the
+// (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Android.OS
 {
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
-	public sealed class Bundle : BaseBundle
+	public sealed class Bundle : Android.OS.BaseBundle
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Bundle", typeof (Bundle));
 
@@ -17,7 +17,7 @@ namespace Android.OS
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		public Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -1,5 +1,5 @@
-// Stand-in shell of androidx.lifecycle.AndroidViewModel (Xamarin.AndroidX.Lifecycle.ViewModel, not served here): its Java name, its Java
-// superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+// Stand-in shell of androidx.lifecycle.AndroidViewModel (Xamarin.AndroidX.Lifecycle.ViewModel.Android, not served here): its Java name, its Java superclass, the
+// (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -7,7 +7,7 @@ using Java.Interop;
 namespace AndroidX.Lifecycle
 {
 	[Register ("androidx/lifecycle/AndroidViewModel", DoNotGenerateAcw = true)]
-	public class AndroidViewModel : ViewModel
+	public class AndroidViewModel : AndroidX.Lifecycle.ViewModel
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/lifecycle/AndroidViewModel", typeof (AndroidViewModel));
 
@@ -17,7 +17,7 @@ namespace AndroidX.Lifecycle
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		public AndroidViewModel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected AndroidViewModel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -1,5 +1,5 @@
-// Stand-in shell of androidx.lifecycle.LiveData (Xamarin.AndroidX.Lifecycle.LiveData.Core, not served here): its Java name, its Java
-// superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+// Stand-in shell of androidx.lifecycle.LiveData (Xamarin.AndroidX.Lifecycle.LiveData.Core, not served here): its Java name, its Java superclass, the
+// (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
 using Java.Interop;

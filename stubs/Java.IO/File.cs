@@ -1,5 +1,5 @@
-// Stand-in shell of java.io.File (Mono.Android, not served here): its Java name, its Java
-// superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+// Stand-in shell of java.io.File (Mono.Android, not served here): its Java name, its Java superclass, the
+// (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -17,7 +17,7 @@ namespace Java.IO
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		public File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

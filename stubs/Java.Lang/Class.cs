@@ -1,5 +1,5 @@
-// Stand-in shell of java.lang.Class (Mono.Android, not served here): its Java name, its Java
-// superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+// Stand-in shell of java.lang.Class (Mono.Android, not served here): its Java name, its Java superclass, the
+// (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Java.Lang
 {
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
-	public sealed class Class : Object
+	public sealed class Class : Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Class", typeof (Class));
 
@@ -17,7 +17,7 @@ namespace Java.Lang
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		public Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		internal Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

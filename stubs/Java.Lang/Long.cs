@@ -1,5 +1,5 @@
-// Stand-in shell of java.lang.Long (Mono.Android, not served here): its Java name, its Java
-// superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+// Stand-in shell of java.lang.Long (Mono.Android, not served here): its Java name, its Java superclass, the
+// (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Java.Lang
 {
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
-	public sealed class Long : Number
+	public sealed class Long : Java.Lang.Number
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Long", typeof (Long));
 
@@ -17,7 +17,7 @@ namespace Java.Lang
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		public Long (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		internal Long (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -1,5 +1,5 @@
-// Stand-in shell of org.json.JSONObject (Mono.Android, not served here): its Java name, its Java
-// superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+// Stand-in shell of org.json.JSONObject (Mono.Android, not served here): its Java name, its Java superclass, the
+// (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -17,7 +17,7 @@ namespace Org.Json
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		public JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}
