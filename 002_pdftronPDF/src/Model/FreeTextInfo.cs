@@ -59,7 +59,7 @@ public partial class FreeTextInfo : global::Java.Lang.Object {
 		// Creating the Java object takes two steps: first allocate it, then bind the handle to
 		// this managed peer, and only then run the Java constructor. That way callbacks the
 		// constructor makes back into .NET can find this object.
-		using var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+		var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 		SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 		_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 	}

@@ -134,7 +134,7 @@ public partial class GroupedItem : global::Java.Lang.Object {
 			__args [2] = new JniArgumentValue (native_annotTypes);
 			// As in FreeTextInfo, the object is allocated and bound before the Java constructor
 			// runs, so callbacks during construction can reach this instance.
-			using var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/pdftron/pdf/controls/AnnotationToolbar;Ljava/lang/String;[I)V", GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/pdftron/pdf/controls/AnnotationToolbar;Ljava/lang/String;[I)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Lcom/pdftron/pdf/controls/AnnotationToolbar;Ljava/lang/String;[I)V", this, __args);
 		} finally {
