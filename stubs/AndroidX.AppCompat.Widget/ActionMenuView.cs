@@ -1,0 +1,24 @@
+// Stand-in shell of androidx.appcompat.widget.ActionMenuView (Xamarin.AndroidX.AppCompat, not served here): its Java name, its Java
+// superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidX.AppCompat.Widget
+{
+	[Register ("androidx/appcompat/widget/ActionMenuView", DoNotGenerateAcw = true)]
+	public class ActionMenuView : AndroidX.AppCompat.Widget.LinearLayoutCompat
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/appcompat/widget/ActionMenuView", typeof (ActionMenuView));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected ActionMenuView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
