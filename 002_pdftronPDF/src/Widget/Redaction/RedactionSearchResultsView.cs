@@ -483,7 +483,7 @@ namespace pdftron.PDF.Widget.Redaction {
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.widget.redaction']/class[@name='RedactionSearchResultsView']/interface[@name='RedactionSearchResultsListener']"
-		[global::Android.Runtime.Register ("com/pdftron/pdf/widget/redaction/RedactionSearchResultsView$RedactionSearchResultsListener", "", typeof (IRedactionSearchResultsListenerInvoker))]
+		[global::Android.Runtime.Register ("com/pdftron/pdf/widget/redaction/RedactionSearchResultsView$RedactionSearchResultsListener", "", "pdftron.PDF.Widget.Redaction.RedactionSearchResultsView/IRedactionSearchResultsListenerInvoker")]
 		public interface IRedactionSearchResultsListener : IJavaObject {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.widget.redaction']/class[@name='RedactionSearchResultsView']/interface[@name='RedactionSearchResultsListener']/method[@name='onRedactionSearchStart' and count(parameter)=0]"

@@ -2,14 +2,13 @@ using System;
 using Android.Runtime;
 using Android.Views;
 using Java.Interop;
-using pdftron.PDF.Tools.AdvancedShapeCreate;
 using pdftron.PDF.Widget.Preset.Component;
 using pdftron.PDF.Widget.Toolbar.Component.View;
 
 namespace pdftron.PDF.Widget.Toolbar.Component
 {
     [Register("com/pdftron/pdf/widget/toolbar/component/AnnotationToolbarComponent", DoNotGenerateAcw = true)]
-    public class AnnotationToolbarComponent : Java.Lang.Object, IOnEditToolbarListener
+    public class AnnotationToolbarComponent : Java.Lang.Object, global::pdftron.PDF.Tools.AdvancedShapeCreate.IOnEditToolbarListener
     {
         /// <summary>
         /// Registered against a Java constant of the same name. The literal is the key string, and
