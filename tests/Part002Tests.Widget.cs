@@ -1,0 +1,54 @@
+using System;
+using Android.Content;
+using Android.Runtime;
+using pdftron.PDF.Widget;
+using StandIn;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>Part 002, folder Widget: the annotation style pickers and toolbars (U6, U7) and the widgets used by the tools (U17).</summary>
+	public partial class Part002Tests
+	{
+		static Context NewContext ()
+		{
+			return Java.Lang.Object.GetObject<Context> (JNIEnv.StartCreateInstance ("android/content/Context", "()V"), JniHandleOwnership.DoNotTransfer);
+		}
+
+		sealed class RotateListener : Java.Lang.Object, RotateHandleView.IRotateHandleViewListener
+		{
+			public float [] Up;
+
+			public void OnDown (float rawX, float rawY)
+			{
+			}
+
+			public void OnMove (float rawX, float rawY)
+			{
+			}
+
+			public void OnUp (float rawX, float rawY, float x, float y)
+			{
+				Up = new [] { rawX, rawY, x, y };
+			}
+		}
+
+		[Fact]
+		public void U17_RotateHandleViewTellsItsListenerFromJava ()
+		{
+			Host.Start ();
+			var context = NewContext ();
+			var view = new RotateHandleView (context);
+			Assert.Contains (Host.Calls, c => c.Class == "com/pdftron/pdf/widget/RotateHandleView" && c.Member == "<init>.(Landroid/content/Context;)V"
+				&& c.Target == view.Handle && (IntPtr) c.Args [0] == context.Handle);
+
+			var listener = new RotateListener ();
+			view.SetListener (listener);
+			Assert.Contains (Host.Calls, c => c.Target == view.Handle && c.Member == "setListener.(Lcom/pdftron/pdf/widget/RotateHandleView$RotateHandleViewListener;)V"
+				&& (IntPtr) c.Args [0] == listener.Handle);
+
+			Host.CallFromJava (listener, "onUp", "(FFFF)V", 10f, 20f, 1.5f, 2.5f);
+			Assert.Equal (new [] { 10f, 20f, 1.5f, 2.5f }, listener.Up);
+		}
+	}
+}
