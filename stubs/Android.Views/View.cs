@@ -83,5 +83,26 @@ namespace Android.Views
 			{
 			}
 		}
+
+		[Register ("android/view/View$OnDragListener", "", "Android.Views.View/IOnDragListenerInvoker")]
+		public partial interface IOnDragListener : IJavaObject, IJavaPeerable
+		{
+		}
+
+		[Register ("android/view/View$OnDragListener", DoNotGenerateAcw = true)]
+		internal partial class IOnDragListenerInvoker : global::Java.Lang.Object, IOnDragListener
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/View$OnDragListener", typeof (IOnDragListenerInvoker));
+
+			public override JniPeerMembers JniPeerMembers => _members;
+
+			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+			protected override Type ThresholdType => _members.ManagedPeerType;
+
+			public IOnDragListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
+		}
 	}
 }

@@ -2,18 +2,11 @@ using System;
 
 using Android.Runtime;
 using Android.Content;
-using AndroidX.DocumentFile.Provider;
 using Java.Interop;
 using pdftron.PDF;
 using pdftron.PDF.Config;
 using pdftron.PDF.Controls;
 using pdftron.PDF.Utils;
-using pdftron.Filters;
-using pdftron.FDF;
-using pdftron.SDF;
-using pdftron.Common;
-using pdftron.XOD;
-using pdftron.XOD.Common;
 using pdftron.PDF.Tools.Utils;
 
 namespace pdftron.PDF.Tools
