@@ -50,5 +50,28 @@ namespace Tests
 			Host.CallFromJava (listener, "onUp", "(FFFF)V", 10f, 20f, 1.5f, 2.5f);
 			Assert.Equal (new [] { 10f, 20f, 1.5f, 2.5f }, listener.Up);
 		}
+
+		[Fact]
+		public void U17_CropViewEventJoinsAListenerAndLetsGoOfItWhenEmpty ()
+		{
+			Host.Start ();
+			var view = new PTCropImageViewBase (NewContext ());
+			const string set = "setPTCropImageViewListener.(Lcom/pdftron/pdf/widget/PTCropImageViewBase$PTCropImageViewListener;)V";
+			int changed = 0;
+			EventHandler handler = (sender, e) => {
+				Assert.Same (view, sender);
+				changed++;
+			};
+			view.PTCropImageView += handler;
+			var joined = Assert.Single (Host.Calls, c => c.Target == view.Handle && c.Member == set);
+			var implementor = (IntPtr) joined.Args [0];
+			Assert.NotEqual (IntPtr.Zero, implementor);
+
+			Host.CallFromJava (implementor, "cropWindowChanged", "()V");
+			Assert.Equal (1, changed);
+
+			view.PTCropImageView -= handler;
+			Assert.Contains (Host.Calls, c => c.Target == view.Handle && c.Member == set && c.Args [0] == null);
+		}
 	}
 }
