@@ -1,5 +1,5 @@
-// Stand-in shell of androidx.lifecycle.AndroidViewModel (Xamarin.AndroidX.Lifecycle.ViewModel, not served here): its Java name, its Java
-// superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+// Stand-in shell of androidx.lifecycle.AndroidViewModel (Xamarin.AndroidX.Lifecycle.ViewModel.Android, not served here): its Java name, its Java superclass, the
+// (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
 using Java.Interop;

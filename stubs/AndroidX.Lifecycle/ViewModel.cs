@@ -1,5 +1,5 @@
-// Stand-in shell of androidx.lifecycle.ViewModel (Xamarin.AndroidX.Lifecycle.ViewModel, not served here): its Java name, its Java
-// superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+// Stand-in shell of androidx.lifecycle.ViewModel (Xamarin.AndroidX.Lifecycle.ViewModel, not served here): its Java name, its Java superclass, the
+// (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -18,14 +18,6 @@ namespace AndroidX.Lifecycle
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected ViewModel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-	}
-
-	[Register ("androidx/lifecycle/ViewModel", DoNotGenerateAcw = true)]
-	internal sealed class ViewModelInvoker : ViewModel
-	{
-		public ViewModelInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
 	}

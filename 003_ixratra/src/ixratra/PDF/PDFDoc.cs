@@ -3,7 +3,70 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace ixratra.PDF {
+	// Metadata.xml XPath class reference: path="/component/package[@name='com.pdftron.pdf']/class[@name='PDFDoc']"
+	[global::Android.Runtime.Register ("com/pdftron/pdf/PDFDoc", DoNotGenerateAcw=true)]
 	public partial class PDFDoc : global::ixratra.SDF.Doc {
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PDFDoc (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/component/package[@name='com.pdftron.pdf']/class[@name='PDFDoc']/constructor[@name='PDFDoc' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe PDFDoc (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Ljava/lang/String;)V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		static Delegate cb_isEncrypted_IsEncrypted_Z;
+#pragma warning disable 0169
+		static Delegate GetIsEncryptedHandler ()
+		{
+			if (cb_isEncrypted_IsEncrypted_Z == null)
+				cb_isEncrypted_IsEncrypted_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsEncrypted);
+			return cb_isEncrypted_IsEncrypted_Z;
+		}
+
+		static bool n_IsEncrypted (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFDoc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsEncrypted;
+		}
+#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/component/package[@name='com.pdftron.pdf']/class[@name='PDFDoc']/method[@name='isEncrypted' and count(parameter)=0]"
 		public virtual unsafe bool IsEncrypted {
@@ -38,6 +101,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_isLinearized_IsLinearized_Z;
 		/// <summary>
 		/// The Register attribute finds this method by name. Renaming it breaks the link between
 		/// the Java method and a managed override, and the compiler does not report the break.
@@ -78,6 +142,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_isModified_IsModified_Z;
 		static Delegate GetIsModifiedHandler ()
 		{
 			if (cb_isModified_IsModified_Z == null)
@@ -105,6 +170,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_isTagged_IsTagged_Z;
 		static Delegate GetIsTaggedHandler ()
 		{
 			if (cb_isTagged_IsTagged_Z == null)
@@ -118,6 +184,7 @@ namespace ixratra.PDF {
 			return __this.IsTagged;
 		}
 
+		static Delegate cb_getOpenAction_GetOpenAction_Lcom_pdftron_pdf_Action_;
 #pragma warning disable 0169
 		static Delegate GetGetOpenActionHandler ()
 		{
@@ -136,6 +203,7 @@ namespace ixratra.PDF {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOpenAction_SetOpenAction_Lcom_pdftron_pdf_Action__V;
 #pragma warning disable 0169
 		static Delegate GetSetOpenAction_Lcom_pdftron_pdf_Action_Handler ()
 		{
@@ -189,6 +257,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getPageCount_GetPageCount_I;
 #pragma warning disable 0169
 		static Delegate GetGetPageCountHandler ()
 		{
@@ -220,6 +289,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getSDFDoc_GetSDFDoc_Lcom_pdftron_sdf_SDFDoc_;
 #pragma warning disable 0169
 		static Delegate GetGetSDFDocHandler ()
 		{
@@ -251,6 +321,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getTotalRemoteByteCount_GetTotalRemoteByteCount_J;
 #pragma warning disable 0169
 		static Delegate GetGetTotalRemoteByteCountHandler ()
 		{
@@ -282,6 +353,7 @@ namespace ixratra.PDF {
 			}
 		}
 
+		static Delegate cb_getUndoManager_GetUndoManager_Lcom_pdftron_sdf_UndoManager_;
 #pragma warning disable 0169
 		static Delegate GetGetUndoManagerHandler ()
 		{
@@ -329,6 +401,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_addHighlights_AddHighlights_Ljava_lang_String__V;
 #pragma warning disable 0169
 		static Delegate GetAddHighlights_Ljava_lang_String_Handler ()
 		{
@@ -365,6 +438,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_addRootBookmark_AddRootBookmark_Lcom_pdftron_pdf_Bookmark__V;
 #pragma warning disable 0169
 		static Delegate GetAddRootBookmark_Lcom_pdftron_pdf_Bookmark_Handler ()
 		{
@@ -396,6 +470,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_addStdSignatureHandler_AddStdSignatureHandler_arrayBLjava_lang_String__J;
 #pragma warning disable 0169
 		static Delegate GetAddStdSignatureHandler_arrayBLjava_lang_String_Handler ()
 		{
@@ -449,6 +524,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_addStdSignatureHandler_AddStdSignatureHandler_Ljava_lang_String_Ljava_lang_String__J;
 #pragma warning disable 0169
 		static Delegate GetAddStdSignatureHandler_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -487,6 +563,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_appendTextDiff_AppendTextDiff_Lcom_pdftron_pdf_Page_Lcom_pdftron_pdf_Page__I;
 #pragma warning disable 0169
 		static Delegate GetAppendTextDiff_Lcom_pdftron_pdf_Page_Lcom_pdftron_pdf_Page_Handler ()
 		{
@@ -530,6 +607,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_appendTextDiff_AppendTextDiff_Lcom_pdftron_pdf_PDFDoc_Lcom_pdftron_pdf_PDFDoc__I;
 #pragma warning disable 0169
 		static Delegate GetAppendTextDiff_Lcom_pdftron_pdf_PDFDoc_Lcom_pdftron_pdf_PDFDoc_Handler ()
 		{
@@ -565,6 +643,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_appendTextDiff_AppendTextDiff_Lcom_pdftron_pdf_PDFDoc_Lcom_pdftron_pdf_PDFDoc_Lcom_pdftron_pdf_TextDiffOptions__I;
 #pragma warning disable 0169
 		static Delegate GetAppendTextDiff_Lcom_pdftron_pdf_PDFDoc_Lcom_pdftron_pdf_PDFDoc_Lcom_pdftron_pdf_TextDiffOptions_Handler ()
 		{
@@ -607,6 +686,7 @@ namespace ixratra.PDF {
 		}
 		}
 
+		static Delegate cb_appendVisualDiff_AppendVisualDiff_Lcom_pdftron_pdf_Page_Lcom_pdftron_pdf_Page_Lcom_pdftron_pdf_DiffOptions__V;
 #pragma warning disable 0169
 		static Delegate GetAppendVisualDiff_Lcom_pdftron_pdf_Page_Lcom_pdftron_pdf_Page_Lcom_pdftron_pdf_DiffOptions_Handler ()
 		{
