@@ -73,5 +73,46 @@ namespace Tests
 			view.PTCropImageView -= handler;
 			Assert.Contains (Host.Calls, c => c.Target == view.Handle && c.Member == set && c.Args [0] == null);
 		}
+
+		sealed class Loupe : SelectionLoupe
+		{
+			public float [] ShownAt;
+
+			public Loupe (ixratra.PDF.PDFViewCtrl pdfViewCtrl) : base (pdfViewCtrl)
+			{
+			}
+
+			public override void Show (float xPosInView, float yPosInView)
+			{
+				ShownAt = new [] { xPosInView, yPosInView };
+			}
+		}
+
+		[Fact]
+		public void U17_SelectionLoupeOverTheViewControl ()
+		{
+			Host.Start ();
+			var pdfViewCtrl = Java.Lang.Object.GetObject<ixratra.PDF.PDFViewCtrl> (JNIEnv.StartCreateInstance ("com/pdftron/pdf/PDFViewCtrl", "()V"), JniHandleOwnership.DoNotTransfer);
+			var loupe = new SelectionLoupe (pdfViewCtrl, 1);
+			Assert.Contains (Host.Calls, c => c.Class == "com/pdftron/pdf/widget/SelectionLoupe" && c.Member == "<init>.(Lcom/pdftron/pdf/PDFViewCtrl;I)V"
+				&& c.Target == loupe.Handle && (IntPtr) c.Args [0] == pdfViewCtrl.Handle && (int) c.Args [1] == 1);
+
+			var bitmap = Java.Lang.Object.GetObject<Android.Graphics.Bitmap> (JNIEnv.StartCreateInstance ("android/graphics/Bitmap", "()V"), JniHandleOwnership.DoNotTransfer);
+			loupe.Setup (bitmap, 4f);
+			loupe.Show (12f, 34f);
+			Assert.Contains (Host.Calls, c => c.Target == loupe.Handle && c.Member == "setup.(Landroid/graphics/Bitmap;F)V" && (IntPtr) c.Args [0] == bitmap.Handle && (float) c.Args [1] == 4f);
+			Assert.Contains (Host.Calls, c => c.Target == loupe.Handle && c.Member == "show.(FF)V" && (float) c.Args [0] == 12f && (float) c.Args [1] == 34f);
+		}
+
+		[Fact]
+		public void U17_JavaReachesTheLoupeOverrideOfAManagedSubclass ()
+		{
+			Host.Start ();
+			var pdfViewCtrl = Java.Lang.Object.GetObject<ixratra.PDF.PDFViewCtrl> (JNIEnv.StartCreateInstance ("com/pdftron/pdf/PDFViewCtrl", "()V"), JniHandleOwnership.DoNotTransfer);
+			var loupe = new Loupe (pdfViewCtrl);
+			Host.CallFromJava (loupe, "show", "(FF)V", 5f, 6f);
+			Assert.Equal (new [] { 5f, 6f }, loupe.ShownAt);
+			Assert.DoesNotContain (Host.Calls, c => c.Target == loupe.Handle && c.Member == "show.(FF)V");
+		}
 	}
 }
