@@ -27,7 +27,7 @@ static class Program
 		var attrs = Java.Lang.Object.GetObject<Android.Util.IAttributeSet> (Android.Runtime.JNIEnv.StartCreateInstance ("android/util/AttributeSet", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
 		Host.Answer ("com/pdftron/pdf/PDFNet", "hasBeenInitialized.()Z", true);
 		Step ("003 core: initialise the engine", () => {
-			ixratra.PDF.PDFNet.Initialize (context, 0, "demo-key");
+			ixratra.PDF.PDFNet.Initialize (context, 0, null);
 			return ixratra.PDF.PDFNet.HasBeenInitialized;
 		});
 		ixratra.PDF.PDFViewCtrl view = null;
