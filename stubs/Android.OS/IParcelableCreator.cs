@@ -1,5 +1,5 @@
-// Stand-in shell of android.os.Parcelable.Creator (Mono.Android, not served here): its Java name, its Invoker, and only the
-// members that the parts call or implement.
+// Stand-in shell of android.os.Parcelable$Creator (Mono.Android, not served here): its Java name, its
+// Invoker, and only the members that the parts call or implement.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -7,12 +7,12 @@ using Java.Interop;
 namespace Android.OS
 {
 	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
-	public partial interface IParcelableCreator : IJavaObject, IJavaPeerable
+	public interface IParcelableCreator : IJavaObject, IJavaPeerable
 	{
 	}
 
 	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
-	internal partial class IParcelableCreatorInvoker : global::Java.Lang.Object, IParcelableCreator
+	internal sealed class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Parcelable$Creator", typeof (IParcelableCreatorInvoker));
 

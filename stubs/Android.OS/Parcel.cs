@@ -17,7 +17,7 @@ namespace Android.OS
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		public Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

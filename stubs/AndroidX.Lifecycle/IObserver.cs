@@ -1,5 +1,5 @@
-// Stand-in shell of androidx.lifecycle.Observer (Xamarin.AndroidX.Lifecycle.LiveData.Core, not served here): its Java name, its Invoker, and only the
-// members that the parts call or implement.
+// Stand-in shell of androidx.lifecycle.Observer (Xamarin.AndroidX.Lifecycle.Common, not served here): its Java name, its Invoker, and only
+// the members that the parts call or implement.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -7,12 +7,12 @@ using Java.Interop;
 namespace AndroidX.Lifecycle
 {
 	[Register ("androidx/lifecycle/Observer", "", "AndroidX.Lifecycle.IObserverInvoker")]
-	public partial interface IObserver : IJavaObject, IJavaPeerable
+	public interface IObserver : IJavaObject, IJavaPeerable
 	{
 	}
 
 	[Register ("androidx/lifecycle/Observer", DoNotGenerateAcw = true)]
-	internal partial class IObserverInvoker : global::Java.Lang.Object, IObserver
+	internal sealed class IObserverInvoker : Java.Lang.Object, IObserver
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/lifecycle/Observer", typeof (IObserverInvoker));
 

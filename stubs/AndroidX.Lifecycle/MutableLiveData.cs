@@ -7,7 +7,7 @@ using Java.Interop;
 namespace AndroidX.Lifecycle
 {
 	[Register ("androidx/lifecycle/MutableLiveData", DoNotGenerateAcw = true)]
-	public class MutableLiveData : AndroidX.Lifecycle.LiveData
+	public class MutableLiveData : LiveData
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/lifecycle/MutableLiveData", typeof (MutableLiveData));
 
@@ -17,7 +17,7 @@ namespace AndroidX.Lifecycle
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		protected MutableLiveData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		public MutableLiveData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Java.Util
 {
 	[Register ("java/util/AbstractSet", DoNotGenerateAcw = true)]
-	public abstract class AbstractSet : Java.Util.AbstractCollection
+	public abstract class AbstractSet : AbstractCollection
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/AbstractSet", typeof (AbstractSet));
 

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Java.Util
 {
 	[Register ("java/util/HashSet", DoNotGenerateAcw = true)]
-	public class HashSet : Java.Util.AbstractSet
+	public class HashSet : AbstractSet
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/HashSet", typeof (HashSet));
 
@@ -17,7 +17,7 @@ namespace Java.Util
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		protected HashSet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		public HashSet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}
