@@ -376,7 +376,7 @@ namespace pdftron.PDF.Dialog {
 
 		public EventHandler<CustomColorModeSelectedEventArgs>? Handler;
 
-		public ICustomColorModeSelectedListenerImplementor (object sender)
+		public unsafe ICustomColorModeSelectedListenerImplementor (object sender)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when Java already owns the peer, so the sender is left unset in that
@@ -501,7 +501,7 @@ namespace pdftron.PDF.Dialog {
 
 		public EventHandler<PresetRecyclerAdapterEventArgs>? Handler;
 
-		public IPresetRecyclerAdapterListenerImplementor (object sender)
+		public unsafe IPresetRecyclerAdapterListenerImplementor (object sender)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

@@ -255,6 +255,11 @@ namespace pdftron.PDF.Dialog
 			return new global::pdftron.PDF.Dialog.SimpleDateTimePickerFragment.ISimpleDatePickerListenerImplementor (this);
 		}
 
+		// The IntDef annotation of the dialog modes; its Invoker follows.
+		[global::Android.Runtime.Register ("com/pdftron/pdf/dialog/SimpleDateTimePickerFragment$DialogMode", "", "pdftron.PDF.Dialog.SimpleDateTimePickerFragment/IDialogModeInvoker")]
+		public interface IDialogMode : global::Java.Lang.Annotation.IAnnotation {
+		}
+
 		/// <summary>
 		/// Wraps a Java object of the DialogMode annotation type. Every call forwards to
 		/// java.lang.annotation.Annotation, because those are the only methods the type declares.
@@ -266,15 +271,15 @@ namespace pdftron.PDF.Dialog
 			/// These peer member tables cover each interface the wrapper claims. Only the
 			/// Annotation table and the DialogMode table are used for calls below.
 			/// </summary>
-			static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (IDialogModeInvoker));
+			static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("com/pdftron/pdf/dialog/SimpleDateTimePickerFragment$DialogMode", typeof (IDialogModeInvoker));
 
 			static readonly JniPeerMembers _members_com_pdftron_pdf_dialog_SimpleDateTimePickerFragment_DialogMode = new XAPeerMembers ("com/pdftron/pdf/dialog/SimpleDateTimePickerFragment$DialogMode", typeof (IDialogModeInvoker));
 
-			static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (IDialogModeInvoker));
+			static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("com/pdftron/pdf/dialog/SimpleDateTimePickerFragment$DialogMode", typeof (IDialogModeInvoker));
 
 			static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (IDialogModeInvoker));
 
-			static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (IDialogModeInvoker));
+			static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("com/pdftron/pdf/dialog/SimpleDateTimePickerFragment$DialogMode", typeof (IDialogModeInvoker));
 
 			static IntPtr java_class_ref {
 				get {

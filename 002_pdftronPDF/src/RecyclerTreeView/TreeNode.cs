@@ -713,6 +713,6 @@ namespace pdftron.PDF.RecyclerTreeView {
 
 		// The Java class name here must match the Register attribute on the type, or method
 		// lookups fail when they first run.
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/recyclertreeview/TreeNode", typeof (TreeNode));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/pdftron/recyclertreeview/TreeNode", typeof (TreeNode));
 	}
 }

@@ -133,7 +133,7 @@ public abstract class TreeViewBinder : global::Java.Lang.Object, global::pdftron
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.pdftron.recyclertreeview']/class[@name='TreeViewBinder']/constructor[@name='TreeViewBinder' and count(parameter)=0]"
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
-	public TreeViewBinder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe TreeViewBinder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// Already bound to a Java object, as when the runtime builds the peer, so no second Java
 		// instance may be created.

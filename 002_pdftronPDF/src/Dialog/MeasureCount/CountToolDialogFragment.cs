@@ -107,7 +107,6 @@ namespace pdftron.PDF.Dialog.MeasureCount {
 			}
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		static Delegate GetSetMode_Ljava_lang_String_Handler ()
 		{
@@ -149,7 +148,6 @@ namespace pdftron.PDF.Dialog.MeasureCount {
 			}
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		static Delegate GetSetPDFViewCtrl_Lcom_pdftron_pdf_PDFViewCtrl_Handler ()
 		{
@@ -183,7 +181,6 @@ namespace pdftron.PDF.Dialog.MeasureCount {
 			}
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		static Delegate GetSetPresetStyle_Lcom_pdftron_pdf_model_AnnotStyle_Handler ()
 		{
@@ -213,7 +210,6 @@ namespace pdftron.PDF.Dialog.MeasureCount {
 			}
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		static Delegate GetSetPresetViewModel_Lcom_pdftron_pdf_widget_preset_component_PresetBarViewModel_Handler ()
 		{
@@ -241,7 +237,6 @@ namespace pdftron.PDF.Dialog.MeasureCount {
 			}
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		static Delegate GetSetToolManagerViewModel_Lcom_pdftron_pdf_widget_toolbar_ToolManagerViewModel_Handler ()
 		{
@@ -271,7 +266,6 @@ namespace pdftron.PDF.Dialog.MeasureCount {
 			}
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		static Delegate GetSetToolbarStyleId_Ljava_lang_String_Handler ()
 		{

@@ -1,11 +1,9 @@
-using Android.Provider;
 using Android.Runtime;
 using AndroidX.Lifecycle;
 using AndroidX.Room;
 using Java.Interop;
 using Java.IO;
 using Java.Lang;
-using Java.Util.Concurrent;
 using System;
 using System.Collections.Generic;
 

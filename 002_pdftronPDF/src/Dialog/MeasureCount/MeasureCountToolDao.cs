@@ -7,48 +7,6 @@ using Java.Interop;
 namespace pdftron.PDF.Dialog.MeasureCount
 {
 	/// <summary>
-	/// <para>This interface serves as the Data Access Object (DAO) for accessing and managing count tool presets. </para>
-	/// </summary>
-	/// <java-name>
-	/// com/pdftron/pdf/dialog/measurecount/MeasureCountToolDao
-	/// </java-name>
-	[global::Android.Runtime.Register ("com/pdftron/pdf/dialog/measurecount/MeasureCountToolDao", DoNotGenerateAcw=true)]
-	public interface IMeasureCountToolDao : global::Java.Interop.IJavaPeerable {
-		/// <java-name>
-		/// getCountToolPresets
-		/// </java-name>
-		[global::Android.Runtime.Register ("getCountToolPresets", "()Landroidx/lifecycle/LiveData;", "GetGetCountToolPresetsHandler")]
-		global::AndroidX.Lifecycle.LiveData CountToolPresets {
-			get;
-		}
-
-		/// <java-name>
-		/// delete
-		/// </java-name>
-		[global::Android.Runtime.Register ("delete", "(Lcom/pdftron/pdf/dialog/measurecount/MeasureCountTool;)V", "GetDelete_Lcom_pdftron_pdf_dialog_measurecount_MeasureCountTool_Handler")]
-		void Delete (global::pdftron.PDF.Dialog.MeasureCount.MeasureCountTool measureCountTool);
-
-		/// <java-name>
-		/// getPresetByLabel
-		/// </java-name>
-		[global::Android.Runtime.Register ("getPresetByLabel", "(Ljava/lang/String;)Ljava/util/List;", "GetGetPresetByLabel_Ljava_lang_String_Handler")]
-		global::System.Collections.Generic.IList<global::pdftron.PDF.Dialog.MeasureCount.MeasureCountTool> GetPresetByLabel (string? label);
-
-		/// <java-name>
-		/// insert
-		/// </java-name>
-		[global::Android.Runtime.Register ("insert", "(Lcom/pdftron/pdf/dialog/measurecount/MeasureCountTool;)V", "GetInsert_Lcom_pdftron_pdf_dialog_measurecount_MeasureCountTool_Handler")]
-		void Insert (global::pdftron.PDF.Dialog.MeasureCount.MeasureCountTool measureCountTool);
-
-		/// <java-name>
-		/// update
-		/// </java-name>
-		[global::Android.Runtime.Register ("update", "(Lcom/pdftron/pdf/dialog/measurecount/MeasureCountTool;)V", "GetUpdate_Lcom_pdftron_pdf_dialog_measurecount_MeasureCountTool_Handler")]
-		void Update (global::pdftron.PDF.Dialog.MeasureCount.MeasureCountTool measureCountTool);
-
-	}
-
-	/// <summary>
 	/// The invoker wraps a Java object that implements the interface but has no managed class of
 	/// its own. It is registered under the interface's Java name.
 	/// </summary>

@@ -4,10 +4,7 @@ using Android.Views;
 using Android.Util;
 using Android.OS;
 using Android.Widget;
-using Android.Database;
 using Android.Graphics;
-using AndroidX.AppCompat.View.Menu;
-using Google.Android.Material.FloatingActionButton;
 using Java.Interop;
 
 namespace pdftron.PDF.Dialog.MenuEditor {

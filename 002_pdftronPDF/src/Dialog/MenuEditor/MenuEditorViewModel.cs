@@ -199,7 +199,7 @@ namespace pdftron.PDF.Dialog.MenuEditor
 		public virtual unsafe void OnReset ()
 		{
 			const string __id = "onReset.()V";
-			var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
 		static Delegate GetSetAllItems_Ljava_util_ArrayList_Handler ()
@@ -229,7 +229,7 @@ namespace pdftron.PDF.Dialog.MenuEditor
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_items);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// The local reference is freed in finally so it does not leak on a Java exception;
 				// local reference slots are limited while running on a thread attached to the VM.
@@ -264,7 +264,7 @@ namespace pdftron.PDF.Dialog.MenuEditor
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_items);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_items);
 				global::System.GC.KeepAlive (items);
@@ -295,7 +295,7 @@ namespace pdftron.PDF.Dialog.MenuEditor
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_items);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_items);
 				global::System.GC.KeepAlive (items);

@@ -1,10 +1,8 @@
-using Android.Annotation;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang.Annotation;
 using AndroidX.RecyclerView.Widget;
 using System;
-using pdftron.Common;
 using AndroidX.Lifecycle;
 
 namespace pdftron.PDF.Dialog.MenuEditor.Model

@@ -1,0 +1,24 @@
+// Stand-in shell of java.util.HashSet (Mono.Android, not served here): its Java name, its Java
+// superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Util
+{
+	[Register ("java/util/HashSet", DoNotGenerateAcw = true)]
+	public class HashSet : Java.Util.AbstractSet
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/HashSet", typeof (HashSet));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected HashSet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
