@@ -125,5 +125,32 @@ namespace pdftron.PDF.Dialog.MeasureCount
 		}
 
 	}
+
+	/// <summary>
+	/// Wraps the Java database that GetInstance hands back (Room's generated subclass), so the
+	/// abstract MMeasureCountToolDao reaches Java.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/pdftron/pdf/dialog/measurecount/MeasureCountToolDb", DoNotGenerateAcw=true)]
+	internal partial class MeasureCountToolDbInvoker : MeasureCountToolDb {
+
+		public MeasureCountToolDbInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/dialog/measurecount/MeasureCountToolDb", typeof (MeasureCountToolDbInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public override unsafe global::pdftron.PDF.Dialog.MeasureCount.IMeasureCountToolDao MMeasureCountToolDao ()
+		{
+			const string __id = "mMeasureCountToolDao.()Lcom/pdftron/pdf/dialog/measurecount/MeasureCountToolDao;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::pdftron.PDF.Dialog.MeasureCount.IMeasureCountToolDao> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
 }
 #pragma warning restore 1591

@@ -1,0 +1,160 @@
+using System;
+using System.Linq;
+using Android.Content;
+using Android.Runtime;
+using pdftron.PDF.Dialog;
+using pdftron.PDF.Dialog.MeasureCount;
+using pdftron.PDF.RecyclerTreeView;
+using StandIn;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>Part 002, folders Dialog and RecyclerTreeView: jobs U5, U8–U16.</summary>
+	public partial class Part002Tests
+	{
+		static JavaCall LastCall (string javaClass, string member)
+		{
+			return Host.Calls.Last (c => c.Class == javaClass && c.Member == member);
+		}
+
+		sealed class OutlineItem : Java.Lang.Object, ILayoutItemType
+		{
+			public int LayoutId => 7;
+		}
+
+		sealed class CountToolDao : Java.Lang.Object, IMeasureCountToolDao
+		{
+			public MeasureCountTool Inserted;
+
+			public AndroidX.Lifecycle.LiveData CountToolPresets => null;
+
+			public void Delete (MeasureCountTool measureCountTool)
+			{
+			}
+
+			public System.Collections.Generic.IList<MeasureCountTool> GetPresetByLabel (string label) => null;
+
+			public void Insert (MeasureCountTool measureCountTool) => Inserted = measureCountTool;
+
+			public void Update (MeasureCountTool measureCountTool)
+			{
+			}
+		}
+
+		[Fact]
+		public void U8_OutlineTreeNodeTakesChildrenAndJavaReadsTheLayoutOfItsItem ()
+		{
+			Host.Start ();
+			var item = new OutlineItem ();
+			var root = new TreeNode (item);
+			var child = new TreeNode (new OutlineItem ());
+			Host.Answer ("com/pdftron/recyclertreeview/TreeNode", "addChild.(Lcom/pdftron/recyclertreeview/TreeNode;)Lcom/pdftron/recyclertreeview/TreeNode;", call => call.Target);
+
+			Assert.Same (root, root.AddChild (child));
+			var create = Host.Calls.Last (c => c.Class == "com/pdftron/recyclertreeview/TreeNode" && c.Member == "<init>.(Lcom/pdftron/recyclertreeview/LayoutItemType;)V" && c.Target == root.Handle);
+			Assert.Equal (item.Handle, create.Args [0]);
+			Assert.Equal (child.Handle, LastCall ("com/pdftron/recyclertreeview/TreeNode", "addChild.(Lcom/pdftron/recyclertreeview/TreeNode;)Lcom/pdftron/recyclertreeview/TreeNode;").Args [0]);
+			Assert.Equal (7, Host.CallFromJava (item, "getLayoutId", "()I"));
+		}
+
+		[Fact]
+		public void U10_PageRedactionDialogIsMadeForAPageRange ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/redaction/PageRedactionDialogFragment";
+			Host.Answer (cls, "newInstance.(IIII)Lcom/pdftron/pdf/dialog/redaction/PageRedactionDialogFragment;", new JavaObject (cls));
+
+			var dialog = pdftron.PDF.Dialog.Redaction.PageRedactionDialogFragment.NewInstance (3, 2, 5, 10);
+
+			Assert.IsType<pdftron.PDF.Dialog.Redaction.PageRedactionDialogFragment> (dialog);
+			Assert.Equal (new object [] { 3, 2, 5, 10 }, LastCall (cls, "newInstance.(IIII)Lcom/pdftron/pdf/dialog/redaction/PageRedactionDialogFragment;").Args);
+		}
+
+		[Fact]
+		public void U11_CustomColorModeChoiceReachesTheManagedEvent ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/CustomColorModeDialogFragment";
+			Host.Answer (cls, "newInstance.(II)Lcom/pdftron/pdf/dialog/CustomColorModeDialogFragment;", new JavaObject (cls));
+			var dialog = CustomColorModeDialogFragment.NewInstance (0x112233, 0x445566);
+			Assert.Equal (new object [] { 0x112233, 0x445566 }, LastCall (cls, "newInstance.(II)Lcom/pdftron/pdf/dialog/CustomColorModeDialogFragment;").Args);
+			int [] chosen = null;
+
+			dialog.CustomColorModeSelected += (sender, e) => chosen = new [] { e.BgColor, e.TxtColor };
+			var listener = (IntPtr) LastCall (cls, "setCustomColorModeSelectedListener.(Lcom/pdftron/pdf/dialog/CustomColorModeDialogFragment$CustomColorModeSelectedListener;)V").Args [0];
+			Host.CallFromJava (listener, "onCustomColorModeSelected", "(II)V", 1, 2);
+
+			Assert.Equal (new [] { 1, 2 }, chosen);
+		}
+
+		[Fact]
+		public void U12_UnsignedSignatureFieldIsMadeWithItsObjectNumber ()
+		{
+			Host.Start ();
+			var info = new pdftron.PDF.Dialog.DigitalSignature.Validation.List.UnsignedDigitalSignatureInfo ("12 0");
+
+			var create = LastCall ("com/pdftron/pdf/dialog/digitalsignature/validation/list/UnsignedDigitalSignatureInfo", "<init>.(Ljava/lang/String;)V");
+			Assert.Equal (info.Handle, create.Target);
+			Assert.Equal ("12 0", create.Args [0]);
+		}
+
+		[Fact]
+		public void U15_CountPresetIsStoredThroughTheRoomDao ()
+		{
+			Host.Start ();
+			const string db = "com/pdftron/pdf/dialog/measurecount/MeasureCountToolDb";
+			var context = Java.Lang.Object.GetObject<Context> (JNIEnv.StartCreateInstance ("android/content/Context", "()V"), JniHandleOwnership.DoNotTransfer);
+			Host.Answer (db, "getInstance.(Landroid/content/Context;)Lcom/pdftron/pdf/dialog/measurecount/MeasureCountToolDb;", new JavaObject (db));
+			Host.Answer (db, "mMeasureCountToolDao.()Lcom/pdftron/pdf/dialog/measurecount/MeasureCountToolDao;", new JavaObject ("com/pdftron/pdf/dialog/measurecount/MeasureCountToolDao_Impl"));
+			var preset = new MeasureCountTool ();
+
+			var dao = MeasureCountToolDb.GetInstance (context).MMeasureCountToolDao ();
+			dao.Insert (preset);
+
+			Assert.Equal (context.Handle, LastCall (db, "getInstance.(Landroid/content/Context;)Lcom/pdftron/pdf/dialog/measurecount/MeasureCountToolDb;").Args [0]);
+			Assert.IsType<MeasureCountToolDao_Impl> (dao);
+			var insert = LastCall ("com/pdftron/pdf/dialog/measurecount/MeasureCountToolDao_Impl", "insert.(Lcom/pdftron/pdf/dialog/measurecount/MeasureCountTool;)V");
+			Assert.Equal (((Java.Lang.Object) dao).Handle, insert.Target);
+			Assert.Equal (preset.Handle, insert.Args [0]);
+		}
+
+		[Fact]
+		public void U15_JavaReachesAManagedDaoThroughTheOneInvoker ()
+		{
+			Host.Start ();
+			var dao = new CountToolDao ();
+			var preset = new MeasureCountTool ();
+
+			Host.CallFromJava (dao, "insert", "(Lcom/pdftron/pdf/dialog/measurecount/MeasureCountTool;)V", preset.Handle);
+
+			Assert.Same (preset, dao.Inserted);
+		}
+
+		[Fact]
+		public void U16_TextInputDialogIsMadeWithItsTextsAndInitialInput ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/simpleinput/TextInputDialog";
+			const string id = "newInstance.(IIIIILandroid/os/Bundle;Ljava/lang/String;)Lcom/pdftron/pdf/dialog/simpleinput/TextInputDialog;";
+			Host.Answer (cls, id, new JavaObject (cls));
+
+			var dialog = pdftron.PDF.Dialog.Simpleinput.TextInputDialog.NewInstance (1, 2, 3, 4, 5, null, "draft");
+
+			Assert.IsType<pdftron.PDF.Dialog.Simpleinput.TextInputDialog> (dialog);
+			Assert.Equal (new object [] { 1, 2, 3, 4, 5, null, "draft" }, LastCall (cls, id).Args);
+		}
+
+		[Fact]
+		public void DateModeAnnotationAsksJavaThroughTheAnnotationInterface ()
+		{
+			Host.Start ();
+			var handle = JNIEnv.StartCreateInstance ("com/pdftron/pdf/dialog/SimpleDateTimePickerFragment$DialogMode", "()V");
+			var mode = Java.Lang.Object.GetObject<SimpleDateTimePickerFragment.IDialogMode> (handle, JniHandleOwnership.DoNotTransfer);
+
+			mode.AnnotationType ();
+
+			Assert.Equal (handle, LastCall ("java/lang/annotation/Annotation", "annotationType.()Ljava/lang/Class;").Target);
+		}
+	}
+}
