@@ -77,6 +77,27 @@ namespace AndroidX.RecyclerView.Widget
 
 			[Register ("onMove", "(Landroidx/recyclerview/widget/RecyclerView;Landroidx/recyclerview/widget/RecyclerView$ViewHolder;Landroidx/recyclerview/widget/RecyclerView$ViewHolder;)Z", "GetOnMove_Landroidx_recyclerview_widget_RecyclerView_Landroidx_recyclerview_widget_RecyclerView_ViewHolder_Landroidx_recyclerview_widget_RecyclerView_ViewHolder_Handler")]
 			public abstract bool OnMove (global::AndroidX.RecyclerView.Widget.RecyclerView recyclerView, global::AndroidX.RecyclerView.Widget.RecyclerView.ViewHolder viewHolder, global::AndroidX.RecyclerView.Widget.RecyclerView.ViewHolder target);
+
+			static Delegate cb_getMovementFlags_GetMovementFlags_Landroidx_recyclerview_widget_RecyclerView_Landroidx_recyclerview_widget_RecyclerView_ViewHolder__I;
+#pragma warning disable 0169
+			static Delegate GetGetMovementFlags_Landroidx_recyclerview_widget_RecyclerView_Landroidx_recyclerview_widget_RecyclerView_ViewHolder_Handler ()
+			{
+				if (cb_getMovementFlags_GetMovementFlags_Landroidx_recyclerview_widget_RecyclerView_Landroidx_recyclerview_widget_RecyclerView_ViewHolder__I == null)
+					cb_getMovementFlags_GetMovementFlags_Landroidx_recyclerview_widget_RecyclerView_Landroidx_recyclerview_widget_RecyclerView_ViewHolder__I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_I) n_GetMovementFlags_Landroidx_recyclerview_widget_RecyclerView_Landroidx_recyclerview_widget_RecyclerView_ViewHolder_);
+				return cb_getMovementFlags_GetMovementFlags_Landroidx_recyclerview_widget_RecyclerView_Landroidx_recyclerview_widget_RecyclerView_ViewHolder__I;
+			}
+
+			static int n_GetMovementFlags_Landroidx_recyclerview_widget_RecyclerView_Landroidx_recyclerview_widget_RecyclerView_ViewHolder_ (IntPtr jnienv, IntPtr native__this, IntPtr native_recyclerView, IntPtr native_viewHolder)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Callback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var recyclerView = global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.RecyclerView> (native_recyclerView, JniHandleOwnership.DoNotTransfer);
+				var viewHolder = global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.RecyclerView.ViewHolder> (native_viewHolder, JniHandleOwnership.DoNotTransfer);
+				return __this.GetMovementFlags (recyclerView, viewHolder);
+			}
+#pragma warning restore 0169
+
+			[Register ("getMovementFlags", "(Landroidx/recyclerview/widget/RecyclerView;Landroidx/recyclerview/widget/RecyclerView$ViewHolder;)I", "GetGetMovementFlags_Landroidx_recyclerview_widget_RecyclerView_Landroidx_recyclerview_widget_RecyclerView_ViewHolder_Handler")]
+			public abstract int GetMovementFlags (global::AndroidX.RecyclerView.Widget.RecyclerView recyclerView, global::AndroidX.RecyclerView.Widget.RecyclerView.ViewHolder viewHolder);
 		}
 
 		[Register ("androidx/recyclerview/widget/ItemTouchHelper$Callback", DoNotGenerateAcw = true)]
@@ -112,6 +133,15 @@ namespace AndroidX.RecyclerView.Widget
 				__args [2] = new JniArgumentValue ((target == null) ? IntPtr.Zero : ((global::Java.Lang.Object) target).Handle);
 				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			}
+
+			public override unsafe int GetMovementFlags (global::AndroidX.RecyclerView.Widget.RecyclerView recyclerView, global::AndroidX.RecyclerView.Widget.RecyclerView.ViewHolder viewHolder)
+			{
+				const string __id = "getMovementFlags.(Landroidx/recyclerview/widget/RecyclerView;Landroidx/recyclerview/widget/RecyclerView$ViewHolder;)I";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((recyclerView == null) ? IntPtr.Zero : ((global::Java.Lang.Object) recyclerView).Handle);
+				__args [1] = new JniArgumentValue ((viewHolder == null) ? IntPtr.Zero : ((global::Java.Lang.Object) viewHolder).Handle);
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
+			}
 		}
 
 		[Register ("androidx/recyclerview/widget/ItemTouchHelper$SimpleCallback", DoNotGenerateAcw = true)]
@@ -127,6 +157,16 @@ namespace AndroidX.RecyclerView.Widget
 
 			protected SimpleCallback (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
+			}
+
+			[Register ("getMovementFlags", "(Landroidx/recyclerview/widget/RecyclerView;Landroidx/recyclerview/widget/RecyclerView$ViewHolder;)I", "GetGetMovementFlags_Landroidx_recyclerview_widget_RecyclerView_Landroidx_recyclerview_widget_RecyclerView_ViewHolder_Handler")]
+			public override unsafe int GetMovementFlags (global::AndroidX.RecyclerView.Widget.RecyclerView recyclerView, global::AndroidX.RecyclerView.Widget.RecyclerView.ViewHolder viewHolder)
+			{
+				const string __id = "getMovementFlags.(Landroidx/recyclerview/widget/RecyclerView;Landroidx/recyclerview/widget/RecyclerView$ViewHolder;)I";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((recyclerView == null) ? IntPtr.Zero : ((global::Java.Lang.Object) recyclerView).Handle);
+				__args [1] = new JniArgumentValue ((viewHolder == null) ? IntPtr.Zero : ((global::Java.Lang.Object) viewHolder).Handle);
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			}
 		}
 
