@@ -66,7 +66,7 @@ namespace pdftron.PDF.Dialog
             // Creation is split into start and finish so the Java constructor can be given the
             // concrete managed type, which lets subclasses get their own Java peer.
             reference = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-            ((global::Java.Lang.Object) this).SetHandle (reference.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            SetHandle (reference.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             // The local reference from the start step is handed over to this object above, so it
             // is not released separately here.
             _members.InstanceMethods.FinishCreateInstance ("()V", this, null);

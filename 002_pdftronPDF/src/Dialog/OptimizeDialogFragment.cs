@@ -54,7 +54,7 @@ namespace pdftron.PDF.Dialog
 
             global::Java.Interop.JniObjectReference reference;
             reference = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-            ((global::Java.Lang.Object) this).SetHandle (reference.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            SetHandle (reference.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
         }
 
@@ -249,7 +249,7 @@ namespace pdftron.PDF.Dialog
                 // The Java peer is created before the sender is stored; when the handle was set
                 // beforehand, the early return leaves the sender null.
                 global::Java.Interop.JniObjectReference reference = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-                ((global::Java.Lang.Object) this).SetHandle (reference.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                SetHandle (reference.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
                 this.sender = sender;
             }
