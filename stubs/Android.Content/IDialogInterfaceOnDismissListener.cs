@@ -1,5 +1,5 @@
-// Stand-in shell of android.content.DialogInterface.OnDismissListener (Mono.Android, not served here): its Java name, its Invoker, and only the
-// members that the parts call or implement.
+// Stand-in shell of android.content.DialogInterface.OnDismissListener (Mono.Android, not served here): its Java name, its Java
+// interfaces, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace AndroidX.Fragment.App
 {
 	[Register ("androidx/fragment/app/DialogFragment", DoNotGenerateAcw = true)]
-	public class DialogFragment : AndroidX.Fragment.App.Fragment
+	public class DialogFragment : Fragment
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/fragment/app/DialogFragment", typeof (DialogFragment));
 
