@@ -621,7 +621,7 @@ namespace pdftron.PDF.Dialog
                         ref weak_implementor_SetViewModePickerDialogFragmentListener,
                         global::pdftron.PDF.Dialog.ViewModePickerDialogFragment.IViewModePickerDialogFragmentListenerImplementor.__IsEmpty,
                         __v => SetViewModePickerDialogFragmentListener (null),
-                        (__v, __h) => __h.CheckTabConversionAndAlertHandler -= value);
+                        __h => __h.CheckTabConversionAndAlertHandler -= value);
             }
         }
 
@@ -639,7 +639,7 @@ namespace pdftron.PDF.Dialog
                         ref weak_implementor_SetViewModePickerDialogFragmentListener,
                         global::pdftron.PDF.Dialog.ViewModePickerDialogFragment.IViewModePickerDialogFragmentListenerImplementor.__IsEmpty,
                         __v => SetViewModePickerDialogFragmentListener (null),
-                        (__v, __h) => __h.OnCustomColorModeSelectedHandler -= value);
+                        __h => __h.OnCustomColorModeSelectedHandler -= value);
             }
         }
 
@@ -694,7 +694,7 @@ namespace pdftron.PDF.Dialog
                         ref weak_implementor_SetViewModePickerDialogFragmentListener,
                         global::pdftron.PDF.Dialog.ViewModePickerDialogFragment.IViewModePickerDialogFragmentListenerImplementor.__IsEmpty,
                         __v => SetViewModePickerDialogFragmentListener (null),
-                        (__v, __h) => __h.OnViewModeColorSelectedHandler -= value);
+                        __h => __h.OnViewModeColorSelectedHandler -= value);
             }
         }
 
@@ -712,7 +712,7 @@ namespace pdftron.PDF.Dialog
                         ref weak_implementor_SetViewModePickerDialogFragmentListener,
                         global::pdftron.PDF.Dialog.ViewModePickerDialogFragment.IViewModePickerDialogFragmentListenerImplementor.__IsEmpty,
                         __v => SetViewModePickerDialogFragmentListener (null),
-                        (__v, __h) => __h.OnViewModePickerDialogFragmentDismissHandler -= value);
+                        __h => __h.OnViewModePickerDialogFragmentDismissHandler -= value);
             }
         }
 
@@ -730,7 +730,7 @@ namespace pdftron.PDF.Dialog
                         ref weak_implementor_SetViewModePickerDialogFragmentListener,
                         global::pdftron.PDF.Dialog.ViewModePickerDialogFragment.IViewModePickerDialogFragmentListenerImplementor.__IsEmpty,
                         __v => SetViewModePickerDialogFragmentListener (null),
-                        (__v, __h) => __h.OnViewModeSelectedHandler -= value);
+                        __h => __h.OnViewModeSelectedHandler -= value);
             }
         }
 
