@@ -151,6 +151,32 @@ namespace pdftron.PDF.Dialog.MeasureCount
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 			return global::Java.Lang.Object.GetObject<global::pdftron.PDF.Dialog.MeasureCount.IMeasureCountToolDao> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
+
+		public override unsafe void ClearAllTables ()
+		{
+			const string __id = "clearAllTables.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		protected override unsafe global::AndroidX.Room.InvalidationTracker CreateInvalidationTracker ()
+		{
+			const string __id = "createInvalidationTracker.()Landroidx/room/InvalidationTracker;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::AndroidX.Room.InvalidationTracker> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+
+		protected override unsafe global::AndroidX.Sqlite.Db.ISupportSQLiteOpenHelper CreateOpenHelper (global::AndroidX.Room.DatabaseConfiguration config)
+		{
+			const string __id = "createOpenHelper.(Landroidx/room/DatabaseConfiguration;)Landroidx/sqlite/db/SupportSQLiteOpenHelper;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((config == null) ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::AndroidX.Sqlite.Db.ISupportSQLiteOpenHelper> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			} finally {
+				GC.KeepAlive (config);
+			}
+		}
 	}
 }
 #pragma warning restore 1591
