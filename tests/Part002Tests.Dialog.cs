@@ -58,6 +58,40 @@ namespace Tests
 			Assert.Equal (7, Host.CallFromJava (item, "getLayoutId", "()I"));
 		}
 
+		static ixratra.PDF.PDFViewCtrl NewViewer ()
+		{
+			return Java.Lang.Object.GetObject<ixratra.PDF.PDFViewCtrl> (JNIEnv.StartCreateInstance ("com/pdftron/pdf/PDFViewCtrl", "()V"), JniHandleOwnership.DoNotTransfer);
+		}
+
+		[Fact]
+		public void U9_PageLabelsAreSetOnAPageRangeOfTheViewer ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/pagelabel/PageLabelUtils";
+			const string id = "setPageLabel.(Lcom/pdftron/pdf/PDFViewCtrl;ILjava/lang/String;III)Z";
+			var viewer = NewViewer ();
+			Host.Answer (cls, id, true);
+
+			Assert.True (pdftron.PDF.Dialog.PageLabel.PageLabelUtils.SetPageLabel (viewer, 2, "A-", 1, 3, 6));
+			Assert.Equal (new object [] { viewer.Handle, 2, "A-", 1, 3, 6 }, LastCall (cls, id).Args);
+		}
+
+		[Fact]
+		public void U9_RotationChosenInTheDialogReachesTheManagedEvent ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/RotateDialogFragment";
+			Host.Answer (cls, "newInstance.()Lcom/pdftron/pdf/dialog/RotateDialogFragment;", new JavaObject (cls));
+			var dialog = RotateDialogFragment.NewInstance ();
+			int rotation = -1;
+
+			dialog.Rotation += (sender, e) => rotation = e.Rotation;
+			var listener = (IntPtr) Host.Calls.Last (c => c.Target == dialog.Handle && c.Member == "setOnRotationListener.(Lcom/pdftron/pdf/dialog/RotateDialogFragment$OnRotationListener;)V").Args [0];
+			Host.CallFromJava (listener, "onRotatePerformed", "(I)V", 90);
+
+			Assert.Equal (90, rotation);
+		}
+
 		[Fact]
 		public void U10_PageRedactionDialogIsMadeForAPageRange ()
 		{
@@ -97,6 +131,19 @@ namespace Tests
 			var create = LastCall ("com/pdftron/pdf/dialog/digitalsignature/validation/list/UnsignedDigitalSignatureInfo", "<init>.(Ljava/lang/String;)V");
 			Assert.Equal (info.Handle, create.Target);
 			Assert.Equal ("12 0", create.Args [0]);
+		}
+
+		[Fact]
+		public void U13_TextWatermarkIsSetOnTheViewer ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/watermark/WatermarkUtil";
+			const string id = "setTextWatermark.(Lcom/pdftron/pdf/PDFViewCtrl;Ljava/lang/String;IFFZ)V";
+			var viewer = NewViewer ();
+
+			pdftron.PDF.Dialog.Watermark.WatermarkUtil.SetTextWatermark (viewer, "DRAFT", unchecked ((int) 0xFFFF0000), 0.5f, 24f, true);
+
+			Assert.Equal (new object [] { viewer.Handle, "DRAFT", unchecked ((int) 0xFFFF0000), 0.5f, 24f, true }, LastCall (cls, id).Args);
 		}
 
 		[Fact]
