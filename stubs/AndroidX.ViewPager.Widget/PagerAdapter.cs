@@ -41,6 +41,27 @@ namespace AndroidX.ViewPager.Widget
 			[Register ("getCount", "()I", "GetGetCountHandler")]
 			get;
 		}
+
+		static Delegate cb_isViewFromObject_IsViewFromObject_Landroid_view_View_Ljava_lang_Object__Z;
+#pragma warning disable 0169
+		static Delegate GetIsViewFromObject_Landroid_view_View_Ljava_lang_Object_Handler ()
+		{
+			if (cb_isViewFromObject_IsViewFromObject_Landroid_view_View_Ljava_lang_Object__Z == null)
+				cb_isViewFromObject_IsViewFromObject_Landroid_view_View_Ljava_lang_Object__Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_Z) n_IsViewFromObject_Landroid_view_View_Ljava_lang_Object_);
+			return cb_isViewFromObject_IsViewFromObject_Landroid_view_View_Ljava_lang_Object__Z;
+		}
+
+		static bool n_IsViewFromObject_Landroid_view_View_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_view, IntPtr native__object)
+		{
+			var __this = global::Java.Lang.Object.GetObject<PagerAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
+			var @object = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native__object, JniHandleOwnership.DoNotTransfer);
+			return __this.IsViewFromObject (view, @object);
+		}
+#pragma warning restore 0169
+
+		[Register ("isViewFromObject", "(Landroid/view/View;Ljava/lang/Object;)Z", "GetIsViewFromObject_Landroid_view_View_Ljava_lang_Object_Handler")]
+		public abstract bool IsViewFromObject (global::Android.Views.View view, global::Java.Lang.Object @object);
 	}
 
 	[Register ("androidx/viewpager/widget/PagerAdapter", DoNotGenerateAcw = true)]
@@ -63,6 +84,15 @@ namespace AndroidX.ViewPager.Widget
 				const string __id = "getCount.()I";
 				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 			}
+		}
+
+		public override unsafe bool IsViewFromObject (global::Android.Views.View view, global::Java.Lang.Object @object)
+		{
+			const string __id = "isViewFromObject.(Landroid/view/View;Ljava/lang/Object;)Z";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (view == null ? IntPtr.Zero : view.Handle);
+			__args [1] = new JniArgumentValue (@object == null ? IntPtr.Zero : @object.Handle);
+			return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 		}
 	}
 }
