@@ -21,6 +21,16 @@ namespace AndroidX.Fragment.App
 		{
 		}
 
+		[Register ("isViewFromObject", "(Landroid/view/View;Ljava/lang/Object;)Z", "GetIsViewFromObject_Landroid_view_View_Ljava_lang_Object_Handler")]
+		public override unsafe bool IsViewFromObject (global::Android.Views.View view, global::Java.Lang.Object @object)
+		{
+			const string __id = "isViewFromObject.(Landroid/view/View;Ljava/lang/Object;)Z";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (view == null ? IntPtr.Zero : view.Handle);
+			__args [1] = new JniArgumentValue (@object == null ? IntPtr.Zero : @object.Handle);
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+		}
+
 		static Delegate cb_getItem_GetItem_I_Landroidx_fragment_app_Fragment_;
 #pragma warning disable 0169
 		static Delegate GetGetItem_IHandler ()
