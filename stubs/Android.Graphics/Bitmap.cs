@@ -17,7 +17,7 @@ namespace Android.Graphics
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		public Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -1,5 +1,4 @@
-// Stand-in shell of the int flags of Parcelable.writeToParcel (Mono.Android, not served here), as the
-// enum Mono.Android gives them.
+// Stand-in shell of the flags of android.os.Parcelable.writeToParcel (Mono.Android, not served here).
 using System;
 
 namespace Android.OS

@@ -17,7 +17,7 @@ namespace Android.Util
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		protected SparseArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		public SparseArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

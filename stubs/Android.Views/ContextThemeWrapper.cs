@@ -17,7 +17,7 @@ namespace Android.Views
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		public ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

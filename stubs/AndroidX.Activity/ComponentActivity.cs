@@ -17,7 +17,7 @@ namespace AndroidX.Activity
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		protected ComponentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		public ComponentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Java.Lang
 {
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
-	public sealed class Boolean : Java.Lang.Object
+	public sealed class Boolean : Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Boolean", typeof (Boolean));
 
@@ -17,7 +17,7 @@ namespace Java.Lang
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		internal Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		public Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

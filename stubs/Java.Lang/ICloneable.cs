@@ -1,5 +1,4 @@
-// Stand-in shell of java.lang.Cloneable (Mono.Android, not served here): its Java name, its Invoker, and only the
-// members that the parts call or implement.
+// Stand-in shell of java.lang.Cloneable (Mono.Android, not served here): its Java name and its Invoker.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -7,12 +6,12 @@ using Java.Interop;
 namespace Java.Lang
 {
 	[Register ("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]
-	public partial interface ICloneable : IJavaObject, IJavaPeerable
+	public interface ICloneable : IJavaObject, IJavaPeerable
 	{
 	}
 
 	[Register ("java/lang/Cloneable", DoNotGenerateAcw = true)]
-	internal partial class ICloneableInvoker : global::Java.Lang.Object, ICloneable
+	internal sealed class ICloneableInvoker : Object, ICloneable
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Cloneable", typeof (ICloneableInvoker));
 
