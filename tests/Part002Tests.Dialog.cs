@@ -147,6 +147,39 @@ namespace Tests
 		}
 
 		[Fact]
+		public void U13_OptimizeSendsTheDocumentAndItsParameters ()
+		{
+			Host.Start ();
+			var doc = Java.Lang.Object.GetObject<ixratra.PDF.PDFDoc> (JNIEnv.StartCreateInstance ("com/pdftron/pdf/PDFDoc", "()V"), JniHandleOwnership.DoNotTransfer);
+			var options = Java.Lang.Object.GetObject<pdftron.PDF.Model.OptimizeParams> (JNIEnv.StartCreateInstance ("com/pdftron/pdf/model/OptimizeParams", "()V"), JniHandleOwnership.DoNotTransfer);
+
+			OptimizeDialogFragment.Optimize (doc, options);
+
+			Assert.Equal (new object [] { doc.Handle, options.Handle }, LastCall ("com/pdftron/pdf/dialog/OptimizeDialogFragment", "optimize.(Lcom/pdftron/pdf/PDFDoc;Lcom/pdftron/pdf/model/OptimizeParams;)V").Args);
+		}
+
+		[Fact]
+		public void U14_CustomStampDialogTakesThePreviewsAndReportsTheNewStamp ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/CreateCustomStampDialogFragment";
+			const string id = "newInstance.([Lcom/pdftron/pdf/model/CustomStampPreviewAppearance;)Lcom/pdftron/pdf/dialog/CreateCustomStampDialogFragment;";
+			Host.Answer (cls, id, new JavaObject (cls));
+			var preview = Java.Lang.Object.GetObject<pdftron.PDF.Model.CustomStampPreviewAppearance> (JNIEnv.StartCreateInstance ("com/pdftron/pdf/model/CustomStampPreviewAppearance", "()V"), JniHandleOwnership.DoNotTransfer);
+			var bitmap = Java.Lang.Object.GetObject<Android.Graphics.Bitmap> (JNIEnv.StartCreateInstance ("android/graphics/Bitmap", "()V"), JniHandleOwnership.DoNotTransfer);
+			Android.Graphics.Bitmap created = null;
+
+			var dialog = CreateCustomStampDialogFragment.NewInstance (new [] { preview });
+			var previews = JNIEnv.GetArray<pdftron.PDF.Model.CustomStampPreviewAppearance> ((IntPtr) LastCall (cls, id).Args [0]);
+			dialog.CustomStampCreated += (sender, e) => created = e.Bitmap;
+			var listener = (IntPtr) Host.Calls.Last (c => c.Target == dialog.Handle && c.Member == "setOnCustomStampChangedListener.(Lcom/pdftron/pdf/interfaces/OnCustomStampChangedListener;)V").Args [0];
+			Host.CallFromJava (listener, "onCustomStampCreated", "(Landroid/graphics/Bitmap;)V", bitmap.Handle);
+
+			Assert.Same (preview, Assert.Single (previews));
+			Assert.Same (bitmap, created);
+		}
+
+		[Fact]
 		public void U15_CountPresetIsStoredThroughTheRoomDao ()
 		{
 			Host.Start ();
