@@ -111,6 +111,8 @@ namespace pdftron.PDF.Model {
 			}
 		}
 
+		global::System.WeakReference? weak_implementor_SetAnnotAppearanceChangeListener;
+
 #pragma warning disable 0169
 		static Delegate? cb_setOpacity_SetOpacity_FZ_V;
 
