@@ -192,6 +192,15 @@ namespace Tests
 		}
 
 		[Fact]
+		public void K7_InvokerRefusesObjectOfOtherInterface ()
+		{
+			// A UserEntity is no UserDao: the IUserDao Invoker refuses it, as the runtime's cast would.
+			var entity = JNIEnv.StartCreateInstance ("com/pdftron/collab/db/entity/UserEntity", "()V");
+			var e = Assert.Throws<System.Reflection.TargetInvocationException> (() => Java.Lang.Object.GetObject<IUserDao> (entity, JniHandleOwnership.DoNotTransfer));
+			Assert.IsType<InvalidCastException> (e.InnerException);
+		}
+
+		[Fact]
 		public void K8_DatabaseHelpers ()
 		{
 			const string Utils = "com/pdftron/collab/service/CustomServiceUtils";
