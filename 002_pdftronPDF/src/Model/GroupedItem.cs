@@ -21,7 +21,6 @@ public partial class GroupedItem : global::Java.Lang.Object {
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "We don't allow Java.Interop.TypeManager to be linked away")]
-	[global::System.Runtime.CompilerServices.RequiresUnreferencedCode ("We don't allow Java.Interop.TypeManager to be linked away")]
 	protected override IntPtr ThresholdClass {
 		get { return _members.JniPeerType.PeerReference.Handle; }
 	}
@@ -29,7 +28,6 @@ public partial class GroupedItem : global::Java.Lang.Object {
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "We don't allow Java.Interop.TypeManager to be linked away")]
-	[global::System.Runtime.CompilerServices.RequiresUnreferencedCode ("We don't allow Java.Interop.TypeManager to be linked away")]
 	protected override global::System.Type ThresholdType {
 		get { return _members.ManagedPeerType; }
 	}
@@ -136,7 +134,7 @@ public partial class GroupedItem : global::Java.Lang.Object {
 			__args [2] = new JniArgumentValue (native_annotTypes);
 			// As in FreeTextInfo, the object is allocated and bound before the Java constructor
 			// runs, so callbacks during construction can reach this instance.
-			using var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/pdftron/pdf/controls/AnnotationToolbar;Ljava/lang/String;[I)V", GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/pdftron/pdf/controls/AnnotationToolbar;Ljava/lang/String;[I)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Lcom/pdftron/pdf/controls/AnnotationToolbar;Ljava/lang/String;[I)V", this, __args);
 		} finally {
