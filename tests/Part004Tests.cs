@@ -8,6 +8,7 @@ using pdftron.Collab.DB.Dao;
 using pdftron.Collab.DB.Entity;
 using pdftron.Collab.Model;
 using pdftron.Collab.Service;
+using pdftron.Collab.UI.Reply.Model;
 using pdftron.Collab.UI.Viewer;
 using pdftron.Collab.Utils;
 using pdftron.Collab.Utils.Date;
@@ -280,6 +281,27 @@ namespace Tests
 			Assert.Same (date, DateConverter.ToDate (timestamp));
 			Assert.Equal (new object [] { timestamp.Handle }, Host.Calls.Last (c => c.Member.StartsWith ("toDate.")).Args);
 			Assert.Null (DateConverter.ToDate (null));
+		}
+
+		[Fact]
+		public void K12_ReplyHeaderModel ()
+		{
+			const string Header = "com/pdftron/collab/ui/reply/model/ReplyHeader";
+			var context = Make<Android.Content.Context> ("android/content/Context");
+			var annot = Make<ixratra.PDF.Annot> ("com/pdftron/pdf/Annot");
+			var accepted = Make<pdftron.PDF.Model.AnnotReviewState> ("com/pdftron/pdf/model/AnnotReviewState");
+			Host.Answer (Header, "getTitle.()Ljava/lang/String;", "Note");
+			Host.Answer (Header, "updateReviewState.(Lcom/pdftron/collab/ui/reply/model/ReplyHeader;Lcom/pdftron/pdf/model/AnnotReviewState;)Lcom/pdftron/collab/ui/reply/model/ReplyHeader;", call => call.Args [0]);
+
+			var fromAnnot = new ReplyHeader (context, annot, true, false, true);
+			Assert.Equal (new object [] { context.Handle, annot.Handle, true, false, true }, Call (Header, "<init>.(Landroid/content/Context;Lcom/pdftron/pdf/Annot;ZZZ)V", fromAnnot.Handle).Args);
+			var explicitly = new ReplyHeader ("Note", "looks good", 3, 0xff0000, 0.5f, false, true, true, accepted);
+			Assert.Equal (new object [] { "Note", "looks good", 3, 0xff0000, 0.5f, false, true, true, accepted.Handle },
+				Call (Header, "<init>.(Ljava/lang/String;Ljava/lang/String;IIFZZZLcom/pdftron/pdf/model/AnnotReviewState;)V", explicitly.Handle).Args);
+
+			Assert.Equal ("Note", explicitly.Title);
+			Assert.Same (explicitly, ReplyHeader.UpdateReviewState (explicitly, accepted));
+			Assert.Equal (new object [] { explicitly.Handle, accepted.Handle }, Host.Calls.Last (c => c.Member.StartsWith ("updateReviewState.")).Args);
 		}
 
 		[Fact]
