@@ -1,0 +1,118 @@
+using System;
+using Android.Content;
+using Android.Runtime;
+using pdftron.PDF.Widget;
+using StandIn;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>Part 002, folder Widget: the annotation style pickers and toolbars (U6, U7) and the widgets used by the tools (U17).</summary>
+	public partial class Part002Tests
+	{
+		static Context NewContext ()
+		{
+			return Java.Lang.Object.GetObject<Context> (JNIEnv.StartCreateInstance ("android/content/Context", "()V"), JniHandleOwnership.DoNotTransfer);
+		}
+
+		sealed class RotateListener : Java.Lang.Object, RotateHandleView.IRotateHandleViewListener
+		{
+			public float [] Up;
+
+			public void OnDown (float rawX, float rawY)
+			{
+			}
+
+			public void OnMove (float rawX, float rawY)
+			{
+			}
+
+			public void OnUp (float rawX, float rawY, float x, float y)
+			{
+				Up = new [] { rawX, rawY, x, y };
+			}
+		}
+
+		[Fact]
+		public void U17_RotateHandleViewTellsItsListenerFromJava ()
+		{
+			Host.Start ();
+			var context = NewContext ();
+			var view = new RotateHandleView (context);
+			Assert.Contains (Host.Calls, c => c.Class == "com/pdftron/pdf/widget/RotateHandleView" && c.Member == "<init>.(Landroid/content/Context;)V"
+				&& c.Target == view.Handle && (IntPtr) c.Args [0] == context.Handle);
+
+			var listener = new RotateListener ();
+			view.SetListener (listener);
+			Assert.Contains (Host.Calls, c => c.Target == view.Handle && c.Member == "setListener.(Lcom/pdftron/pdf/widget/RotateHandleView$RotateHandleViewListener;)V"
+				&& (IntPtr) c.Args [0] == listener.Handle);
+
+			Host.CallFromJava (listener, "onUp", "(FFFF)V", 10f, 20f, 1.5f, 2.5f);
+			Assert.Equal (new [] { 10f, 20f, 1.5f, 2.5f }, listener.Up);
+		}
+
+		[Fact]
+		public void U17_CropViewEventJoinsAListenerAndLetsGoOfItWhenEmpty ()
+		{
+			Host.Start ();
+			var view = new PTCropImageViewBase (NewContext ());
+			const string set = "setPTCropImageViewListener.(Lcom/pdftron/pdf/widget/PTCropImageViewBase$PTCropImageViewListener;)V";
+			int changed = 0;
+			EventHandler handler = (sender, e) => {
+				Assert.Same (view, sender);
+				changed++;
+			};
+			view.PTCropImageView += handler;
+			var joined = Assert.Single (Host.Calls, c => c.Target == view.Handle && c.Member == set);
+			var implementor = (IntPtr) joined.Args [0];
+			Assert.NotEqual (IntPtr.Zero, implementor);
+
+			Host.CallFromJava (implementor, "cropWindowChanged", "()V");
+			Assert.Equal (1, changed);
+
+			view.PTCropImageView -= handler;
+			Assert.Contains (Host.Calls, c => c.Target == view.Handle && c.Member == set && c.Args [0] == null);
+		}
+
+		sealed class Loupe : SelectionLoupe
+		{
+			public float [] ShownAt;
+
+			public Loupe (ixratra.PDF.PDFViewCtrl pdfViewCtrl) : base (pdfViewCtrl)
+			{
+			}
+
+			public override void Show (float xPosInView, float yPosInView)
+			{
+				ShownAt = new [] { xPosInView, yPosInView };
+			}
+		}
+
+		[Fact]
+		public void U17_SelectionLoupeOverTheViewControl ()
+		{
+			Host.Start ();
+			var pdfViewCtrl = Java.Lang.Object.GetObject<ixratra.PDF.PDFViewCtrl> (JNIEnv.StartCreateInstance ("com/pdftron/pdf/PDFViewCtrl", "()V"), JniHandleOwnership.DoNotTransfer);
+			var loupe = new SelectionLoupe (pdfViewCtrl, 1);
+			Assert.Contains (Host.Calls, c => c.Class == "com/pdftron/pdf/widget/SelectionLoupe" && c.Member == "<init>.(Lcom/pdftron/pdf/PDFViewCtrl;I)V"
+				&& c.Target == loupe.Handle && (IntPtr) c.Args [0] == pdfViewCtrl.Handle && (int) c.Args [1] == 1);
+
+			var bitmap = Java.Lang.Object.GetObject<Android.Graphics.Bitmap> (JNIEnv.StartCreateInstance ("android/graphics/Bitmap", "()V"), JniHandleOwnership.DoNotTransfer);
+			loupe.Setup (bitmap, 4f);
+			loupe.Show (12f, 34f);
+			Assert.Contains (Host.Calls, c => c.Target == loupe.Handle && c.Member == "setup.(Landroid/graphics/Bitmap;F)V" && (IntPtr) c.Args [0] == bitmap.Handle && (float) c.Args [1] == 4f);
+			Assert.Contains (Host.Calls, c => c.Target == loupe.Handle && c.Member == "show.(FF)V" && (float) c.Args [0] == 12f && (float) c.Args [1] == 34f);
+		}
+
+		[Fact]
+		public void U17_JavaReachesTheLoupeOverrideOfAManagedSubclass ()
+		{
+			Host.Start ();
+			var pdfViewCtrl = Java.Lang.Object.GetObject<ixratra.PDF.PDFViewCtrl> (JNIEnv.StartCreateInstance ("com/pdftron/pdf/PDFViewCtrl", "()V"), JniHandleOwnership.DoNotTransfer);
+			var loupe = new Loupe (pdfViewCtrl);
+			Host.CallFromJava (loupe, "show", "(FF)V", 5f, 6f);
+			Assert.Equal (new [] { 5f, 6f }, loupe.ShownAt);
+			Assert.DoesNotContain (Host.Calls, c => c.Target == loupe.Handle && c.Member == "show.(FF)V");
+		}
+	}
+}
