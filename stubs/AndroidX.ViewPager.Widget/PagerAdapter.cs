@@ -61,7 +61,14 @@ namespace AndroidX.ViewPager.Widget
 #pragma warning restore 0169
 
 		[Register ("isViewFromObject", "(Landroid/view/View;Ljava/lang/Object;)Z", "GetIsViewFromObject_Landroid_view_View_Ljava_lang_Object_Handler")]
-		public abstract bool IsViewFromObject (global::Android.Views.View view, global::Java.Lang.Object @object);
+		public virtual unsafe bool IsViewFromObject (global::Android.Views.View view, global::Java.Lang.Object @object)
+		{
+			const string __id = "isViewFromObject.(Landroid/view/View;Ljava/lang/Object;)Z";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (view == null ? IntPtr.Zero : view.Handle);
+			__args [1] = new JniArgumentValue (@object == null ? IntPtr.Zero : @object.Handle);
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+		}
 	}
 
 	[Register ("androidx/viewpager/widget/PagerAdapter", DoNotGenerateAcw = true)]
@@ -84,15 +91,6 @@ namespace AndroidX.ViewPager.Widget
 				const string __id = "getCount.()I";
 				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 			}
-		}
-
-		public override unsafe bool IsViewFromObject (global::Android.Views.View view, global::Java.Lang.Object @object)
-		{
-			const string __id = "isViewFromObject.(Landroid/view/View;Ljava/lang/Object;)Z";
-			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (view == null ? IntPtr.Zero : view.Handle);
-			__args [1] = new JniArgumentValue (@object == null ? IntPtr.Zero : @object.Handle);
-			return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 		}
 	}
 }
