@@ -20,5 +20,21 @@ namespace Android.App
 		protected AlertDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
+		public partial class Builder : global::Java.Lang.Object
+		{
+			static readonly JniPeerMembers _members_Builder = new XAPeerMembers ("android/app/AlertDialog$Builder", typeof (Builder));
+
+			public override JniPeerMembers JniPeerMembers => _members_Builder;
+
+			protected override IntPtr ThresholdClass => _members_Builder.JniPeerType.PeerReference.Handle;
+
+			protected override Type ThresholdType => _members_Builder.ManagedPeerType;
+
+			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+		}
 	}
 }
