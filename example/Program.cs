@@ -27,7 +27,7 @@ static class Program
 		var attrs = Java.Lang.Object.GetObject<Android.Util.IAttributeSet> (Android.Runtime.JNIEnv.StartCreateInstance ("android/util/AttributeSet", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
 		Host.Answer ("com/pdftron/pdf/PDFNet", "hasBeenInitialized.()Z", true);
 		Step ("003 core: initialise the engine", () => {
-			ixratra.PDF.PDFNet.Initialize (context, 0, "demo-key");
+			ixratra.PDF.PDFNet.Initialize (context, 0, null);
 			return ixratra.PDF.PDFNet.HasBeenInitialized;
 		});
 		ixratra.PDF.PDFViewCtrl view = null;
@@ -40,6 +40,14 @@ static class Program
 		Step ("003 core: open a document in the view control", () => {
 			view.OpenUrlAsync (Server + "files/report.pdf", "/cache", null, null);
 			return view.InnerDoc;
+		});
+
+		Host.Answer ("com/pdftron/pdf/config/PDFNetConfig", "getDefaultConfig.()Lcom/pdftron/pdf/config/PDFNetConfig;", new JavaObject ("com/pdftron/pdf/config/PDFNetConfig"));
+		Step ("002 tools: viewer defaults of the core (T1)", () => {
+			var config = pdftron.PDF.Config.PDFNetConfig.DefaultConfig;
+			config.JavaScriptEnabled = true;
+			config.TempPath = "/data/user/0/app/cache/tmp";
+			return config;
 		});
 	}
 

@@ -17,7 +17,7 @@ namespace Android.App
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		public Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -17,7 +17,7 @@ namespace AndroidX.Fragment.App
 
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		protected FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		public FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}
