@@ -20,5 +20,29 @@ namespace AndroidX.CoordinatorLayout.Widget
 		protected CoordinatorLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("androidx/coordinatorlayout/widget/CoordinatorLayout$Behavior", DoNotGenerateAcw = true)]
+		public abstract class Behavior : Java.Lang.Object
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/coordinatorlayout/widget/CoordinatorLayout$Behavior", typeof (Behavior));
+
+			public override JniPeerMembers JniPeerMembers => _members;
+
+			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+			protected override Type ThresholdType => _members.ManagedPeerType;
+
+			protected Behavior (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+		}
+
+		[Register ("androidx/coordinatorlayout/widget/CoordinatorLayout$Behavior", DoNotGenerateAcw = true)]
+		internal sealed class BehaviorInvoker : Behavior
+		{
+			public BehaviorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
+		}
 	}
 }
