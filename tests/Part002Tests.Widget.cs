@@ -2,6 +2,7 @@ using System;
 using Android.Content;
 using Android.Runtime;
 using pdftron.PDF.Widget;
+using pdftron.PDF.Widget.Preset.Signature;
 using StandIn;
 using Xunit;
 
@@ -113,6 +114,20 @@ namespace Tests
 			Host.CallFromJava (loupe, "show", "(FF)V", 5f, 6f);
 			Assert.Equal (new [] { 5f, 6f }, loupe.ShownAt);
 			Assert.DoesNotContain (Host.Calls, c => c.Target == loupe.Handle && c.Member == "show.(FF)V");
+		}
+
+		[Fact]
+		public void U7_SignaturePresetDialogIsHandedItsSignatures ()
+		{
+			Host.Start ();
+			const string dialogClass = "com/pdftron/pdf/widget/preset/signature/SignatureSelectionDialog";
+			Host.Answer (dialogClass, "newInstance.()Lcom/pdftron/pdf/widget/preset/signature/SignatureSelectionDialog;", new JavaObject (dialogClass));
+			var dialog = SignatureSelectionDialog.NewInstance ();
+			Assert.IsType<SignatureSelectionDialog> (dialog);
+
+			dialog.SetSignatures (new [] { "/signatures/a.png", "/signatures/b.png" });
+			var call = Assert.Single (Host.Calls, c => c.Target == dialog.Handle && c.Member == "setSignatures.(Ljava/util/List;)V");
+			Assert.Equal (new [] { "/signatures/a.png", "/signatures/b.png" }, JavaList<string>.FromJniHandle ((IntPtr) call.Args [0], JniHandleOwnership.DoNotTransfer));
 		}
 	}
 }
