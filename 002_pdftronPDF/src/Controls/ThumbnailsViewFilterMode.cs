@@ -60,7 +60,6 @@ namespace pdftron.PDF.Controls {
 			return cb_getFilterMode_GetFilterMode_Ljava_lang_Integer_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2046:UnrecognizedReflectionPattern", Justification = "Avoid infinite regress in generator caused by https://github.com/dotnet/java-interop/issues/1211")]
 		static IntPtr n_GetFilterMode (IntPtr jnienv, IntPtr native__this)
 		{
@@ -97,7 +96,6 @@ namespace pdftron.PDF.Controls {
 			return cb_observeFilterTypeChanges_ObserveFilterTypeChanges_Landroidx_lifecycle_LifecycleOwner_Landroidx_lifecycle_Observer_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPLL_V))]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2046:UnrecognizedReflectionPattern", Justification = "Avoid infinite regress in generator caused by https://github.com/dotnet/java-interop/issues/1211")]
 		static void n_ObserveFilterTypeChanges_Landroidx_lifecycle_LifecycleOwner_Landroidx_lifecycle_Observer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_owner, IntPtr native_observer)
 		{
@@ -144,7 +142,6 @@ namespace pdftron.PDF.Controls {
 			return cb_publishFilterTypeChange_PublishFilterTypeChange_Ljava_lang_Integer_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2046:UnrecognizedReflectionPattern", Justification = "Avoid infinite regress in generator caused by https://github.com/dotnet/java-interop/issues/1211")]
 		static void n_PublishFilterTypeChange_Ljava_lang_Integer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sortOrder)
 		{
@@ -258,7 +255,6 @@ namespace pdftron.PDF.Controls {
 				return cb_create_Create_Ljava_lang_Class_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_L))]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2046:UnrecognizedReflectionPattern", Justification = "Avoid infinite regress in generator caused by https://github.com/dotnet/java-interop/issues/1211")]
 			static IntPtr n_Create_Ljava_lang_Class_ (IntPtr jnienv, IntPtr native__this, IntPtr native_modelClass)
 			{
