@@ -20,5 +20,26 @@ namespace AndroidX.AppCompat.Widget
 		protected SearchView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("androidx/appcompat/widget/SearchView$OnQueryTextListener", "", "AndroidX.AppCompat.Widget.SearchView/IOnQueryTextListenerInvoker")]
+		public partial interface IOnQueryTextListener : IJavaObject, IJavaPeerable
+		{
+		}
+
+		[Register ("androidx/appcompat/widget/SearchView$OnQueryTextListener", DoNotGenerateAcw = true)]
+		internal partial class IOnQueryTextListenerInvoker : global::Java.Lang.Object, IOnQueryTextListener
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/appcompat/widget/SearchView$OnQueryTextListener", typeof (IOnQueryTextListenerInvoker));
+
+			public override JniPeerMembers JniPeerMembers => _members;
+
+			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+			protected override Type ThresholdType => _members.ManagedPeerType;
+
+			public IOnQueryTextListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
+		}
 	}
 }
