@@ -1,4 +1,4 @@
-// Stand-in shell of androidx.appcompat.app.AppCompatActivity (Xamarin.AndroidX.AppCompat, not served here): its Java name, its Java
+// Stand-in shell of androidx.appcompat.app.AppCompatActivity (AndroidX.AppCompat, not served here): its Java name, its Java
 // superclass, the (IntPtr, JniHandleOwnership) constructor, and only the members that the parts call.
 using System;
 using Android.Runtime;
