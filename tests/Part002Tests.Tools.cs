@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.Runtime;
 using ixratra.PDF;
+using pdftron.PDF.Config;
+using pdftron.PDF.Tools;
 using pdftron.PDF.Tools.Utils;
 using StandIn;
 using Xunit;
@@ -24,6 +26,17 @@ namespace Tests
 		static PDFViewCtrl ToolsView ()
 		{
 			return new PDFViewCtrl (ToolsMake<Android.Content.Context> ("android/content/Context"), ToolsMake<Android.Util.IAttributeSet> ("android/util/AttributeSet"));
+		}
+
+		const string ToolManagerClass = "com/pdftron/pdf/tools/ToolManager";
+
+		sealed class ManagedRectCreate : RectCreate
+		{
+			public ManagedRectCreate (PDFViewCtrl view) : base (view)
+			{
+			}
+
+			public override int CreateAnnotType => 42;
 		}
 
 		sealed class ToolsClipboardListener : Java.Lang.Object, AnnotationClipboardHelper.IOnClipboardTaskListener
@@ -131,6 +144,115 @@ namespace Tests
 
 			Host.CallFromJava (listener, "onPageSet", "(I)V", 5);
 			Assert.Equal (5, listener.Page);
+		}
+
+		[Fact]
+		public void T2_BuilderConfiguresAndBuildsTheToolManager ()
+		{
+			Host.Start ();
+			const string Builder = "com/pdftron/pdf/config/ToolManagerBuilder";
+			Host.Answer (Builder, "from.()Lcom/pdftron/pdf/config/ToolManagerBuilder;", new JavaObject (Builder));
+			Host.Answer (Builder, "setAutoSelect.(Z)Lcom/pdftron/pdf/config/ToolManagerBuilder;", call => call.Target);
+			Host.Answer (Builder, "build.(Landroidx/fragment/app/FragmentActivity;Lcom/pdftron/pdf/PDFViewCtrl;)Lcom/pdftron/pdf/tools/ToolManager;", new JavaObject (ToolManagerClass));
+			var activity = ToolsMake<AndroidX.Fragment.App.FragmentActivity> ("androidx/fragment/app/FragmentActivity");
+			var view = ToolsView ();
+
+			var builder = ToolManagerBuilder.From ();
+			var manager = builder.SetAutoSelect (true).Build (activity, view);
+
+			Assert.IsType<ToolManager> (manager);
+			Assert.Equal (true, ToolsSent (Builder, "setAutoSelect.(Z)Lcom/pdftron/pdf/config/ToolManagerBuilder;", builder.Handle).Args [0]);
+			Assert.Equal (new object [] { activity.Handle, view.Handle }, ToolsSent (Builder, "build.(Landroidx/fragment/app/FragmentActivity;Lcom/pdftron/pdf/PDFViewCtrl;)Lcom/pdftron/pdf/tools/ToolManager;", builder.Handle).Args);
+		}
+
+		[Fact]
+		public void T5_ToolManagerCreatesToolsAndRaisesToolChanged ()
+		{
+			Host.Start ();
+			var view = ToolsView ();
+			var manager = new ToolManager (view);
+			Assert.Equal (view.Handle, ToolsSent (ToolManagerClass, "<init>.(Lcom/pdftron/pdf/PDFViewCtrl;)V", manager.Handle).Args [0]);
+
+			Host.Answer (ToolManagerClass + "$ToolMode", "RECT_CREATE.Lcom/pdftron/pdf/tools/ToolManager$ToolMode;", new JavaObject (ToolManagerClass + "$ToolMode"));
+			Host.Answer (ToolManagerClass, "createTool.(Lcom/pdftron/pdf/tools/ToolManager$ToolModeBase;Lcom/pdftron/pdf/tools/ToolManager$Tool;)Lcom/pdftron/pdf/tools/ToolManager$Tool;", new JavaObject ("com/pdftron/pdf/tools/RectCreate"));
+			var mode = ToolManager.ToolMode.RectCreate;
+			var tool = manager.CreateTool (mode, null);
+			Assert.IsType<RectCreate> (tool);
+			Assert.Equal (new object [] { mode.Handle, null }, ToolsSent (ToolManagerClass, "createTool.(Lcom/pdftron/pdf/tools/ToolManager$ToolModeBase;Lcom/pdftron/pdf/tools/ToolManager$Tool;)Lcom/pdftron/pdf/tools/ToolManager$Tool;", manager.Handle).Args);
+			manager.Tool = tool;
+			Assert.Equal (tool.Handle, ToolsSent (ToolManagerClass, "setTool.(Lcom/pdftron/pdf/tools/ToolManager$Tool;)V", manager.Handle).Args [0]);
+
+			ToolManager.ToolChangedEventArgs seen = null;
+			System.EventHandler<ToolManager.ToolChangedEventArgs> handler = (s, e) => seen = e;
+			manager.ToolChanged += handler;
+			var listener = (System.IntPtr) ToolsSent (ToolManagerClass, "addToolChangedListener.(Lcom/pdftron/pdf/tools/ToolManager$ToolChangedListener;)V", manager.Handle).Args [0];
+			Host.CallFromJava (listener, "toolChanged", "(Lcom/pdftron/pdf/tools/ToolManager$Tool;Lcom/pdftron/pdf/tools/ToolManager$Tool;)V", tool.Handle, null);
+			Assert.Same (tool, seen.NewTool);
+			Assert.Null (seen.OldTool);
+			manager.ToolChanged -= handler;
+			Assert.Equal (listener, ToolsSent (ToolManagerClass, "removeToolChangedListener.(Lcom/pdftron/pdf/tools/ToolManager$ToolChangedListener;)V", manager.Handle).Args [0]);
+		}
+
+		[Fact]
+		public void T6_JavaReachesAManagedToolOverride ()
+		{
+			Host.Start ();
+			var view = ToolsView ();
+			var tool = new ManagedRectCreate (view);
+			Assert.Equal (view.Handle, Host.Calls.Last (c => c.Member == "<init>.(Lcom/pdftron/pdf/PDFViewCtrl;)V" && c.Target == tool.Handle).Args [0]);
+
+			Assert.Equal (42, Host.CallFromJava (tool, "getCreateAnnotType", "()I"));
+			var e = ToolsMake<Android.Views.MotionEvent> ("android/view/MotionEvent");
+			Host.Answer ("com/pdftron/pdf/tools/Tool", "onDown.(Landroid/view/MotionEvent;)Z", true);
+			Assert.True (tool.OnDown (e));
+			Assert.Equal (e.Handle, ToolsSent ("com/pdftron/pdf/tools/Tool", "onDown.(Landroid/view/MotionEvent;)Z", tool.Handle).Args [0]);
+		}
+
+		[Fact]
+		public void T8_UndoRedoGoesThroughJavaAndReportsStateChanges ()
+		{
+			Host.Start ();
+			var manager = new ToolManager (ToolsView ());
+			const string UndoRedo = "com/pdftron/pdf/tools/UndoRedoManager";
+			Host.Answer (ToolManagerClass, "getUndoRedoManger.()Lcom/pdftron/pdf/tools/UndoRedoManager;", new JavaObject (UndoRedo));
+			Host.Answer (UndoRedo, "canUndo.()Z", true);
+			Host.Answer (UndoRedo, "undo.()Ljava/lang/String;", "{\"action\":\"add\"}");
+			var undoRedo = manager.UndoRedoManger;
+
+			Assert.True (undoRedo.CanUndo ());
+			Assert.Equal ("{\"action\":\"add\"}", undoRedo.Undo ());
+			ToolsSent (UndoRedo, "undo.()Ljava/lang/String;", undoRedo.Handle);
+
+			int changes = 0;
+			System.EventHandler handler = (s, e) => changes++;
+			undoRedo.UndoRedoStateChange += handler;
+			var listener = (System.IntPtr) ToolsSent (UndoRedo, "addUndoRedoStateChangeListener.(Lcom/pdftron/pdf/tools/UndoRedoManager$UndoRedoStateChangeListener;)V", undoRedo.Handle).Args [0];
+			Host.CallFromJava (listener, "onStateChanged", "()V");
+			Assert.Equal (1, changes);
+			undoRedo.UndoRedoStateChange -= handler;
+			ToolsSent (UndoRedo, "removeUndoRedoStateChangeListener.(Lcom/pdftron/pdf/tools/UndoRedoManager$UndoRedoStateChangeListener;)V", undoRedo.Handle);
+		}
+
+		[Fact]
+		public void T9_AnnotationSyncingPassesCommandsBothWays ()
+		{
+			Host.Start ();
+			var manager = new ToolManager (ToolsView ());
+			manager.EnableAnnotManager ("user-1");
+			Assert.Equal ("user-1", ToolsSent (ToolManagerClass, "enableAnnotManager.(Ljava/lang/String;)V", manager.Handle).Args [0]);
+
+			const string Annots = "com/pdftron/pdf/tools/AnnotManager";
+			Host.Answer (ToolManagerClass, "getAnnotManager.()Lcom/pdftron/pdf/tools/AnnotManager;", new JavaObject (Annots));
+			var annotManager = manager.AnnotManager;
+			annotManager.OnRemoteChange ("<xfdf/>");
+			Assert.Equal ("<xfdf/>", ToolsSent (Annots, "onRemoteChange.(Ljava/lang/String;)V", annotManager.Handle).Args [0]);
+
+			AnnotManager.AnnotationSyncingEventArgs seen = null;
+			annotManager.LocalChanged += (s, e) => seen = e;
+			var listener = (System.IntPtr) ToolsSent (Annots, "setAnnotationSyncingListener.(Lcom/pdftron/pdf/tools/AnnotManager$AnnotationSyncingListener;)V", annotManager.Handle).Args [0];
+			Host.CallFromJava (listener, "onLocalChange", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "add", "<add/>", "{}");
+			Assert.Equal ("add", seen.Action);
+			Assert.Equal ("<add/>", seen.XfdfCommand);
 		}
 	}
 }
