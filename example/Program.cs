@@ -49,6 +49,13 @@ static class Program
 			config.TempPath = "/data/user/0/app/cache/tmp";
 			return config;
 		});
+
+		const string Builder = "com/pdftron/pdf/config/ToolManagerBuilder";
+		Host.Answer (Builder, "from.()Lcom/pdftron/pdf/config/ToolManagerBuilder;", new JavaObject (Builder));
+		Host.Answer (Builder, "setAutoSelect.(Z)Lcom/pdftron/pdf/config/ToolManagerBuilder;", call => call.Target);
+		Host.Answer (Builder, "build.(Landroidx/fragment/app/FragmentActivity;Lcom/pdftron/pdf/PDFViewCtrl;)Lcom/pdftron/pdf/tools/ToolManager;", new JavaObject ("com/pdftron/pdf/tools/ToolManager"));
+		var activity = Java.Lang.Object.GetObject<AndroidX.Fragment.App.FragmentActivity> (Android.Runtime.JNIEnv.StartCreateInstance ("androidx/fragment/app/FragmentActivity", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+		Step ("002 tools: configure and build the tool manager (T2)", () => pdftron.PDF.Config.ToolManagerBuilder.From ().SetAutoSelect (true).Build (activity, view));
 	}
 
 	static void Step (string title, Func<object> call)
