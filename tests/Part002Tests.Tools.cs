@@ -254,5 +254,38 @@ namespace Tests
 			Assert.Equal ("add", seen.Action);
 			Assert.Equal ("<add/>", seen.XfdfCommand);
 		}
+
+		[Fact]
+		public void Tools_AJavaToolOfTheAbstractClassComesBackThroughToolInvoker ()
+		{
+			Host.Start ();
+			var manager = new ToolManager (ToolsView ());
+			Host.Answer (ToolManagerClass, "getTool.()Lcom/pdftron/pdf/tools/ToolManager$Tool;", new JavaObject ("com/pdftron/pdf/tools/Tool"));
+			var tool = manager.Tool;
+			Assert.IsAssignableFrom<Tool> (tool);
+			Host.Answer ("com/pdftron/pdf/tools/Tool", "getCreateAnnotType.()I", 7);
+			Assert.Equal (7, tool.CreateAnnotType);
+
+			Host.Answer (ToolManagerClass, "getTool.()Lcom/pdftron/pdf/tools/ToolManager$Tool;", System.IntPtr.Zero);
+			Assert.Null (manager.Tool);
+		}
+
+		[Fact]
+		public void Tools_RemovingAHandlerThatWasNeverAddedLeavesJavaAlone ()
+		{
+			Host.Start ();
+			var manager = new ToolManager (ToolsView ());
+			System.EventHandler<ToolManager.AnnotationsAddedEventArgs> handler = (s, e) => { };
+			manager.AnnotationsAdded -= handler;
+			Assert.DoesNotContain (Host.Calls, c => c.Target == manager.Handle && c.Member.StartsWith ("removeAnnotationModificationListener."));
+
+			manager.AnnotationsAdded += handler;
+			manager.AnnotationsAdded += handler;
+			Assert.Single (Host.Calls, c => c.Target == manager.Handle && c.Member.StartsWith ("addAnnotationModificationListener."));
+			manager.AnnotationsAdded -= handler;
+			Assert.DoesNotContain (Host.Calls, c => c.Target == manager.Handle && c.Member.StartsWith ("removeAnnotationModificationListener."));
+			manager.AnnotationsAdded -= handler;
+			Assert.Single (Host.Calls, c => c.Target == manager.Handle && c.Member.StartsWith ("removeAnnotationModificationListener."));
+		}
 	}
 }
