@@ -41,6 +41,86 @@ namespace Tests
 		}
 
 		[Fact]
+		public void K1_OpenInCollaborationViewer ()
+		{
+			const string Builder = "com/pdftron/collab/ui/viewer/CollabViewerBuilder2";
+			var context = Make<Android.Content.Context> ("android/content/Context");
+			var uri = Make<Android.Net.Uri> ("android/net/Uri");
+			Host.Answer (Builder, "withUri.(Landroid/net/Uri;Ljava/lang/String;)Lcom/pdftron/collab/ui/viewer/CollabViewerBuilder2;", new JavaObject (Builder));
+			Host.Answer (Builder, "usingTabTitle.(Ljava/lang/String;)Lcom/pdftron/collab/ui/viewer/CollabViewerBuilder2;", call => call.Target);
+			Host.Answer (Builder, "build.(Landroid/content/Context;)Landroidx/fragment/app/Fragment;", new JavaObject ("com/pdftron/collab/ui/viewer/CollabViewerTabHostFragment2"));
+
+			var builder = CollabViewerBuilder2.WithUri (uri, "secret");
+			Assert.Same (builder, builder.UsingTabTitle ("Review"));
+			var fragment = builder.Build (context);
+
+			Assert.IsType<CollabViewerTabHostFragment2> (fragment);
+			Assert.Equal (new object [] { uri.Handle, "secret" }, Host.Calls.Last (c => c.Class == Builder && c.Member.StartsWith ("withUri.")).Args);
+			Assert.Equal (new object [] { "Review" }, Call (Builder, "usingTabTitle.(Ljava/lang/String;)Lcom/pdftron/collab/ui/viewer/CollabViewerBuilder2;", builder.Handle).Args);
+			Assert.Equal (new object [] { context.Handle }, Host.Calls.Last (c => c.Member == "build.(Landroid/content/Context;)Landroidx/fragment/app/Fragment;" && c.Target == builder.Handle).Args);
+		}
+
+		[Fact]
+		public void K2_HostCollaborationViewer ()
+		{
+			const string TabHost = "com/pdftron/collab/ui/viewer/CollabViewerTabHostFragment2";
+			Host.Answer (TabHost, "getCollabManager.()Lcom/pdftron/collab/ui/viewer/CollabManager;", new JavaObject (Manager));
+			Host.Answer (TabHost, "getPdfViewCtrl.()Lcom/pdftron/pdf/PDFViewCtrl;", new JavaObject ("com/pdftron/pdf/PDFViewCtrl"));
+			var host = new CollabViewerTabHostFragment2 ();
+			var listener = Java.Lang.Object.GetObject<CollabViewerTabHostFragment2.ICollabTabHostListener> (JNIEnv.StartCreateInstance ("com/example/HostListener", "()V"), JniHandleOwnership.DoNotTransfer);
+
+			Assert.IsType<CollabManager> (host.CollabManager);
+			Assert.IsType<ixratra.PDF.PDFViewCtrl> (host.PdfViewCtrl);
+			host.AddCollabHostListener (listener);
+			host.OpenAnnotationList ();
+
+			Call (TabHost, "<init>.()V", host.Handle);
+			Assert.Equal (new object [] { listener.Handle }, Call (TabHost, "addCollabHostListener.(Lcom/pdftron/collab/ui/viewer/CollabViewerTabHostFragment2$CollabTabHostListener;)V", host.Handle).Args);
+			Call (TabHost, "openAnnotationList.()V", host.Handle);
+		}
+
+		class ReviewTab : CollabViewerTabFragment2
+		{
+			public bool Initialized;
+
+			protected override void InitializeCollaboration ()
+			{
+				Initialized = true;
+			}
+		}
+
+		[Fact]
+		public void K3_CustomiseDocumentTab ()
+		{
+			var tab = new ReviewTab ();
+			object opened = null;
+			tab.OpenAnnotationList += (s, e) => opened = s;
+
+			Host.CallFromJava (tab, "initializeCollaboration", "()V");
+			Assert.True (tab.Initialized);
+
+			var listener = (IntPtr) Host.Calls.Last (c => c.Target == tab.Handle && c.Member == "setOpenAnnotationListListener.(Lcom/pdftron/collab/ui/viewer/OpenAnnotationListListener;)V").Args [0];
+			Host.CallFromJava (listener, "openAnnotationList", "()V");
+			Assert.Same (tab, opened);
+		}
+
+		[Fact]
+		public void K15_PerTabCollaborationEngine ()
+		{
+			const string Impl = "com/pdftron/collab/ui/viewer/CollabViewerTabImpl";
+			var toolManager = Make<pdftron.PDF.Tools.ToolManager> ("com/pdftron/pdf/tools/ToolManager");
+			var impl = new CollabViewerTabImpl ();
+
+			impl.Init (toolManager);
+			impl.EnableCollab ("u1", "Ann", null);
+			impl.SendReply ("looks good");
+
+			Assert.Equal (new object [] { toolManager.Handle }, Call (Impl, "init.(Lcom/pdftron/pdf/tools/ToolManager;)V", impl.Handle).Args);
+			Assert.Equal (new object [] { "u1", "Ann", null }, Call (Impl, "enableCollab.(Ljava/lang/String;Ljava/lang/String;Lcom/pdftron/pdf/tools/AnnotManager$AnnotationSyncingListener;)V", impl.Handle).Args);
+			Assert.Equal (new object [] { "looks good" }, Call (Impl, "sendReply.(Ljava/lang/String;)V", impl.Handle).Args);
+		}
+
+		[Fact]
 		public void K4_StartSession ()
 		{
 			var manager = Make<CollabManager> (Manager);
