@@ -56,6 +56,27 @@ static class Program
 		Host.Answer (Builder, "build.(Landroidx/fragment/app/FragmentActivity;Lcom/pdftron/pdf/PDFViewCtrl;)Lcom/pdftron/pdf/tools/ToolManager;", new JavaObject ("com/pdftron/pdf/tools/ToolManager"));
 		var activity = Java.Lang.Object.GetObject<AndroidX.Fragment.App.FragmentActivity> (Android.Runtime.JNIEnv.StartCreateInstance ("androidx/fragment/app/FragmentActivity", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
 		Step ("002 tools: configure and build the tool manager (T2)", () => pdftron.PDF.Config.ToolManagerBuilder.From ().SetAutoSelect (true).Build (activity, view));
+
+		const string CollabBuilder = "com/pdftron/collab/ui/viewer/CollabViewerBuilder2";
+		const string TabHost = "com/pdftron/collab/ui/viewer/CollabViewerTabHostFragment2";
+		Host.Answer (CollabBuilder, "withUri.(Landroid/net/Uri;)Lcom/pdftron/collab/ui/viewer/CollabViewerBuilder2;", new JavaObject (CollabBuilder));
+		Host.Answer (CollabBuilder, "usingTabTitle.(Ljava/lang/String;)Lcom/pdftron/collab/ui/viewer/CollabViewerBuilder2;", call => call.Target);
+		Host.Answer (CollabBuilder, "build.(Landroid/content/Context;)Landroidx/fragment/app/Fragment;", new JavaObject (TabHost));
+		Host.Answer (TabHost, "getCollabManager.()Lcom/pdftron/collab/ui/viewer/CollabManager;", new JavaObject ("com/pdftron/collab/ui/viewer/CollabManager"));
+		var uri = Java.Lang.Object.GetObject<Android.Net.Uri> (Android.Runtime.JNIEnv.StartCreateInstance ("android/net/Uri", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+		pdftron.Collab.UI.Viewer.CollabViewerTabHostFragment2 tabHost = null;
+		Step ("004 collaboration: open a document in the collaboration viewer (K1)", () =>
+			tabHost = (pdftron.Collab.UI.Viewer.CollabViewerTabHostFragment2) pdftron.Collab.UI.Viewer.CollabViewerBuilder2.WithUri (uri).UsingTabTitle ("Review").Build (context));
+		pdftron.Collab.UI.Viewer.CollabManager manager = null;
+		Step ("004 collaboration: host the viewer, take its collaboration manager (K2)", () => {
+			manager = tabHost.CollabManager;
+			manager.SetCurrentUser ("u1", "Ann");
+			return manager;
+		});
+		Step ("001 connection: join the viewer's collaboration manager to the server share (W1)", () => {
+			connection.SetCollabManager (manager);
+			return connection.IsStarted;
+		});
 	}
 
 	static void Step (string title, Func<object> call)
