@@ -8,6 +8,7 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
+using Android.Widget;
 using Java.Interop;
 using pdftron.Collab.UI.Viewer;
 using pdftron.Collab.DB.Entity;
