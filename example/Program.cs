@@ -49,6 +49,23 @@ static class Program
 			config.TempPath = "/data/user/0/app/cache/tmp";
 			return config;
 		});
+
+		var uri = Java.Lang.Object.GetObject<Android.Net.Uri> (Android.Runtime.JNIEnv.StartCreateInstance ("android/net/Uri", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+		Step ("002 controls: open a document in the viewer activity (U1)", () => {
+			pdftron.PDF.Controls.DocumentActivity.OpenDocument (context, uri, "secret");
+			return null;
+		});
+		Host.Answer ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2", "newInstance.(Landroid/os/Bundle;)Lcom/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2;", new JavaObject ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2"));
+		Step ("002 controls: embed the viewer as a fragment (U2)", () => {
+			var tabHost = pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2.NewInstance (null);
+			tabHost.TabDocumentLoaded += (sender, e) => Console.WriteLine ("   tab loaded: " + e.Tag);
+			return tabHost;
+		});
+		Step ("002 controls: embed the viewer as a view (U3)", () => {
+			var documentView = new pdftron.PDF.Controls.DocumentView2 (context);
+			documentView.SetDocumentUri (uri);
+			return documentView;
+		});
 	}
 
 	static void Step (string title, Func<object> call)

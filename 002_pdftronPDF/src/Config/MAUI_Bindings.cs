@@ -5,11 +5,9 @@ using Java.Interop;
 namespace pdftron.PDF.Config
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.pdftron.pdf.config']/class[@name='ViewerConfig']"
-	[global::Android.Runtime.Register("com/pdftron/pdf/config/ViewerConfig", DoNotGenerateAcw=true)]
 	public partial class ViewerConfig : global::Java.Lang.Object, global::Android.OS.IParcelable
 	{
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.pdftron.pdf.config']/class[@name='ViewerConfig.Builder']"
-		[global::Android.Runtime.Register("com/pdftron/pdf/config/ViewerConfig$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object
 		{
 			/// <summary>
@@ -214,7 +212,7 @@ namespace pdftron.PDF.AsyncTask
 				__this.OnFindTextTaskCancelled ();
 			}
 
-			public void OnFindTextTaskCancelled ()
+			public unsafe void OnFindTextTaskCancelled ()
 			{
 				const string __id = "onFindTextTaskCancelled.()V";
 				try {
@@ -313,7 +311,7 @@ namespace pdftron.PDF.AsyncTask
 				__this.OnFindTextTaskStarted ();
 			}
 
-			public void OnFindTextTaskStarted ()
+			public unsafe void OnFindTextTaskStarted ()
 			{
 				const string __id = "onFindTextTaskStarted.()V";
 				try {

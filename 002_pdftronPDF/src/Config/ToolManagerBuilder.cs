@@ -101,7 +101,7 @@ namespace pdftron.PDF.Config {
 		/// Read-only here. The value is changed through SetShowUndoRedo, which returns the builder
 		/// for chaining, so it cannot be a property setter.
 		/// </summary>
-		public virtual bool ShowUndoRedo {
+		public virtual unsafe bool ShowUndoRedo {
 			[Register ("getShowUndoRedo", "()Z", "GetGetShowUndoRedoHandler")]
 			[global::System.Obsolete ("While this member is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId = "XAOBS001")]
 			get {

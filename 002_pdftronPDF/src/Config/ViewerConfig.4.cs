@@ -28,7 +28,7 @@ namespace pdftron.PDF.Config {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.config']/class[@name='ViewerConfig']/method[@name='movableToolbarEnabled' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("movableToolbarEnabled", "()Z", "GetMovableToolbarEnabledHandler")]
-		public virtual bool MovableToolbarEnabled ()
+		public virtual unsafe bool MovableToolbarEnabled ()
 		{
 			// A virtual call, so a Java subclass override is honoured; null means there are no
 			// arguments.
@@ -62,7 +62,7 @@ namespace pdftron.PDF.Config {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.config']/class[@name='ViewerConfig']/method[@name='presetExpanding' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("presetExpanding", "()Z", "GetPresetExpandingHandler")]
-		public virtual bool PresetExpanding ()
+		public virtual unsafe bool PresetExpanding ()
 		{
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("presetExpanding.()Z", this, null);
 		}
@@ -87,7 +87,7 @@ namespace pdftron.PDF.Config {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.config']/class[@name='ViewerConfig']/method[@name='showConversionDialog' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("showConversionDialog", "()Z", "GetShowConversionDialogHandler")]
-		public virtual bool ShowConversionDialog ()
+		public virtual unsafe bool ShowConversionDialog ()
 		{
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("showConversionDialog.()Z", this, null);
 		}
@@ -112,7 +112,7 @@ namespace pdftron.PDF.Config {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.config']/class[@name='ViewerConfig']/method[@name='showDownloadDialog' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("showDownloadDialog", "()Z", "GetShowDownloadDialogHandler")]
-		public virtual bool ShowDownloadDialog ()
+		public virtual unsafe bool ShowDownloadDialog ()
 		{
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("showDownloadDialog.()Z", this, null);
 		}
@@ -137,7 +137,7 @@ namespace pdftron.PDF.Config {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.config']/class[@name='ViewerConfig']/method[@name='showEmptyPreset' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("showEmptyPreset", "()Z", "GetShowEmptyPresetHandler")]
-		public virtual bool ShowEmptyPreset ()
+		public virtual unsafe bool ShowEmptyPreset ()
 		{
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("showEmptyPreset.()Z", this, null);
 		}
@@ -162,7 +162,7 @@ namespace pdftron.PDF.Config {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.config']/class[@name='ViewerConfig']/method[@name='skipReadOnlyCheck' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("skipReadOnlyCheck", "()Z", "GetSkipReadOnlyCheckHandler")]
-		public virtual bool SkipReadOnlyCheck ()
+		public virtual unsafe bool SkipReadOnlyCheck ()
 		{
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("skipReadOnlyCheck.()Z", this, null);
 		}
@@ -279,22 +279,6 @@ namespace pdftron.PDF.Config {
 			static Delegate? cb_showEmptyPreset_ShowEmptyPreset_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
 			static Delegate? cb_showFileAttachmentOption_ShowFileAttachmentOption_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
 			static Delegate? cb_showFillAndSignToolbarOption_ShowFillAndSignToolbarOption_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showFormToolbarOption_ShowFormToolbarOption_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showOpenFileOption_ShowOpenFileOption_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showOpenUrlOption_ShowOpenUrlOption_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showOutlineList_ShowOutlineList_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showPageNumberIndicator_ShowPageNumberIndicator_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showPrintOption_ShowPrintOption_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showQuickNavigationButton_ShowQuickNavigationButton_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showReflowOption_ShowReflowOption_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showRightToLeftOption_ShowRightToLeftOption_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showSaveCopyOption_ShowSaveCopyOption_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showSearchView_ShowSearchView_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showShareOption_ShowShareOption_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showThumbnailView_ShowThumbnailView_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showToolbarSwitcher_ShowToolbarSwitcher_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showTopToolbar_ShowTopToolbar_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
-			static Delegate? cb_showUserBookmarksList_ShowUserBookmarksList_Z_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
 			static Delegate? cb_userBookmarksListEditingMode_UserBookmarksListEditingMode_I_Lcom_pdftron_pdf_config_ViewerConfig_Builder_;
 
 			/// <summary>

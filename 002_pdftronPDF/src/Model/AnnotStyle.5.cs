@@ -121,6 +121,7 @@ namespace pdftron.PDF.Model {
 		}
 		
 
+		global::System.WeakReference? weak_implementor_SetAnnotAppearanceChangeListener;
 		/// <summary>
 		/// Like every event below, this adds its handler to the shared implementor of
 		/// IOnAnnotStyleChangeListener instead of registering a listener of its own.

@@ -74,7 +74,7 @@ namespace pdftron.PDF.Dialog.Diffing {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DiffOptionsDialogFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DiffOptionsDialogFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the Java side already created this object and is activating
 			// its managed peer. Creating a second Java instance here would orphan one of them.
@@ -268,7 +268,7 @@ namespace pdftron.PDF.Dialog.Diffing {
 		
 			object sender;
 
-			public IDiffOptionsDialogListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe IDiffOptionsDialogListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// The same activation check as the dialog constructor: if the Java side already
 				// made the instance, no second one is created.
@@ -337,7 +337,7 @@ namespace pdftron.PDF.Dialog.Diffing {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DiffUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DiffUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -316,7 +316,7 @@ namespace pdftron.PDF.Dialog.Signature
         }
 
         [Register(".ctor", "()V", "")]
-        public SignatureDialogFragment() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SignatureDialogFragment() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero Handle here means the runtime is activating this peer for an object Java
             // already created, so a second Java instance must not be allocated.

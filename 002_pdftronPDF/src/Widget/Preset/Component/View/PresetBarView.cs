@@ -1143,7 +1143,7 @@ namespace pdftron.PDF.Widget.Preset.Component.View
             
             object sender;
             
-            public IOnCloseButtonClickListenerImplementor (object sender) : base (
+            public unsafe IOnCloseButtonClickListenerImplementor (object sender) : base (
                     global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // An existing handle means Java already built the peer. The method returns before
@@ -1257,7 +1257,7 @@ namespace pdftron.PDF.Widget.Preset.Component.View
             /// Same construction as the close-button implementor. Its sender is likewise set only
             /// when the peer was created here.
             /// </summary>
-            public IOnPresetViewButtonClickListenerImplementor (object sender) : base (
+            public unsafe IOnPresetViewButtonClickListenerImplementor (object sender) : base (
                     global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != global::System.IntPtr.Zero)
@@ -1357,7 +1357,7 @@ namespace pdftron.PDF.Widget.Preset.Component.View
             /// Style-button implementor. It follows the same creation and sender rules as the other
             /// two.
             /// </summary>
-            public IOnStyleButtonClickListenerImplementor (object sender) : base (
+            public unsafe IOnStyleButtonClickListenerImplementor (object sender) : base (
                     global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != global::System.IntPtr.Zero)
