@@ -153,6 +153,20 @@ namespace Tests
 			tab.ForceSave ();
 			Assert.Contains (Host.Calls, c => c.Target == tab.Handle && c.Member == "forceSave.()V");
 		}
+		sealed class AnnotatingTab : PdfViewCtrlTabFragment2
+		{
+			public override bool IsAnnotationMode => true;
+		}
+
+		[Fact]
+		public void U4_JavaReachesTheOverrideOfAManagedTab ()
+		{
+			Host.Start ();
+			var tab = new AnnotatingTab ();
+			Assert.Contains (Host.Calls, c => c.Target == tab.Handle && c.Member == "<init>.()V");
+			Assert.Equal (true, Host.CallFromJava (tab, "isAnnotationMode", "()Z"));
+		}
+
 		[Fact]
 		public void U6_TabHostTakesTheToolbarsThatTheBuilderMakes ()
 		{
