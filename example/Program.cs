@@ -56,6 +56,22 @@ static class Program
 		Host.Answer (Builder, "build.(Landroidx/fragment/app/FragmentActivity;Lcom/pdftron/pdf/PDFViewCtrl;)Lcom/pdftron/pdf/tools/ToolManager;", new JavaObject ("com/pdftron/pdf/tools/ToolManager"));
 		var activity = Java.Lang.Object.GetObject<AndroidX.Fragment.App.FragmentActivity> (Android.Runtime.JNIEnv.StartCreateInstance ("androidx/fragment/app/FragmentActivity", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
 		Step ("002 tools: configure and build the tool manager (T2)", () => pdftron.PDF.Config.ToolManagerBuilder.From ().SetAutoSelect (true).Build (activity, view));
+		var uri = Java.Lang.Object.GetObject<Android.Net.Uri> (Android.Runtime.JNIEnv.StartCreateInstance ("android/net/Uri", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+		Step ("002 controls: open a document in the viewer activity (U1)", () => {
+			pdftron.PDF.Controls.DocumentActivity.OpenDocument (context, uri, "secret");
+			return null;
+		});
+		Host.Answer ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2", "newInstance.(Landroid/os/Bundle;)Lcom/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2;", new JavaObject ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2"));
+		Step ("002 controls: embed the viewer as a fragment (U2)", () => {
+			var host = pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2.NewInstance (null);
+			host.TabDocumentLoaded += (sender, e) => Console.WriteLine ("   tab loaded: " + e.Tag);
+			return host;
+		});
+		Step ("002 controls: embed the viewer as a view (U3)", () => {
+			var documentView = new pdftron.PDF.Controls.DocumentView2 (context);
+			documentView.SetDocumentUri (uri);
+			return documentView;
+		});
 
 		const string CollabBuilder = "com/pdftron/collab/ui/viewer/CollabViewerBuilder2";
 		const string TabHost = "com/pdftron/collab/ui/viewer/CollabViewerTabHostFragment2";
@@ -63,7 +79,6 @@ static class Program
 		Host.Answer (CollabBuilder, "usingTabTitle.(Ljava/lang/String;)Lcom/pdftron/collab/ui/viewer/CollabViewerBuilder2;", call => call.Target);
 		Host.Answer (CollabBuilder, "build.(Landroid/content/Context;)Landroidx/fragment/app/Fragment;", new JavaObject (TabHost));
 		Host.Answer (TabHost, "getCollabManager.()Lcom/pdftron/collab/ui/viewer/CollabManager;", new JavaObject ("com/pdftron/collab/ui/viewer/CollabManager"));
-		var uri = Java.Lang.Object.GetObject<Android.Net.Uri> (Android.Runtime.JNIEnv.StartCreateInstance ("android/net/Uri", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
 		pdftron.Collab.UI.Viewer.CollabViewerTabHostFragment2 tabHost = null;
 		Step ("004 collaboration: open a document in the collaboration viewer (K1)", () =>
 			tabHost = (pdftron.Collab.UI.Viewer.CollabViewerTabHostFragment2) pdftron.Collab.UI.Viewer.CollabViewerBuilder2.WithUri (uri).UsingTabTitle ("Review").Build (context));
