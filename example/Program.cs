@@ -56,6 +56,11 @@ static class Program
 		Host.Answer (Builder, "build.(Landroidx/fragment/app/FragmentActivity;Lcom/pdftron/pdf/PDFViewCtrl;)Lcom/pdftron/pdf/tools/ToolManager;", new JavaObject ("com/pdftron/pdf/tools/ToolManager"));
 		var activity = Java.Lang.Object.GetObject<AndroidX.Fragment.App.FragmentActivity> (Android.Runtime.JNIEnv.StartCreateInstance ("androidx/fragment/app/FragmentActivity", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
 		Step ("002 tools: configure and build the tool manager (T2)", () => pdftron.PDF.Config.ToolManagerBuilder.From ().SetAutoSelect (true).Build (activity, view));
+
+		Step ("002 controls: compare two documents (U5)", () => {
+			pdftron.PDF.Controls.DiffActivity.Open (context, 1, 2);
+			return "DiffActivity started";
+		});
 	}
 
 	static void Step (string title, Func<object> call)
