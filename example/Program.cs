@@ -92,6 +92,11 @@ static class Program
 			connection.SetCollabManager (manager);
 			return connection.IsStarted;
 		});
+
+		Step ("002 controls: compare two documents (U5)", () => {
+			pdftron.PDF.Controls.DiffActivity.Open (context, 1, 2);
+			return "DiffActivity started";
+		});
 	}
 
 	static void Step (string title, Func<object> call)
