@@ -43,7 +43,28 @@ namespace Tests
 		}
 
 		[Fact]
-		public void U8_OutlineTreeNodeTakesChildrenAndJavaReadsTheLayoutOfItsItem ()
+		public void U8_BookmarksDialogOpensAsASheetOnTheViewer ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/BookmarksDialogFragment";
+			const string mode = "com/pdftron/pdf/dialog/BookmarksDialogFragment$DialogMode";
+			const string create = "newInstance.(Lcom/pdftron/pdf/dialog/BookmarksDialogFragment$DialogMode;)Lcom/pdftron/pdf/dialog/BookmarksDialogFragment;";
+			const string attach = "setPdfViewCtrl.(Lcom/pdftron/pdf/PDFViewCtrl;)Lcom/pdftron/pdf/dialog/BookmarksDialogFragment;";
+			Host.Answer (mode, "SHEET.Lcom/pdftron/pdf/dialog/BookmarksDialogFragment$DialogMode;", new JavaObject (mode));
+			Host.Answer (cls, create, new JavaObject (cls));
+			Host.Answer (cls, attach, call => call.Target);
+			var viewer = NewViewer ();
+
+			var sheet = BookmarksDialogFragment.DialogMode.Sheet;
+			var dialog = BookmarksDialogFragment.NewInstance (sheet);
+
+			Assert.Same (dialog, dialog.SetPdfViewCtrl (viewer));
+			Assert.Equal (sheet.Handle, LastCall (cls, create).Args [0]);
+			Assert.Equal (viewer.Handle, LastCall (cls, attach).Args [0]);
+		}
+
+		[Fact]
+		public void OutlineTreeNodeTakesChildrenAndJavaReadsTheLayoutOfItsManagedItem ()
 		{
 			Host.Start ();
 			var item = new OutlineItem ();
