@@ -144,7 +144,23 @@ namespace Tests
 		}
 
 		[Fact]
-		public void U12_UnsignedSignatureFieldIsMadeWithItsObjectNumber ()
+		public void U12_SignatureListDialogIsMadeForTheViewer ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/digitalsignature/validation/list/DigitalSignatureListDialog";
+			Host.Answer (cls, "newInstance.()Lcom/pdftron/pdf/dialog/digitalsignature/validation/list/DigitalSignatureListDialog;", new JavaObject (cls));
+			var viewer = NewViewer ();
+
+			var dialog = pdftron.PDF.Dialog.DigitalSignature.Validation.List.DigitalSignatureListDialog.NewInstance ();
+			dialog.SetPDFViewCtrl (viewer);
+
+			var attach = LastCall (cls, "setPDFViewCtrl.(Lcom/pdftron/pdf/PDFViewCtrl;)V");
+			Assert.Equal (dialog.Handle, attach.Target);
+			Assert.Equal (viewer.Handle, attach.Args [0]);
+		}
+
+		[Fact]
+		public void UnsignedSignatureFieldIsMadeWithItsObjectNumber ()
 		{
 			Host.Start ();
 			var info = new pdftron.PDF.Dialog.DigitalSignature.Validation.List.UnsignedDigitalSignatureInfo ("12 0");
