@@ -66,6 +66,10 @@ static class Program
 			documentView.SetDocumentUri (uri);
 			return documentView;
 		});
+		Step ("002 dialogs: compare two documents (U5)", () => {
+			pdftron.PDF.Controls.DiffActivity.Open (context, 0, 1);
+			return null;
+		});
 	}
 
 	static void Step (string title, Func<object> call)

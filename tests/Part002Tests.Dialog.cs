@@ -43,6 +43,41 @@ namespace Tests
 		}
 
 		[Fact]
+		public void U5_TwoDocumentsAreComparedInTheirColours ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/diffing/DiffUtils";
+			const string id = "compareFiles.(Landroid/content/Context;Ljava/util/ArrayList;III)Lio/reactivex/Single;";
+			Host.Answer (cls, id, new JavaObject ("io/reactivex/Single"));
+			var context = Java.Lang.Object.GetObject<Context> (JNIEnv.StartCreateInstance ("android/content/Context", "()V"), JniHandleOwnership.DoNotTransfer);
+			var first = Java.Lang.Object.GetObject<Android.Net.Uri> (JNIEnv.StartCreateInstance ("android/net/Uri", "()V"), JniHandleOwnership.DoNotTransfer);
+			var second = Java.Lang.Object.GetObject<Android.Net.Uri> (JNIEnv.StartCreateInstance ("android/net/Uri", "()V"), JniHandleOwnership.DoNotTransfer);
+
+			var result = pdftron.PDF.Dialog.Diffing.DiffUtils.CompareFiles (context, new [] { first, second }, unchecked ((int) 0xFFFF0000), unchecked ((int) 0xFF0000FF), 3);
+
+			Assert.IsAssignableFrom<ReactiveX.Single> (result);
+			var call = LastCall (cls, id);
+			Assert.Equal (context.Handle, call.Args [0]);
+			Assert.Equal (new object [] { unchecked ((int) 0xFFFF0000), unchecked ((int) 0xFF0000FF), 3 }, call.Args.Skip (2));
+		}
+
+		[Fact]
+		public void DiffOptionsDialogIsMadeForTheTwoFiles ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/diffing/DiffOptionsDialogFragment";
+			const string id = "newInstance.(Landroid/net/Uri;Landroid/net/Uri;)Lcom/pdftron/pdf/dialog/diffing/DiffOptionsDialogFragment;";
+			Host.Answer (cls, id, new JavaObject (cls));
+			var first = Java.Lang.Object.GetObject<Android.Net.Uri> (JNIEnv.StartCreateInstance ("android/net/Uri", "()V"), JniHandleOwnership.DoNotTransfer);
+			var second = Java.Lang.Object.GetObject<Android.Net.Uri> (JNIEnv.StartCreateInstance ("android/net/Uri", "()V"), JniHandleOwnership.DoNotTransfer);
+
+			var dialog = pdftron.PDF.Dialog.Diffing.DiffOptionsDialogFragment.NewInstance (first, second);
+
+			Assert.IsType<pdftron.PDF.Dialog.Diffing.DiffOptionsDialogFragment> (dialog);
+			Assert.Equal (new object [] { first.Handle, second.Handle }, LastCall (cls, id).Args);
+		}
+
+		[Fact]
 		public void U8_BookmarksDialogOpensAsASheetOnTheViewer ()
 		{
 			Host.Start ();
@@ -144,7 +179,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void U12_SignatureListDialogIsMadeForTheViewer ()
+		public void SignatureListDialogIsMadeForTheViewer ()
 		{
 			Host.Start ();
 			const string cls = "com/pdftron/pdf/dialog/digitalsignature/validation/list/DigitalSignatureListDialog";
@@ -157,6 +192,22 @@ namespace Tests
 			var attach = LastCall (cls, "setPDFViewCtrl.(Lcom/pdftron/pdf/PDFViewCtrl;)V");
 			Assert.Equal (dialog.Handle, attach.Target);
 			Assert.Equal (viewer.Handle, attach.Args [0]);
+		}
+
+		[Fact]
+		public void U12_SignatureDialogBuilderChainsItsOptions ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/signature/SignatureDialogFragmentBuilder";
+			Host.Answer (cls, "usingColor.(I)Lcom/pdftron/pdf/dialog/signature/SignatureDialogFragmentBuilder;", call => call.Target);
+			Host.Answer (cls, "usingPressureSensitive.(Z)Lcom/pdftron/pdf/dialog/signature/SignatureDialogFragmentBuilder;", call => call.Target);
+
+			var builder = new pdftron.PDF.Dialog.Signature.SignatureDialogFragmentBuilder ();
+
+			Assert.Same (builder, builder.UsingColor (unchecked ((int) 0xFF000080)).UsingPressureSensitive (true));
+			Assert.Equal (builder.Handle, LastCall (cls, "<init>.()V").Target);
+			Assert.Equal (unchecked ((int) 0xFF000080), LastCall (cls, "usingColor.(I)Lcom/pdftron/pdf/dialog/signature/SignatureDialogFragmentBuilder;").Args [0]);
+			Assert.Equal (true, LastCall (cls, "usingPressureSensitive.(Z)Lcom/pdftron/pdf/dialog/signature/SignatureDialogFragmentBuilder;").Args [0]);
 		}
 
 		[Fact]
