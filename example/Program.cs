@@ -50,6 +50,12 @@ static class Program
 			return config;
 		});
 
+		const string Builder = "com/pdftron/pdf/config/ToolManagerBuilder";
+		Host.Answer (Builder, "from.()Lcom/pdftron/pdf/config/ToolManagerBuilder;", new JavaObject (Builder));
+		Host.Answer (Builder, "setAutoSelect.(Z)Lcom/pdftron/pdf/config/ToolManagerBuilder;", call => call.Target);
+		Host.Answer (Builder, "build.(Landroidx/fragment/app/FragmentActivity;Lcom/pdftron/pdf/PDFViewCtrl;)Lcom/pdftron/pdf/tools/ToolManager;", new JavaObject ("com/pdftron/pdf/tools/ToolManager"));
+		var activity = Java.Lang.Object.GetObject<AndroidX.Fragment.App.FragmentActivity> (Android.Runtime.JNIEnv.StartCreateInstance ("androidx/fragment/app/FragmentActivity", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+		Step ("002 tools: configure and build the tool manager (T2)", () => pdftron.PDF.Config.ToolManagerBuilder.From ().SetAutoSelect (true).Build (activity, view));
 		var uri = Java.Lang.Object.GetObject<Android.Net.Uri> (Android.Runtime.JNIEnv.StartCreateInstance ("android/net/Uri", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
 		Step ("002 controls: open a document in the viewer activity (U1)", () => {
 			pdftron.PDF.Controls.DocumentActivity.OpenDocument (context, uri, "secret");
