@@ -195,6 +195,28 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ViewModeChoiceReachesTheEventUntilTheLastHandlerGoes ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/ViewModePickerDialogFragment";
+			const string create = "newInstance.(Lcom/pdftron/pdf/PDFViewCtrl$PagePresentationMode;ZZI)Lcom/pdftron/pdf/dialog/ViewModePickerDialogFragment;";
+			const string listen = "setViewModePickerDialogFragmentListener.(Lcom/pdftron/pdf/dialog/ViewModePickerDialogFragment$ViewModePickerDialogFragmentListener;)V";
+			Host.Answer (cls, create, new JavaObject (cls));
+			var mode = Java.Lang.Object.GetObject<ixratra.PDF.PDFViewCtrl.PagePresentationModes> (JNIEnv.StartCreateInstance ("com/pdftron/pdf/PDFViewCtrl$PagePresentationMode", "()V"), JniHandleOwnership.DoNotTransfer);
+			var picker = ViewModePickerDialogFragment.NewInstance (mode, false, false, 100);
+			string chosen = null;
+			EventHandler<ViewModePickerDialogFragment.ViewModeSelectedEventArgs> handler = (sender, e) => chosen = e.ViewMode;
+
+			picker.ViewModeSelected += handler;
+			var listener = (IntPtr) LastCall (cls, listen).Args [0];
+			Host.CallFromJava (listener, "onViewModeSelected", "(Ljava/lang/String;)V", "pref_viewmode_facing");
+			picker.ViewModeSelected -= handler;
+
+			Assert.Equal ("pref_viewmode_facing", chosen);
+			Assert.Null (LastCall (cls, listen).Args [0]);
+		}
+
+		[Fact]
 		public void U12_SignatureDialogBuilderChainsItsOptions ()
 		{
 			Host.Start ();
