@@ -63,9 +63,9 @@ static class Program
 		});
 		Host.Answer ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2", "newInstance.(Landroid/os/Bundle;)Lcom/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2;", new JavaObject ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2"));
 		Step ("002 controls: embed the viewer as a fragment (U2)", () => {
-			var tabHost = pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2.NewInstance (null);
-			tabHost.TabDocumentLoaded += (sender, e) => Console.WriteLine ("   tab loaded: " + e.Tag);
-			return tabHost;
+			var host = pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2.NewInstance (null);
+			host.TabDocumentLoaded += (sender, e) => Console.WriteLine ("   tab loaded: " + e.Tag);
+			return host;
 		});
 		Step ("002 controls: embed the viewer as a view (U3)", () => {
 			var documentView = new pdftron.PDF.Controls.DocumentView2 (context);
@@ -75,6 +75,26 @@ static class Program
 		Step ("002 dialogs: compare two documents (U5)", () => {
 			pdftron.PDF.Controls.DiffActivity.Open (context, 0, 1);
 			return null;
+		});
+
+		const string CollabBuilder = "com/pdftron/collab/ui/viewer/CollabViewerBuilder2";
+		const string TabHost = "com/pdftron/collab/ui/viewer/CollabViewerTabHostFragment2";
+		Host.Answer (CollabBuilder, "withUri.(Landroid/net/Uri;)Lcom/pdftron/collab/ui/viewer/CollabViewerBuilder2;", new JavaObject (CollabBuilder));
+		Host.Answer (CollabBuilder, "usingTabTitle.(Ljava/lang/String;)Lcom/pdftron/collab/ui/viewer/CollabViewerBuilder2;", call => call.Target);
+		Host.Answer (CollabBuilder, "build.(Landroid/content/Context;)Landroidx/fragment/app/Fragment;", new JavaObject (TabHost));
+		Host.Answer (TabHost, "getCollabManager.()Lcom/pdftron/collab/ui/viewer/CollabManager;", new JavaObject ("com/pdftron/collab/ui/viewer/CollabManager"));
+		pdftron.Collab.UI.Viewer.CollabViewerTabHostFragment2 tabHost = null;
+		Step ("004 collaboration: open a document in the collaboration viewer (K1)", () =>
+			tabHost = (pdftron.Collab.UI.Viewer.CollabViewerTabHostFragment2) pdftron.Collab.UI.Viewer.CollabViewerBuilder2.WithUri (uri).UsingTabTitle ("Review").Build (context));
+		pdftron.Collab.UI.Viewer.CollabManager manager = null;
+		Step ("004 collaboration: host the viewer, take its collaboration manager (K2)", () => {
+			manager = tabHost.CollabManager;
+			manager.SetCurrentUser ("u1", "Ann");
+			return manager;
+		});
+		Step ("001 connection: join the viewer's collaboration manager to the server share (W1)", () => {
+			connection.SetCollabManager (manager);
+			return connection.IsStarted;
 		});
 	}
 
