@@ -43,7 +43,63 @@ namespace Tests
 		}
 
 		[Fact]
-		public void U8_OutlineTreeNodeTakesChildrenAndJavaReadsTheLayoutOfItsItem ()
+		public void U5_TwoDocumentsAreComparedInTheirColours ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/diffing/DiffUtils";
+			const string id = "compareFiles.(Landroid/content/Context;Ljava/util/ArrayList;III)Lio/reactivex/Single;";
+			Host.Answer (cls, id, new JavaObject ("io/reactivex/Single"));
+			var context = Java.Lang.Object.GetObject<Context> (JNIEnv.StartCreateInstance ("android/content/Context", "()V"), JniHandleOwnership.DoNotTransfer);
+			var first = Java.Lang.Object.GetObject<Android.Net.Uri> (JNIEnv.StartCreateInstance ("android/net/Uri", "()V"), JniHandleOwnership.DoNotTransfer);
+			var second = Java.Lang.Object.GetObject<Android.Net.Uri> (JNIEnv.StartCreateInstance ("android/net/Uri", "()V"), JniHandleOwnership.DoNotTransfer);
+
+			var result = pdftron.PDF.Dialog.Diffing.DiffUtils.CompareFiles (context, new [] { first, second }, unchecked ((int) 0xFFFF0000), unchecked ((int) 0xFF0000FF), 3);
+
+			Assert.IsAssignableFrom<ReactiveX.Single> (result);
+			var call = LastCall (cls, id);
+			Assert.Equal (context.Handle, call.Args [0]);
+			Assert.Equal (new object [] { unchecked ((int) 0xFFFF0000), unchecked ((int) 0xFF0000FF), 3 }, call.Args.Skip (2));
+		}
+
+		[Fact]
+		public void DiffOptionsDialogIsMadeForTheTwoFiles ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/diffing/DiffOptionsDialogFragment";
+			const string id = "newInstance.(Landroid/net/Uri;Landroid/net/Uri;)Lcom/pdftron/pdf/dialog/diffing/DiffOptionsDialogFragment;";
+			Host.Answer (cls, id, new JavaObject (cls));
+			var first = Java.Lang.Object.GetObject<Android.Net.Uri> (JNIEnv.StartCreateInstance ("android/net/Uri", "()V"), JniHandleOwnership.DoNotTransfer);
+			var second = Java.Lang.Object.GetObject<Android.Net.Uri> (JNIEnv.StartCreateInstance ("android/net/Uri", "()V"), JniHandleOwnership.DoNotTransfer);
+
+			var dialog = pdftron.PDF.Dialog.Diffing.DiffOptionsDialogFragment.NewInstance (first, second);
+
+			Assert.IsType<pdftron.PDF.Dialog.Diffing.DiffOptionsDialogFragment> (dialog);
+			Assert.Equal (new object [] { first.Handle, second.Handle }, LastCall (cls, id).Args);
+		}
+
+		[Fact]
+		public void U8_BookmarksDialogOpensAsASheetOnTheViewer ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/BookmarksDialogFragment";
+			const string mode = "com/pdftron/pdf/dialog/BookmarksDialogFragment$DialogMode";
+			const string create = "newInstance.(Lcom/pdftron/pdf/dialog/BookmarksDialogFragment$DialogMode;)Lcom/pdftron/pdf/dialog/BookmarksDialogFragment;";
+			const string attach = "setPdfViewCtrl.(Lcom/pdftron/pdf/PDFViewCtrl;)Lcom/pdftron/pdf/dialog/BookmarksDialogFragment;";
+			Host.Answer (mode, "SHEET.Lcom/pdftron/pdf/dialog/BookmarksDialogFragment$DialogMode;", new JavaObject (mode));
+			Host.Answer (cls, create, new JavaObject (cls));
+			Host.Answer (cls, attach, call => call.Target);
+			var viewer = NewViewer ();
+
+			var sheet = BookmarksDialogFragment.DialogMode.Sheet;
+			var dialog = BookmarksDialogFragment.NewInstance (sheet);
+
+			Assert.Same (dialog, dialog.SetPdfViewCtrl (viewer));
+			Assert.Equal (sheet.Handle, LastCall (cls, create).Args [0]);
+			Assert.Equal (viewer.Handle, LastCall (cls, attach).Args [0]);
+		}
+
+		[Fact]
+		public void OutlineTreeNodeTakesChildrenAndJavaReadsTheLayoutOfItsManagedItem ()
 		{
 			Host.Start ();
 			var item = new OutlineItem ();
@@ -123,7 +179,61 @@ namespace Tests
 		}
 
 		[Fact]
-		public void U12_UnsignedSignatureFieldIsMadeWithItsObjectNumber ()
+		public void SignatureListDialogIsMadeForTheViewer ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/digitalsignature/validation/list/DigitalSignatureListDialog";
+			Host.Answer (cls, "newInstance.()Lcom/pdftron/pdf/dialog/digitalsignature/validation/list/DigitalSignatureListDialog;", new JavaObject (cls));
+			var viewer = NewViewer ();
+
+			var dialog = pdftron.PDF.Dialog.DigitalSignature.Validation.List.DigitalSignatureListDialog.NewInstance ();
+			dialog.SetPDFViewCtrl (viewer);
+
+			var attach = LastCall (cls, "setPDFViewCtrl.(Lcom/pdftron/pdf/PDFViewCtrl;)V");
+			Assert.Equal (dialog.Handle, attach.Target);
+			Assert.Equal (viewer.Handle, attach.Args [0]);
+		}
+
+		[Fact]
+		public void ViewModeChoiceReachesTheEventUntilTheLastHandlerGoes ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/ViewModePickerDialogFragment";
+			const string create = "newInstance.(Lcom/pdftron/pdf/PDFViewCtrl$PagePresentationMode;ZZI)Lcom/pdftron/pdf/dialog/ViewModePickerDialogFragment;";
+			const string listen = "setViewModePickerDialogFragmentListener.(Lcom/pdftron/pdf/dialog/ViewModePickerDialogFragment$ViewModePickerDialogFragmentListener;)V";
+			Host.Answer (cls, create, new JavaObject (cls));
+			var mode = Java.Lang.Object.GetObject<ixratra.PDF.PDFViewCtrl.PagePresentationModes> (JNIEnv.StartCreateInstance ("com/pdftron/pdf/PDFViewCtrl$PagePresentationMode", "()V"), JniHandleOwnership.DoNotTransfer);
+			var picker = ViewModePickerDialogFragment.NewInstance (mode, false, false, 100);
+			string chosen = null;
+			EventHandler<ViewModePickerDialogFragment.ViewModeSelectedEventArgs> handler = (sender, e) => chosen = e.ViewMode;
+
+			picker.ViewModeSelected += handler;
+			var listener = (IntPtr) LastCall (cls, listen).Args [0];
+			Host.CallFromJava (listener, "onViewModeSelected", "(Ljava/lang/String;)V", "pref_viewmode_facing");
+			picker.ViewModeSelected -= handler;
+
+			Assert.Equal ("pref_viewmode_facing", chosen);
+			Assert.Null (LastCall (cls, listen).Args [0]);
+		}
+
+		[Fact]
+		public void U12_SignatureDialogBuilderChainsItsOptions ()
+		{
+			Host.Start ();
+			const string cls = "com/pdftron/pdf/dialog/signature/SignatureDialogFragmentBuilder";
+			Host.Answer (cls, "usingColor.(I)Lcom/pdftron/pdf/dialog/signature/SignatureDialogFragmentBuilder;", call => call.Target);
+			Host.Answer (cls, "usingPressureSensitive.(Z)Lcom/pdftron/pdf/dialog/signature/SignatureDialogFragmentBuilder;", call => call.Target);
+
+			var builder = new pdftron.PDF.Dialog.Signature.SignatureDialogFragmentBuilder ();
+
+			Assert.Same (builder, builder.UsingColor (unchecked ((int) 0xFF000080)).UsingPressureSensitive (true));
+			Assert.Equal (builder.Handle, LastCall (cls, "<init>.()V").Target);
+			Assert.Equal (unchecked ((int) 0xFF000080), LastCall (cls, "usingColor.(I)Lcom/pdftron/pdf/dialog/signature/SignatureDialogFragmentBuilder;").Args [0]);
+			Assert.Equal (true, LastCall (cls, "usingPressureSensitive.(Z)Lcom/pdftron/pdf/dialog/signature/SignatureDialogFragmentBuilder;").Args [0]);
+		}
+
+		[Fact]
+		public void UnsignedSignatureFieldIsMadeWithItsObjectNumber ()
 		{
 			Host.Start ();
 			var info = new pdftron.PDF.Dialog.DigitalSignature.Validation.List.UnsignedDigitalSignatureInfo ("12 0");
