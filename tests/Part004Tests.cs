@@ -277,8 +277,7 @@ namespace Tests
 		{
 			// A UserEntity is no UserDao: the IUserDao Invoker refuses it, as the runtime's cast would.
 			var entity = JNIEnv.StartCreateInstance ("com/pdftron/collab/db/entity/UserEntity", "()V");
-			var e = Assert.Throws<System.Reflection.TargetInvocationException> (() => Java.Lang.Object.GetObject<IUserDao> (entity, JniHandleOwnership.DoNotTransfer));
-			Assert.IsType<InvalidCastException> (e.InnerException);
+			Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IUserDao> (entity, JniHandleOwnership.DoNotTransfer));
 		}
 
 		[Fact]

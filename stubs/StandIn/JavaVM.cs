@@ -161,7 +161,13 @@ namespace StandIn
 				target = target.Assembly.GetType (target.FullName + "Invoker") ?? throw new InvalidCastException ("No Invoker for " + target.FullName);
 			var ctor = target.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null)
 				?? throw new NotSupportedException ("No (IntPtr, JniHandleOwnership) constructor on " + target.FullName);
-			var made = (Java.Lang.Object) ctor.Invoke (new object [] { handle, JniHandleOwnership.DoNotTransfer });
+			Java.Lang.Object made;
+			try {
+				made = (Java.Lang.Object) ctor.Invoke (new object [] { handle, JniHandleOwnership.DoNotTransfer });
+			} catch (TargetInvocationException e) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
+			}
 			if (peer != null)
 				RegisterPeer (handle, peer);
 			return made;
@@ -504,8 +510,12 @@ namespace StandIn
 				connector = connector.Substring (0, colon);
 				handlerType = Type.GetType (typeName) ?? throw new TypeLoadException (typeName);
 			}
-			var getter = handlerType.GetMethod (connector, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)
-				?? throw new MissingMethodException (handlerType.FullName, connector);
+			MethodInfo getter = null;
+			// An Invoker's override carries the connector of its abstract base, whose handler stands there.
+			for (var t = handlerType; getter == null && t != null; t = t.BaseType)
+				getter = t.GetMethod (connector, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+			if (getter == null)
+				throw new MissingMethodException (handlerType.FullName, connector);
 			var handler = (Delegate) getter.Invoke (null, null);
 			var parameters = handler.Method.GetParameters ();
 			var values = new object [parameters.Length];
