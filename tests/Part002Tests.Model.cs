@@ -125,5 +125,33 @@ namespace Tests
 			Assert.True (listener.EditMode);
 			Assert.Equal (new object [] { bitmap.Handle, 2 }, CallOn (javaListener, "com/pdftron/pdf/interfaces/OnCustomStampChangedListener", "onCustomStampUpdated.(Landroid/graphics/Bitmap;I)V").Args);
 		}
+
+		[Fact]
+		public void AnnotStyleEvents_ShareOneJavaListenerThatJavaReachesAndThatGoesWithTheLastHandler ()
+		{
+			Host.Start ();
+			const string StyleClass = "com/pdftron/pdf/model/AnnotStyle";
+			const string SetListener = "setAnnotAppearanceChangeListener.(Lcom/pdftron/pdf/model/AnnotStyle$OnAnnotStyleChangeListener;)V";
+			var style = NewJavaObject<AnnotStyle> (StyleClass);
+			var thickness = new List<(float, bool)> ();
+			var strokeColors = new List<int> ();
+			EventHandler<AnnotStyle.ChangeAnnotThicknessEventArgs> onThickness = (s, e) => thickness.Add ((e.Thickness, e.Done));
+			EventHandler<AnnotStyle.ChangeAnnotStrokeColorEventArgs> onStrokeColor = (s, e) => strokeColors.Add (e.Color);
+
+			style.ChangeAnnotThickness += onThickness;
+			style.ChangeAnnotStrokeColor += onStrokeColor;
+			var sets = Host.Calls.Where (c => c.Target == style.Handle && c.Class == StyleClass && c.Member == SetListener).ToList ();
+			var listener = (IntPtr) Assert.Single (sets).Args [0];
+			Host.CallFromJava (listener, "onChangeAnnotThickness", "(FZ)V", 2.5f, true);
+			Host.CallFromJava (listener, "onChangeAnnotStrokeColor", "(I)V", unchecked ((int) 0xFFFF0000));
+			style.ChangeAnnotThickness -= onThickness;
+			var setsAfterFirstRemove = Host.Calls.Count (c => c.Target == style.Handle && c.Member == SetListener);
+			style.ChangeAnnotStrokeColor -= onStrokeColor;
+
+			Assert.Equal (new [] { (2.5f, true) }, thickness);
+			Assert.Equal (new [] { unchecked ((int) 0xFFFF0000) }, strokeColors);
+			Assert.Equal (1, setsAfterFirstRemove);
+			Assert.Equal (new object [] { null }, CallOn (style, StyleClass, SetListener).Args);
+		}
 	}
 }
