@@ -153,5 +153,52 @@ namespace Tests
 			Assert.Equal (1, setsAfterFirstRemove);
 			Assert.Equal (new object [] { null }, CallOn (style, StyleClass, SetListener).Args);
 		}
+
+		sealed class SaveCallback : Java.Lang.Object, pdftron.PDF.Utils.Save.SaveLocalFileUtils.ILocalSaveCallback
+		{
+			public int Successes;
+
+			public void OnException (Java.Lang.Exception e)
+			{
+			}
+
+			public void OnFullWriteBackRequired ()
+			{
+			}
+
+			public void OnSuccess () => Successes++;
+		}
+
+		[Fact]
+		public void T7_DefaultStylesComeFromTheStyleConfigSingleton ()
+		{
+			Host.Start ();
+			const string StyleConfigClass = "com/pdftron/pdf/config/ToolStyleConfig";
+			Host.Answer (StyleConfigClass, "getInstance.()Lcom/pdftron/pdf/config/ToolStyleConfig;", new JavaObject (StyleConfigClass));
+			Host.Answer (StyleConfigClass, "getDefaultThickness.(Landroid/content/Context;I)F", 4.5f);
+			var context = NewJavaObject<Android.Content.Context> ("android/content/Context");
+
+			var styles = ToolStyleConfig.Instance;
+			var thickness = styles.GetDefaultThickness (context, 4);
+
+			Assert.IsType<ToolStyleConfig> (styles);
+			Assert.Equal (4.5f, thickness);
+			Assert.Equal (new object [] { context.Handle, 4 }, CallOn (styles, StyleConfigClass, "getDefaultThickness.(Landroid/content/Context;I)F").Args);
+		}
+
+		[Fact]
+		public void T13_SavingALocalFileSendsItsArgumentsAndJavaReportsBackToTheCallback ()
+		{
+			Host.Start ();
+			var file = NewJavaObject<Java.IO.File> ("java/io/File");
+			var callback = new SaveCallback ();
+
+			pdftron.PDF.Utils.Save.SaveLocalFileUtils.SaveLocalFile (true, false, 2, file, null, null, null, callback);
+			Host.CallFromJava (callback, "onSuccess", "()V");
+
+			var save = Host.Calls.Last (c => c.Class == "com/pdftron/pdf/utils/save/SaveLocalFileUtils" && c.Member.StartsWith ("saveLocalFile.", StringComparison.Ordinal));
+			Assert.Equal (new object [] { true, false, 2, file.Handle, null, null, null, callback.Handle }, save.Args);
+			Assert.Equal (1, callback.Successes);
+		}
 	}
 }
