@@ -200,5 +200,49 @@ namespace Tests
 			Assert.Equal (new object [] { true, false, 2, file.Handle, null, null, null, callback.Handle }, save.Args);
 			Assert.Equal (1, callback.Successes);
 		}
+
+		[Fact]
+		public void T3_ViewerOptionsGoToTheJavaBuilderAndBuildGivesTheConfig ()
+		{
+			Host.Start ();
+			const string BuilderClass = "com/pdftron/pdf/config/ViewerConfig$Builder";
+			foreach (var member in new [] { "multiTabEnabled.(Z)Lcom/pdftron/pdf/config/ViewerConfig$Builder;", "fullscreenModeEnabled.(Z)Lcom/pdftron/pdf/config/ViewerConfig$Builder;", "hideToolbars.([Ljava/lang/String;)Lcom/pdftron/pdf/config/ViewerConfig$Builder;" })
+				Host.Answer (BuilderClass, member, call => call.Target);
+			Host.Answer (BuilderClass, "build.()Lcom/pdftron/pdf/config/ViewerConfig;", new JavaObject ("com/pdftron/pdf/config/ViewerConfig"));
+			Host.Answer ("com/pdftron/pdf/config/ViewerConfig", "isMultiTabEnabled.()Z", true);
+
+			var builder = new ViewerConfig.Builder ();
+			var config = builder.MultiTabEnabled (true).FullscreenModeEnabled (false).HideToolbars (new [] { "draw", "measure" }).Build ();
+
+			Assert.IsType<ViewerConfig> (config);
+			Assert.True (config.IsMultiTabEnabled);
+			Assert.Equal (new object [] { true }, CallOn (builder, BuilderClass, "multiTabEnabled.(Z)Lcom/pdftron/pdf/config/ViewerConfig$Builder;").Args);
+			Assert.Equal (new object [] { false }, CallOn (builder, BuilderClass, "fullscreenModeEnabled.(Z)Lcom/pdftron/pdf/config/ViewerConfig$Builder;").Args);
+			var hidden = (IntPtr) CallOn (builder, BuilderClass, "hideToolbars.([Ljava/lang/String;)Lcom/pdftron/pdf/config/ViewerConfig$Builder;").Args [0];
+			Assert.Equal (new [] { "draw", "measure" }, JNIEnv.GetArray<string> (hidden));
+		}
+
+		[Fact]
+		public void T4_ViewerBuilderTakesTheDocumentAndConfigAndBuildsTheFragment ()
+		{
+			Host.Start ();
+			const string BuilderClass = "com/pdftron/pdf/config/ViewerBuilder2";
+			Host.Answer (BuilderClass, "withUri.(Landroid/net/Uri;Ljava/lang/String;)Lcom/pdftron/pdf/config/ViewerBuilder2;", new JavaObject (BuilderClass));
+			Host.Answer (BuilderClass, "usingConfig.(Lcom/pdftron/pdf/config/ViewerConfig;)Lcom/pdftron/pdf/config/ViewerBuilder2;", call => call.Target);
+			Host.Answer (BuilderClass, "usingTheme.(I)Lcom/pdftron/pdf/config/ViewerBuilder2;", call => call.Target);
+			Host.Answer (BuilderClass, "build.(Landroid/content/Context;)Landroidx/fragment/app/Fragment;", new JavaObject ("androidx/fragment/app/Fragment"));
+			var uri = NewJavaObject<Android.Net.Uri> ("android/net/Uri");
+			var config = NewJavaObject<ViewerConfig> ("com/pdftron/pdf/config/ViewerConfig");
+			var context = NewJavaObject<Android.Content.Context> ("android/content/Context");
+
+			var builder = ViewerBuilder2.WithUri (uri, "secret").UsingConfig (config).UsingTheme (0x7f140123);
+			var fragment = builder.Build (context);
+
+			Assert.Equal (new object [] { uri.Handle, "secret" }, Host.Calls.Last (c => c.Class == BuilderClass && c.Member.StartsWith ("withUri.")).Args);
+			Assert.Equal (new object [] { config.Handle }, CallOn (builder, BuilderClass, "usingConfig.(Lcom/pdftron/pdf/config/ViewerConfig;)Lcom/pdftron/pdf/config/ViewerBuilder2;").Args);
+			Assert.Equal (new object [] { 0x7f140123 }, CallOn (builder, BuilderClass, "usingTheme.(I)Lcom/pdftron/pdf/config/ViewerBuilder2;").Args);
+			Assert.Equal (new object [] { context.Handle }, CallOn (builder, "com/pdftron/pdf/interfaces/builder/SkeletalFragmentBuilder", "build.(Landroid/content/Context;)Landroidx/fragment/app/Fragment;").Args);
+			Assert.IsType<AndroidX.Fragment.App.Fragment> (fragment);
+		}
 	}
 }
