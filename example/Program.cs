@@ -49,6 +49,54 @@ static class Program
 			config.TempPath = "/data/user/0/app/cache/tmp";
 			return config;
 		});
+
+		const string Builder = "com/pdftron/pdf/config/ToolManagerBuilder";
+		Host.Answer (Builder, "from.()Lcom/pdftron/pdf/config/ToolManagerBuilder;", new JavaObject (Builder));
+		Host.Answer (Builder, "setAutoSelect.(Z)Lcom/pdftron/pdf/config/ToolManagerBuilder;", call => call.Target);
+		Host.Answer (Builder, "build.(Landroidx/fragment/app/FragmentActivity;Lcom/pdftron/pdf/PDFViewCtrl;)Lcom/pdftron/pdf/tools/ToolManager;", new JavaObject ("com/pdftron/pdf/tools/ToolManager"));
+		var activity = Java.Lang.Object.GetObject<AndroidX.Fragment.App.FragmentActivity> (Android.Runtime.JNIEnv.StartCreateInstance ("androidx/fragment/app/FragmentActivity", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+		Step ("002 tools: configure and build the tool manager (T2)", () => pdftron.PDF.Config.ToolManagerBuilder.From ().SetAutoSelect (true).Build (activity, view));
+		var uri = Java.Lang.Object.GetObject<Android.Net.Uri> (Android.Runtime.JNIEnv.StartCreateInstance ("android/net/Uri", "()V"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+		Step ("002 controls: open a document in the viewer activity (U1)", () => {
+			pdftron.PDF.Controls.DocumentActivity.OpenDocument (context, uri, "secret");
+			return null;
+		});
+		Host.Answer ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2", "newInstance.(Landroid/os/Bundle;)Lcom/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2;", new JavaObject ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment2"));
+		Step ("002 controls: embed the viewer as a fragment (U2)", () => {
+			var host = pdftron.PDF.Controls.PdfViewCtrlTabHostFragment2.NewInstance (null);
+			host.TabDocumentLoaded += (sender, e) => Console.WriteLine ("   tab loaded: " + e.Tag);
+			return host;
+		});
+		Step ("002 controls: embed the viewer as a view (U3)", () => {
+			var documentView = new pdftron.PDF.Controls.DocumentView2 (context);
+			documentView.SetDocumentUri (uri);
+			return documentView;
+		});
+
+		const string CollabBuilder = "com/pdftron/collab/ui/viewer/CollabViewerBuilder2";
+		const string TabHost = "com/pdftron/collab/ui/viewer/CollabViewerTabHostFragment2";
+		Host.Answer (CollabBuilder, "withUri.(Landroid/net/Uri;)Lcom/pdftron/collab/ui/viewer/CollabViewerBuilder2;", new JavaObject (CollabBuilder));
+		Host.Answer (CollabBuilder, "usingTabTitle.(Ljava/lang/String;)Lcom/pdftron/collab/ui/viewer/CollabViewerBuilder2;", call => call.Target);
+		Host.Answer (CollabBuilder, "build.(Landroid/content/Context;)Landroidx/fragment/app/Fragment;", new JavaObject (TabHost));
+		Host.Answer (TabHost, "getCollabManager.()Lcom/pdftron/collab/ui/viewer/CollabManager;", new JavaObject ("com/pdftron/collab/ui/viewer/CollabManager"));
+		pdftron.Collab.UI.Viewer.CollabViewerTabHostFragment2 tabHost = null;
+		Step ("004 collaboration: open a document in the collaboration viewer (K1)", () =>
+			tabHost = (pdftron.Collab.UI.Viewer.CollabViewerTabHostFragment2) pdftron.Collab.UI.Viewer.CollabViewerBuilder2.WithUri (uri).UsingTabTitle ("Review").Build (context));
+		pdftron.Collab.UI.Viewer.CollabManager manager = null;
+		Step ("004 collaboration: host the viewer, take its collaboration manager (K2)", () => {
+			manager = tabHost.CollabManager;
+			manager.SetCurrentUser ("u1", "Ann");
+			return manager;
+		});
+		Step ("001 connection: join the viewer's collaboration manager to the server share (W1)", () => {
+			connection.SetCollabManager (manager);
+			return connection.IsStarted;
+		});
+
+		Step ("002 controls: compare two documents (U5)", () => {
+			pdftron.PDF.Controls.DiffActivity.Open (context, 1, 2);
+			return "DiffActivity started";
+		});
 	}
 
 	static void Step (string title, Func<object> call)
