@@ -8,6 +8,20 @@ namespace pdftron.PDF.Config
 {
 	public partial class ToolStyleConfig : global::Java.Lang.Object {
 
+		static Delegate GetGetDefaultFont_Landroid_content_Context_IIHandler ()
+		{
+			if (cb_getDefaultFont_GetDefaultFont_Landroid_content_Context_II_Ljava_lang_String_ == null)
+				cb_getDefaultFont_GetDefaultFont_Landroid_content_Context_II_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLII_L) n_GetDefaultFont_Landroid_content_Context_II);
+			return cb_getDefaultFont_GetDefaultFont_Landroid_content_Context_II_Ljava_lang_String_;
+		}
+
+		static IntPtr n_GetDefaultFont_Landroid_content_Context_II (IntPtr jnienv, IntPtr native__this, IntPtr native_context, int defAttrRes, int defStyleRes)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Config.ToolStyleConfig> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.GetDefaultFont (context, defAttrRes, defStyleRes));
+		}
+
 		[global::Android.Runtime.Register ("getDefaultFont", "(Landroid/content/Context;II)Ljava/lang/String;", "GetGetDefaultFont_Landroid_content_Context_IIHandler")]
 		public unsafe virtual string GetDefaultFont (global::Android.Content.Context? context, int defAttrRes, int defStyleRes)
 		{

@@ -9,7 +9,21 @@ namespace pdftron.PDF.Model
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='getDateFormat' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.model']/class[@name='AnnotStyle']/method[@name='setDateFormat' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		static Delegate? cb_getDateFormat;
 		static Delegate? cb_setDateFormat_SetDateFormat_Ljava_lang_String__V;
+
+		static Delegate GetGetDateFormatHandler ()
+		{
+			if (cb_getDateFormat == null)
+				cb_getDateFormat = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetDateFormat);
+			return cb_getDateFormat;
+		}
+
+		static IntPtr n_GetDateFormat (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Model.AnnotStyle> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.DateFormat);
+		}
 
 		static Delegate GetSetDateFormat_Ljava_lang_String_Handler ()
 		{
