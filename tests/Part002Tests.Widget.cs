@@ -2,6 +2,7 @@ using System;
 using Android.Content;
 using Android.Runtime;
 using pdftron.PDF.Widget;
+using pdftron.PDF.Widget.Bottombar.Builder;
 using pdftron.PDF.Widget.Preset.Signature;
 using StandIn;
 using Xunit;
@@ -128,6 +129,39 @@ namespace Tests
 			dialog.SetSignatures (new [] { "/signatures/a.png", "/signatures/b.png" });
 			var call = Assert.Single (Host.Calls, c => c.Target == dialog.Handle && c.Member == "setSignatures.(Ljava/util/List;)V");
 			Assert.Equal (new [] { "/signatures/a.png", "/signatures/b.png" }, JavaList<string>.FromJniHandle ((IntPtr) call.Args [0], JniHandleOwnership.DoNotTransfer));
+		}
+
+		[Fact]
+		public void U17_AutoScrollEditorTakesTheViewControlAndStyleAndReadsItsText ()
+		{
+			Host.Start ();
+			const string editorClass = "com/pdftron/pdf/widget/AutoScrollEditor";
+			var editor = new AutoScrollEditor (NewContext ());
+			var pdfViewCtrl = Java.Lang.Object.GetObject<ixratra.PDF.PDFViewCtrl> (JNIEnv.StartCreateInstance ("com/pdftron/pdf/PDFViewCtrl", "()V"), JniHandleOwnership.DoNotTransfer);
+			var style = Java.Lang.Object.GetObject<pdftron.PDF.Model.AnnotStyle> (JNIEnv.StartCreateInstance ("com/pdftron/pdf/model/AnnotStyle", "()V"), JniHandleOwnership.DoNotTransfer);
+			editor.SetAnnotStyle (pdfViewCtrl, style);
+			Assert.Contains (Host.Calls, c => c.Target == editor.Handle && c.Member == "setAnnotStyle.(Lcom/pdftron/pdf/PDFViewCtrl;Lcom/pdftron/pdf/model/AnnotStyle;)V"
+				&& (IntPtr) c.Args [0] == pdfViewCtrl.Handle && (IntPtr) c.Args [1] == style.Handle);
+
+			Host.Answer (editorClass, "getActiveText.()Ljava/lang/String;", "Typed in the box");
+			Assert.Equal ("Typed in the box", editor.ActiveText);
+		}
+
+		[Fact]
+		public void U7_BottomBarBuilderWithATagAndACustomButton ()
+		{
+			Host.Start ();
+			const string builderClass = "com/pdftron/pdf/widget/bottombar/builder/BottomBarBuilder";
+			const string addCustomButton = "addCustomButton.(III)Lcom/pdftron/pdf/widget/bottombar/builder/BottomBarBuilder;";
+			Host.Answer (builderClass, "withTag.(Ljava/lang/String;)Lcom/pdftron/pdf/widget/bottombar/builder/BottomBarBuilder;", new JavaObject (builderClass));
+			Host.Answer (builderClass, addCustomButton, call => call.Target);
+
+			var builder = BottomBarBuilder.WithTag ("Bottom");
+			Assert.IsType<BottomBarBuilder> (builder);
+			Assert.Contains (Host.Calls, c => c.Class == builderClass && c.Member.StartsWith ("withTag.") && (string) c.Args [0] == "Bottom");
+			Assert.Same (builder, builder.AddCustomButton (11, 22, 33));
+			Assert.Contains (Host.Calls, c => c.Target == builder.Handle && c.Member == addCustomButton
+				&& (int) c.Args [0] == 11 && (int) c.Args [1] == 22 && (int) c.Args [2] == 33);
 		}
 	}
 }
