@@ -22,15 +22,15 @@ namespace pdftron.PDF.Tools {
 			/// These peer tables are declared for each implemented interface. Only the AnnotAction
 			/// and Annotation tables are used by the shown code.
 			/// </summary>
-			static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (IAnnotActionInvoker));
+			static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("com/pdftron/pdf/tools/AnnotManager$AnnotAction", typeof (IAnnotActionInvoker));
 
 			static readonly JniPeerMembers _members_com_pdftron_pdf_tools_AnnotManager_AnnotAction = new XAPeerMembers ("com/pdftron/pdf/tools/AnnotManager$AnnotAction", typeof (IAnnotActionInvoker));
 
-			static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (IAnnotActionInvoker));
+			static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("com/pdftron/pdf/tools/AnnotManager$AnnotAction", typeof (IAnnotActionInvoker));
 
 			static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (IAnnotActionInvoker));
 
-			static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (IAnnotActionInvoker));
+			static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("com/pdftron/pdf/tools/AnnotManager$AnnotAction", typeof (IAnnotActionInvoker));
 
 			static IntPtr java_class_ref {
 				get { return _members_com_pdftron_pdf_tools_AnnotManager_AnnotAction.JniPeerType.PeerReference.Handle; }

@@ -1918,11 +1918,11 @@ namespace pdftron.PDF.Tools
             /// Member tables keyed by each interface name the invoker is registered under. Only the
             /// Annotation table is used for calls.
             /// </summary>
-            static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (IMenuDisplayModeInvoker));
+            static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("com/pdftron/pdf/tools/QuickMenuItem$MenuDisplayMode", typeof (IMenuDisplayModeInvoker));
             static readonly JniPeerMembers _members_com_pdftron_pdf_tools_QuickMenuItem_MenuDisplayMode = new XAPeerMembers ("com/pdftron/pdf/tools/QuickMenuItem$MenuDisplayMode", typeof (IMenuDisplayModeInvoker));
-            static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (IMenuDisplayModeInvoker));
+            static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("com/pdftron/pdf/tools/QuickMenuItem$MenuDisplayMode", typeof (IMenuDisplayModeInvoker));
             static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (IMenuDisplayModeInvoker));
-            static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (IMenuDisplayModeInvoker));
+            static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("com/pdftron/pdf/tools/QuickMenuItem$MenuDisplayMode", typeof (IMenuDisplayModeInvoker));
 
             static IntPtr java_class_ref {
                 get {

@@ -274,15 +274,15 @@ namespace pdftron.PDF.Tools
 		[global::Android.Runtime.Register ("com/pdftron/pdf/tools/DialogLinkEditor$LinkOption", DoNotGenerateAcw=true)]
 		internal class ILinkOptionInvoker : global::Java.Lang.Object, ILinkOption
 		{
-			static readonly global::Java.Interop.JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (ILinkOptionInvoker));
+			static readonly global::Java.Interop.JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("com/pdftron/pdf/tools/DialogLinkEditor$LinkOption", typeof (ILinkOptionInvoker));
 
 			static readonly global::Java.Interop.JniPeerMembers _members_com_pdftron_pdf_tools_DialogLinkEditor_LinkOption = new XAPeerMembers ("com/pdftron/pdf/tools/DialogLinkEditor$LinkOption", typeof (ILinkOptionInvoker));
 
-			static readonly global::Java.Interop.JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (ILinkOptionInvoker));
+			static readonly global::Java.Interop.JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("com/pdftron/pdf/tools/DialogLinkEditor$LinkOption", typeof (ILinkOptionInvoker));
 
 			static readonly global::Java.Interop.JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (ILinkOptionInvoker));
 
-			static readonly global::Java.Interop.JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (ILinkOptionInvoker));
+			static readonly global::Java.Interop.JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("com/pdftron/pdf/tools/DialogLinkEditor$LinkOption", typeof (ILinkOptionInvoker));
 
 			static IntPtr java_class_ref {
 				get { return _members_com_pdftron_pdf_tools_DialogLinkEditor_LinkOption.JniPeerType.PeerReference.Handle; }

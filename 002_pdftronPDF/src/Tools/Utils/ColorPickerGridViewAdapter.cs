@@ -1093,10 +1093,10 @@ namespace pdftron.PDF.Tools.Utils {
 			/// are declared there and not on the nested annotation type.
 			/// </summary>
 			static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (IGRID_COLOR_TYPEInvoker));
-			static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (IGRID_COLOR_TYPEInvoker));
+			static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("com/pdftron/pdf/utils/ColorPickerGridViewAdapter$GRID_COLOR_TYPE", typeof (IGRID_COLOR_TYPEInvoker));
 			static readonly JniPeerMembers _members_com_pdftron_pdf_utils_ColorPickerGridViewAdapter_GRID_COLOR_TYPE = new XAPeerMembers ("com/pdftron/pdf/utils/ColorPickerGridViewAdapter$GRID_COLOR_TYPE", typeof (IGRID_COLOR_TYPEInvoker));
-			static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (IGRID_COLOR_TYPEInvoker));
-			static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (IGRID_COLOR_TYPEInvoker));
+			static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("com/pdftron/pdf/utils/ColorPickerGridViewAdapter$GRID_COLOR_TYPE", typeof (IGRID_COLOR_TYPEInvoker));
+			static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("com/pdftron/pdf/utils/ColorPickerGridViewAdapter$GRID_COLOR_TYPE", typeof (IGRID_COLOR_TYPEInvoker));
 			static IntPtr java_class_ref {
 				get {
 					return _members_com_pdftron_pdf_utils_ColorPickerGridViewAdapter_GRID_COLOR_TYPE.JniPeerType.PeerReference.Handle;
