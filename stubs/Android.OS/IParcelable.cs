@@ -9,10 +9,10 @@ namespace Android.OS
 	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
 	public interface IParcelable : IJavaObject, IJavaPeerable
 	{
-		[Register ("describeContents", "()I", "GetDescribeContentsHandler:Android.OS.IParcelableInvoker, Mono.Android")]
+		[Register ("describeContents", "()I", "GetDescribeContentsHandler:Android.OS.IParcelableInvoker, stubs")]
 		int DescribeContents ();
 
-		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler:Android.OS.IParcelableInvoker, Mono.Android")]
+		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler:Android.OS.IParcelableInvoker, stubs")]
 		void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
 	}
 

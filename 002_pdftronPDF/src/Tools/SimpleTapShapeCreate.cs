@@ -346,6 +346,22 @@ namespace pdftron.PDF.Tools {
 			get { return _members.ManagedPeerType; }
 		}
 
+		static Delegate? cb_getToolMode_GetToolMode_Lcom_pdftron_pdf_tools_ToolManager_ToolModeBase_;
+#pragma warning disable 0169
+		static Delegate GetGetToolModeHandler ()
+		{
+			if (cb_getToolMode_GetToolMode_Lcom_pdftron_pdf_tools_ToolManager_ToolModeBase_ == null)
+				cb_getToolMode_GetToolMode_Lcom_pdftron_pdf_tools_ToolManager_ToolModeBase_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetToolMode);
+			return cb_getToolMode_GetToolMode_Lcom_pdftron_pdf_tools_ToolManager_ToolModeBase_;
+		}
+
+		static IntPtr n_GetToolMode (IntPtr jnienv, IntPtr native__this)
+		{
+			global::pdftron.PDF.Tools.SimpleTapShapeCreateInvoker __this = global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.SimpleTapShapeCreateInvoker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.ToolMode);
+		}
+#pragma warning restore 0169
+
 		[Register ("addAnnotation", "()V", "GetAddAnnotationHandler")]
 		public override unsafe void AddAnnotation ()
 		{
