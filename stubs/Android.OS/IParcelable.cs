@@ -31,6 +31,34 @@ namespace Android.OS
 		{
 		}
 
+		static Delegate cb_describeContents;
+		static Delegate cb_writeToParcel_Landroid_os_Parcel_I;
+
+		static Delegate GetDescribeContentsHandler ()
+		{
+			if (cb_describeContents == null)
+				cb_describeContents = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_DescribeContents);
+			return cb_describeContents;
+		}
+
+		static int n_DescribeContents (IntPtr jnienv, IntPtr native__this)
+		{
+			return Java.Lang.Object.GetObject<IParcelable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).DescribeContents ();
+		}
+
+		static Delegate GetWriteToParcel_Landroid_os_Parcel_IHandler ()
+		{
+			if (cb_writeToParcel_Landroid_os_Parcel_I == null)
+				cb_writeToParcel_Landroid_os_Parcel_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_V) n_WriteToParcel_Landroid_os_Parcel_I);
+			return cb_writeToParcel_Landroid_os_Parcel_I;
+		}
+
+		static void n_WriteToParcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, IntPtr native_dest, int native_flags)
+		{
+			var dest = Java.Lang.Object.GetObject<Parcel> (native_dest, JniHandleOwnership.DoNotTransfer);
+			Java.Lang.Object.GetObject<IParcelable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).WriteToParcel (dest, (ParcelableWriteFlags) native_flags);
+		}
+
 		public unsafe int DescribeContents ()
 		{
 			return _members.InstanceMethods.InvokeAbstractInt32Method ("describeContents.()I", this, null);
