@@ -54,6 +54,55 @@ namespace Tests
 		}
 
 		[Fact]
+		public void U17_RotateHandleEventsJoinOneListenerAndLetGoOfItWhenEmpty ()
+		{
+			Host.Start ();
+			var view = new RotateHandleView (NewContext ());
+			const string set = "setListener.(Lcom/pdftron/pdf/widget/RotateHandleView$RotateHandleViewListener;)V";
+			float [] down = null, up = null;
+			EventHandler<RotateHandleView.DownEventArgs> onDown = (sender, e) => {
+				Assert.Same (view, sender);
+				down = new [] { e.RawX, e.RawY };
+			};
+			EventHandler<RotateHandleView.UpEventArgs> onUp = (sender, e) => up = new [] { e.RawX, e.RawY, e.X, e.Y };
+			view.Down += onDown;
+			view.Up += onUp;
+			var implementor = (IntPtr) Assert.Single (Host.Calls, c => c.Target == view.Handle && c.Member == set).Args [0];
+
+			Host.CallFromJava (implementor, "onDown", "(FF)V", 3f, 4f);
+			Host.CallFromJava (implementor, "onUp", "(FFFF)V", 10f, 20f, 1.5f, 2.5f);
+			Assert.Equal (new [] { 3f, 4f }, down);
+			Assert.Equal (new [] { 10f, 20f, 1.5f, 2.5f }, up);
+
+			view.Down -= onDown;
+			Assert.DoesNotContain (Host.Calls, c => c.Target == view.Handle && c.Member == set && c.Args [0] == null);
+			view.Up -= onUp;
+			Assert.Contains (Host.Calls, c => c.Target == view.Handle && c.Member == set && c.Args [0] == null);
+		}
+
+		sealed class Foregrounded : Java.Lang.Object, IForegroundLayout
+		{
+			public Android.Graphics.Drawables.Drawable Foreground { get; set; }
+
+			public int ForegroundGravity { get; set; }
+		}
+
+		[Fact]
+		public void U17_AJavaForegroundLayoutComesBackAsAPeerAndJavaReachesAManagedOne ()
+		{
+			Host.Start ();
+			var layout = Java.Lang.Object.GetObject<IForegroundLayout> (JNIEnv.StartCreateInstance ("com/pdftron/pdf/widget/ForegroundLayout", "()V"), JniHandleOwnership.DoNotTransfer);
+			Assert.Equal ("IForegroundLayoutInvoker", layout.GetType ().Name);
+			var drawable = Java.Lang.Object.GetObject<Android.Graphics.Drawables.Drawable> (JNIEnv.StartCreateInstance ("android/graphics/drawable/Drawable", "()V"), JniHandleOwnership.DoNotTransfer);
+			layout.Foreground = drawable;
+			Assert.Contains (Host.Calls, c => c.Target == layout.Handle && c.Member == "setForeground.(Landroid/graphics/drawable/Drawable;)V" && (IntPtr) c.Args [0] == drawable.Handle);
+
+			var managed = new Foregrounded ();
+			Host.CallFromJava (managed, "setForegroundGravity", "(I)V", 17);
+			Assert.Equal (17, managed.ForegroundGravity);
+		}
+
+		[Fact]
 		public void U17_CropViewEventJoinsAListenerAndLetsGoOfItWhenEmpty ()
 		{
 			Host.Start ();

@@ -372,6 +372,59 @@ namespace pdftron.PDF.Controls
 		}
 
 
+		WeakReference? weak_implementor_SetListener;
+
+		public event EventHandler<PasswordDialogDismissEventArgs> PasswordDialogDismiss {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IPasswordDialogFragmentListener, IPasswordDialogFragmentListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIPasswordDialogFragmentListenerImplementor,
+						SetListener,
+						__h => __h.OnPasswordDialogDismissHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IPasswordDialogFragmentListener, IPasswordDialogFragmentListenerImplementor>(
+						ref weak_implementor_SetListener,
+						IPasswordDialogFragmentListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnPasswordDialogDismissHandler -= value);
+			}
+		}
+
+		public event EventHandler<PasswordDialogNegativeClickEventArgs> PasswordDialogNegativeClick {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IPasswordDialogFragmentListener, IPasswordDialogFragmentListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIPasswordDialogFragmentListenerImplementor,
+						SetListener,
+						__h => __h.OnPasswordDialogNegativeClickHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IPasswordDialogFragmentListener, IPasswordDialogFragmentListenerImplementor>(
+						ref weak_implementor_SetListener,
+						IPasswordDialogFragmentListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnPasswordDialogNegativeClickHandler -= value);
+			}
+		}
+
+		public event EventHandler<PasswordDialogPositiveClickEventArgs> PasswordDialogPositiveClick {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IPasswordDialogFragmentListener, IPasswordDialogFragmentListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIPasswordDialogFragmentListenerImplementor,
+						SetListener,
+						__h => __h.OnPasswordDialogPositiveClickHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IPasswordDialogFragmentListener, IPasswordDialogFragmentListenerImplementor>(
+						ref weak_implementor_SetListener,
+						IPasswordDialogFragmentListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnPasswordDialogPositiveClickHandler -= value);
+			}
+		}
+
 		/// <summary>
 		/// The implementor converts listener callbacks into .NET events and reports this fragment
 		/// as their sender.

@@ -126,6 +126,26 @@ namespace pdftron.PDF.Dialog
         }
 #pragma warning restore 0169
 
+        WeakReference? weak_implementor_SetListener;
+
+        public event EventHandler<OptimizeDialogFragmentEventArgs> OptimizeClicked
+        {
+            add {
+                global::Java.Interop.EventHelper.AddEventHandler<IOptimizeDialogFragmentListener, IOptimizeDialogFragmentListenerImplementor>(
+                        ref weak_implementor_SetListener,
+                        __CreateIOptimizeDialogFragmentListenerImplementor,
+                        SetListener,
+                        __h => __h.Handler += value);
+            }
+            remove {
+                global::Java.Interop.EventHelper.RemoveEventHandler<IOptimizeDialogFragmentListener, IOptimizeDialogFragmentListenerImplementor>(
+                        ref weak_implementor_SetListener,
+                        IOptimizeDialogFragmentListenerImplementor.__IsEmpty,
+                        __v => SetListener (null),
+                        __h => __h.Handler -= value);
+            }
+        }
+
         /// <summary>
         /// Creates the bridge object that turns Java listener calls into a managed event, with this
         /// fragment reported as the sender.

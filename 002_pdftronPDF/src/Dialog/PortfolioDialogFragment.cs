@@ -330,6 +330,25 @@ namespace pdftron.PDF.Dialog {
 		}
 	#pragma warning restore 0169
 
+		WeakReference? weak_implementor_SetListener;
+
+		public event EventHandler<PortfolioDialogFragmentEventArgs> PortfolioDialogFragmentFileClicked {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IPortfolioDialogFragmentListener, IPortfolioDialogFragmentListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIPortfolioDialogFragmentListenerImplementor,
+						SetListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IPortfolioDialogFragmentListener, IPortfolioDialogFragmentListenerImplementor>(
+						ref weak_implementor_SetListener,
+						IPortfolioDialogFragmentListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.Handler -= value);
+			}
+		}
+
 		/// <summary>
 		/// Each implementor stores this fragment as the sender that its event handlers receive.
 		/// </summary>

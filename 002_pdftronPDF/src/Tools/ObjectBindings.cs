@@ -403,6 +403,25 @@ namespace pdftron.PDF.Tools
 			}
 		}
 
+		WeakReference? weak_implementor_SetListener;
+
+		public event EventHandler StrokeErased {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IEraserListener, IEraserListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIEraserListenerImplementor,
+						SetListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IEraserListener, IEraserListenerImplementor>(
+						ref weak_implementor_SetListener,
+						IEraserListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.Handler -= value);
+			}
+		}
+
 		/// <summary>
 		/// Creates the Java-visible adapter that turns strokeErased callbacks into a .NET
 		/// EventHandler, with this Eraser as sender.

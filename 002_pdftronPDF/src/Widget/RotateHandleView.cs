@@ -299,6 +299,59 @@ namespace pdftron.PDF.Widget
 			}
 		}
 
+		WeakReference? weak_implementor_SetListener;
+
+		public event EventHandler<DownEventArgs> Down {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IRotateHandleViewListener, IRotateHandleViewListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIRotateHandleViewListenerImplementor,
+						SetListener,
+						__h => __h.OnDownHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IRotateHandleViewListener, IRotateHandleViewListenerImplementor>(
+						ref weak_implementor_SetListener,
+						IRotateHandleViewListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnDownHandler -= value);
+			}
+		}
+
+		public event EventHandler<MoveEventArgs> Move {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IRotateHandleViewListener, IRotateHandleViewListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIRotateHandleViewListenerImplementor,
+						SetListener,
+						__h => __h.OnMoveHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IRotateHandleViewListener, IRotateHandleViewListenerImplementor>(
+						ref weak_implementor_SetListener,
+						IRotateHandleViewListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnMoveHandler -= value);
+			}
+		}
+
+		public event EventHandler<UpEventArgs> Up {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IRotateHandleViewListener, IRotateHandleViewListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIRotateHandleViewListenerImplementor,
+						SetListener,
+						__h => __h.OnUpHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IRotateHandleViewListener, IRotateHandleViewListenerImplementor>(
+						ref weak_implementor_SetListener,
+						IRotateHandleViewListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnUpHandler -= value);
+			}
+		}
+
 		/// <summary>
 		/// Creates the Java-visible adapter that turns listener callbacks into managed events, with
 		/// this view as the sender.

@@ -524,6 +524,26 @@ namespace pdftron.PDF.Dialog.MeasureCount {
 				JNIEnv.DeleteLocalRef (native_toolbarStyleId);
 			}
 		}
+
+		WeakReference? weak_implementor_SetListener;
+
+		public event EventHandler<CountToolCreatePresetDialogEventArgs> PresetChanged {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<ICountToolCreatePresetDialogListener, ICountToolCreatePresetDialogListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateICountToolCreatePresetDialogListenerImplementor,
+						SetListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<ICountToolCreatePresetDialogListener, ICountToolCreatePresetDialogListenerImplementor>(
+						ref weak_implementor_SetListener,
+						ICountToolCreatePresetDialogListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.Handler -= value);
+			}
+		}
+
 		/// <summary>
 		/// Builds the Java-visible object that turns listener callbacks into a managed event. Each
 		/// call creates a new Java instance.

@@ -385,6 +385,42 @@ namespace pdftron.PDF.Widget.Signature {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		WeakReference? weak_implementor_AddListener;
+
+		public event EventHandler<InkCompletedEventArgs> InkCompleted {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IInkListener, IInkListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIInkListenerImplementor,
+						AddListener,
+						__h => __h.OnInkCompletedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IInkListener, IInkListenerImplementor>(
+						ref weak_implementor_AddListener,
+						IInkListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.OnInkCompletedHandler -= value);
+			}
+		}
+
+		public event EventHandler InkStarted {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IInkListener, IInkListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIInkListenerImplementor,
+						AddListener,
+						__h => __h.OnInkStartedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IInkListener, IInkListenerImplementor>(
+						ref weak_implementor_AddListener,
+						IInkListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.OnInkStartedHandler -= value);
+			}
+		}
+
 		/// <summary>
 		/// Creates the Java-visible adapter that turns listener callbacks into .NET events raised
 		/// with this view as the sender.
