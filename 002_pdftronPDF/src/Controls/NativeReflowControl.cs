@@ -1405,10 +1405,11 @@ namespace pdftron.PDF.Controls {
 				var impl = ImplPostProcessColor;
 
 				if (impl == null) {
-					// A newly created implementor is not passed to SetOnPostProcessColorListener
+					// A newly created implementor is passed to SetOnPostProcessColorListener
 					// in this setter.
 					impl = new global::pdftron.PDF.Controls.NativeReflowControl.IOnPostProcessColorListenerImplementor ();
 					ImplPostProcessColor = impl;
+					SetOnPostProcessColorListener (impl);
 				}
 				impl.Handler = value;
 			}
