@@ -217,6 +217,27 @@ namespace Tests
 		}
 
 		[Fact]
+		public void U11_ReflowColourAndZoomHandlersAloneReachJava ()
+		{
+			Host.Start ();
+			var control = new pdftron.PDF.Controls.NativeReflowControl (NewJavaObject<Context> ("android/content/Context"));
+			var original = NewJavaObject<ixratra.PDF.ColorPt> ("com/pdftron/pdf/ColorPt");
+			var processed = NewJavaObject<ixratra.PDF.ColorPt> ("com/pdftron/pdf/ColorPt");
+			control.PostProcessColor = cp => cp == original ? processed : null;
+			var colour = (IntPtr) LastCall ("com/pdftron/pdf/controls/ReflowControl", "setOnPostProcessColorListener.(Lcom/pdftron/pdf/controls/ReflowControl$OnPostProcessColorListener;)V").Args [0];
+			Assert.Equal (processed.Handle, Host.CallFromJava (colour, "getPostProcessedColor", "(Lcom/pdftron/pdf/ColorPt;)Lcom/pdftron/pdf/ColorPt;", original.Handle));
+
+			// The zoom handler and the events share the one listener that Java holds.
+			const string cls = "com/pdftron/pdf/dialog/ViewModePickerDialogFragment";
+			const string listen = "setViewModePickerDialogFragmentListener.(Lcom/pdftron/pdf/dialog/ViewModePickerDialogFragment$ViewModePickerDialogFragmentListener;)V";
+			var picker = NewJavaObject<ViewModePickerDialogFragment> (cls);
+			picker.ReflowZoomInOut = zoomIn => zoomIn ? 2 : -2;
+			picker.ViewModeSelected += (sender, e) => { };
+			var zoom = Host.Calls.Single (c => c.Target == picker.Handle && c.Member == listen);
+			Assert.Equal (2, Host.CallFromJava ((IntPtr) zoom.Args [0], "onReflowZoomInOut", "(Z)I", true));
+		}
+
+		[Fact]
 		public void U12_SignatureDialogBuilderChainsItsOptions ()
 		{
 			Host.Start ();

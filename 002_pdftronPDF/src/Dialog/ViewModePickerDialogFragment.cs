@@ -644,22 +644,20 @@ namespace pdftron.PDF.Dialog
         }
 
         /// <summary>
-        /// ReflowZoomInOut uses its own weak reference, separate from the one the events share.
+        /// ReflowZoomInOut shares the events' weak reference, so Java holds one listener for both.
         /// </summary>
-        WeakReference? weak_implementor_ReflowZoomInOut;
-
         global::pdftron.PDF.Dialog.ViewModePickerDialogFragment.IViewModePickerDialogFragmentListenerImplementor? ImplReflowZoomInOut {
             get {
                 // A collected or missing implementor reads as null, so the ReflowZoomInOut getter
                 // then returns null.
-                if (weak_implementor_ReflowZoomInOut == null || !weak_implementor_ReflowZoomInOut.IsAlive)
+                if (weak_implementor_SetViewModePickerDialogFragmentListener == null || !weak_implementor_SetViewModePickerDialogFragmentListener.IsAlive)
                     return null;
-                return weak_implementor_ReflowZoomInOut.Target as global::pdftron.PDF.Dialog.ViewModePickerDialogFragment.IViewModePickerDialogFragmentListenerImplementor;
+                return weak_implementor_SetViewModePickerDialogFragmentListener.Target as global::pdftron.PDF.Dialog.ViewModePickerDialogFragment.IViewModePickerDialogFragmentListenerImplementor;
             }
             set {
                 // The second argument, true, makes the reference track resurrection, so the target
                 // stays reachable while its finalizer runs.
-                weak_implementor_ReflowZoomInOut = new WeakReference (value, true);
+                weak_implementor_SetViewModePickerDialogFragmentListener = new WeakReference (value, true);
             }
         }
 
@@ -675,6 +673,7 @@ namespace pdftron.PDF.Dialog
                     // its sender.
                     __v = new global::pdftron.PDF.Dialog.ViewModePickerDialogFragment.IViewModePickerDialogFragmentListenerImplementor (this);
                     ImplReflowZoomInOut = __v;
+                    SetViewModePickerDialogFragmentListener (__v);
                 }
                 __v.OnReflowZoomInOutHandler = value;
             }
