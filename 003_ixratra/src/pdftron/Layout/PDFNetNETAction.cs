@@ -125,7 +125,7 @@ public class ListItem : ContentNode {
 	}
 	
 	public Layout.Paragraph AddParagraph() {
-		System.IntPtr par = 0;
+		System.IntPtr par = System.IntPtr.Zero;
 		pdftron.Common.PDFNetException.REX(PDFNetPINVOKE.TRN_ListItemAddParagraph(m_impl, ref par));
 		GC.KeepAlive(this);
 		GC.KeepAlive(m_ref);
@@ -135,7 +135,7 @@ public class ListItem : ContentNode {
 	
 	public Layout.Paragraph AddParagraph(string text) {
 		ixratra.trn.UString US_text = ixratra.trn.UString.ConvertToUString(text);
-		System.IntPtr par = 0;
+		System.IntPtr par = System.IntPtr.Zero;
 		pdftron.Common.PDFNetException.REX(PDFNetPINVOKE.TRN_ListItemAddParagraphWithText(m_impl, US_text.mp_impl, ref par));
 		GC.KeepAlive(US_text);
 		GC.KeepAlive(this);
