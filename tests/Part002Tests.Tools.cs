@@ -194,6 +194,24 @@ namespace Tests
 		}
 
 		[Fact]
+		public void T5_HandlersAssignedToTheManagerAloneReachJava ()
+		{
+			Host.Start ();
+			var manager = new ToolManager (ToolsView ());
+			manager.ExternalAnnotationManager = () => "key-1";
+			var keys = (System.IntPtr) ToolsSent (ToolManagerClass, "setExternalAnnotationManagerListener.(Lcom/pdftron/pdf/tools/ToolManager$ExternalAnnotationManagerListener;)V", manager.Handle).Args [0];
+			Assert.Equal ("key-1", Android.Runtime.JNIEnv.GetString ((System.IntPtr) Host.CallFromJava (keys, "onGenerateKey", "()Ljava/lang/String;"), Android.Runtime.JniHandleOwnership.DoNotTransfer));
+
+			// Both heights and the toolbar events share the one listener that Java holds.
+			manager.AnnotationToolbarHeightEvent = () => 48;
+			manager.ToolbarHeightEvent = () => 56;
+			manager.OpenEditToolbar += (s, e) => { };
+			var toolbar = Host.Calls.Single (c => c.Member == "setAnnotationToolbarListener.(Lcom/pdftron/pdf/tools/ToolManager$AnnotationToolbarListener;)V" && c.Target == manager.Handle);
+			Assert.Equal (48, Host.CallFromJava ((System.IntPtr) toolbar.Args [0], "annotationToolbarHeight", "()I"));
+			Assert.Equal (56, Host.CallFromJava ((System.IntPtr) toolbar.Args [0], "toolbarHeight", "()I"));
+		}
+
+		[Fact]
 		public void T6_JavaReachesAManagedToolOverride ()
 		{
 			Host.Start ();

@@ -92,22 +92,21 @@ namespace pdftron.PDF.Tools
 				return new ToolManager.IAdvancedAnnotationListenerImplementor (this);
 			}
 
-			global::System.WeakReference? weak_implementor_AnnotationToolbarHeightEvent;
 			/// <summary>
-			/// This property is backed by its own weak reference, separate from
-			/// weak_implementor_SetAnnotationToolbarListener. It returns null when no reference was
-			/// ever stored, or when the target has been collected.
+			/// This property shares weak_implementor_SetAnnotationToolbarListener with the toolbar
+			/// events. It returns null when no reference was ever stored, or when the target has
+			/// been collected.
 			/// </summary>
 			ToolManager.IAnnotationToolbarListenerImplementor? ImplAnnotationToolbarHeightEvent {
 				get {
-					if (weak_implementor_AnnotationToolbarHeightEvent == null || !weak_implementor_AnnotationToolbarHeightEvent.IsAlive)
+					if (weak_implementor_SetAnnotationToolbarListener == null || !weak_implementor_SetAnnotationToolbarListener.IsAlive)
 						return null;
-					return weak_implementor_AnnotationToolbarHeightEvent.Target as ToolManager.IAnnotationToolbarListenerImplementor;
+					return weak_implementor_SetAnnotationToolbarListener.Target as ToolManager.IAnnotationToolbarListenerImplementor;
 				}
 				// The weak reference is created with trackResurrection set to true, so IsAlive
 				// stays true through finalization until the object is actually reclaimed. Each
 				// assignment replaces the previous reference object.
-				set { weak_implementor_AnnotationToolbarHeightEvent = new global::System.WeakReference (value, true); }
+				set { weak_implementor_SetAnnotationToolbarListener = new global::System.WeakReference (value, true); }
 			}
 
 			/// <summary>
@@ -120,13 +119,15 @@ namespace pdftron.PDF.Tools
 					return __v != null ? __v.AnnotationToolbarHeightHandler : null;
 				} set {
 					// The setter reuses a live implementor when there is one. Otherwise it creates
-					// one bound to this manager and stores it weakly. The handler is then assigned
+					// one bound to this manager, stores it weakly and registers it through
+					// SetAnnotationToolbarListener. The handler is then assigned
 					// to whichever instance resulted, so a null value clears it without dropping
 					// the implementor.
 					var __v = ImplAnnotationToolbarHeightEvent;
 					if (__v == null) {
 						__v = new IAnnotationToolbarListenerImplementor (this);
 						ImplAnnotationToolbarHeightEvent = __v;
+						SetAnnotationToolbarListener (__v);
 					}
 					__v.AnnotationToolbarHeightHandler = value;
 				}
@@ -134,9 +135,9 @@ namespace pdftron.PDF.Tools
 
 			global::System.WeakReference? weak_implementor_SetAnnotationToolbarListener;
 			/// <summary>
-			/// The three toolbar events share one implementor through
+			/// The three toolbar events and the two height properties share one implementor through
 			/// weak_implementor_SetAnnotationToolbarListener. The Java listener is cleared only
-			/// once all three have lost their last handler.
+			/// once all three events have lost their last handler and no height handler is left.
 			/// </summary>
 			public event global::System.EventHandler<ToolManager.InkEditSelectedEventArgs> InkEditSelected {
 				add {
@@ -189,19 +190,17 @@ namespace pdftron.PDF.Tools
 				}
 			}
 
-			global::System.WeakReference? weak_implementor_ToolbarHeightEvent;
 			/// <summary>
-			/// This property mirrors ImplAnnotationToolbarHeightEvent but keeps its own weak
-			/// reference. The two height handlers may therefore end up on different implementor
-			/// instances.
+			/// This property mirrors ImplAnnotationToolbarHeightEvent, so the two height handlers
+			/// end up on the same implementor instance.
 			/// </summary>
 			ToolManager.IAnnotationToolbarListenerImplementor? ImplToolbarHeightEvent {
 				get {
-					if (weak_implementor_ToolbarHeightEvent == null || !weak_implementor_ToolbarHeightEvent.IsAlive)
+					if (weak_implementor_SetAnnotationToolbarListener == null || !weak_implementor_SetAnnotationToolbarListener.IsAlive)
 						return null;
-					return weak_implementor_ToolbarHeightEvent.Target as ToolManager.IAnnotationToolbarListenerImplementor;
+					return weak_implementor_SetAnnotationToolbarListener.Target as ToolManager.IAnnotationToolbarListenerImplementor;
 				}
-				set { weak_implementor_ToolbarHeightEvent = new global::System.WeakReference (value, true); }
+				set { weak_implementor_SetAnnotationToolbarListener = new global::System.WeakReference (value, true); }
 			}
 
 			/// <summary>
@@ -217,6 +216,7 @@ namespace pdftron.PDF.Tools
 					if (__v == null) {
 						__v = new IAnnotationToolbarListenerImplementor (this);
 						ImplToolbarHeightEvent = __v;
+						SetAnnotationToolbarListener (__v);
 					}
 					__v.ToolbarHeightHandler = value;
 				}
@@ -330,12 +330,13 @@ namespace pdftron.PDF.Tools
 					var __v = ImplExternalAnnotationManager;
 					return __v != null ? __v.Handler : null;
 				} set {
-					// A live implementor is reused. Otherwise a new one is created and held
-					// weakly. Assigning null clears only the handler, not the implementor.
+					// A live implementor is reused. Otherwise a new one is created, held weakly
+					// and registered. Assigning null clears only the handler, not the implementor.
 					var __v = ImplExternalAnnotationManager;
 					if (__v == null) {
 						__v = new IExternalAnnotationManagerListenerImplementor ();
 						ImplExternalAnnotationManager = __v;
+						SetExternalAnnotationManagerListener (__v);
 					}
 					__v.Handler = value;
 				}
