@@ -219,7 +219,7 @@ namespace pdftron.PDF.Tools
         static void n_OnItemSelected_I(nint jnienv, nint native__this, int position)
         {
             var __this = global::Java.Lang.Object.GetObject<pdftron.PDF.Tools.DialogFormFillChoice> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            __this.OnItemSelected ((int) position);
+            __this.OnItemSelected (position);
         }
 
 #pragma warning disable 0169

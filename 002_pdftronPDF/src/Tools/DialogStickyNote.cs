@@ -72,8 +72,8 @@ public class DialogStickyNote : global::pdftron.PDF.Tools.DialogAnnotNote {
 		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 			return;
 
-		global::System.IntPtr native_note = global::Android.Runtime.JNIEnv.NewString ((string?)note);
-		global::System.IntPtr native_iconType = global::Android.Runtime.JNIEnv.NewString ((string?)iconType);
+		global::System.IntPtr native_note = global::Android.Runtime.JNIEnv.NewString (note);
+		global::System.IntPtr native_iconType = global::Android.Runtime.JNIEnv.NewString (iconType);
 		try {
 			// Argument order and types must follow the signature string exactly: view control,
 			// note, existing flag, icon type, colour, opacity. A mismatch corrupts the call
@@ -118,8 +118,8 @@ public class DialogStickyNote : global::pdftron.PDF.Tools.DialogAnnotNote {
 		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 			return;
 
-		global::System.IntPtr native_note = global::Android.Runtime.JNIEnv.NewString ((string?)note);
-		global::System.IntPtr native_iconType = global::Android.Runtime.JNIEnv.NewString ((string?)iconType);
+		global::System.IntPtr native_note = global::Android.Runtime.JNIEnv.NewString (note);
+		global::System.IntPtr native_iconType = global::Android.Runtime.JNIEnv.NewString (iconType);
 		try {
 			// Same layout as the six-argument constructor, plus hasPermission as the seventh
 			// argument to match the longer signature.

@@ -19,7 +19,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetIsEditFreeTextOnTapHandler()
         {
             if (cb_isEditFreeTextOnTap_IsEditFreeTextOnTap_Z == null)
-                cb_isEditFreeTextOnTap_IsEditFreeTextOnTap_Z = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PP_Z(n_IsEditFreeTextOnTap));
+                cb_isEditFreeTextOnTap_IsEditFreeTextOnTap_Z = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PP_Z(n_IsEditFreeTextOnTap));
             return cb_isEditFreeTextOnTap_IsEditFreeTextOnTap_Z;
         }
 
@@ -39,7 +39,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetSetEditFreeTextOnTap_ZHandler()
         {
             if (cb_setEditFreeTextOnTap_SetEditFreeTextOnTap_Z_V == null)
-                cb_setEditFreeTextOnTap_SetEditFreeTextOnTap_Z_V = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PPZ_V(n_SetEditFreeTextOnTap_Z));
+                cb_setEditFreeTextOnTap_SetEditFreeTextOnTap_Z_V = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PPZ_V(n_SetEditFreeTextOnTap_Z));
             return cb_setEditFreeTextOnTap_SetEditFreeTextOnTap_Z_V;
         }
 
@@ -83,7 +83,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetIsEditingExternalRichContentEnabledHandler()
         {
             if (cb_isEditingExternalRichContentEnabled_IsEditingExternalRichContentEnabled_Z == null)
-                cb_isEditingExternalRichContentEnabled_IsEditingExternalRichContentEnabled_Z = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PP_Z(n_IsEditingExternalRichContentEnabled));
+                cb_isEditingExternalRichContentEnabled_IsEditingExternalRichContentEnabled_Z = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PP_Z(n_IsEditingExternalRichContentEnabled));
             return cb_isEditingExternalRichContentEnabled_IsEditingExternalRichContentEnabled_Z;
         }
 
@@ -96,7 +96,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetSetEditingExternalRichContentEnabled_ZHandler()
         {
             if (cb_setEditingExternalRichContentEnabled_SetEditingExternalRichContentEnabled_Z_V == null)
-                cb_setEditingExternalRichContentEnabled_SetEditingExternalRichContentEnabled_Z_V = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PPZ_V(n_SetEditingExternalRichContentEnabled_Z));
+                cb_setEditingExternalRichContentEnabled_SetEditingExternalRichContentEnabled_Z_V = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PPZ_V(n_SetEditingExternalRichContentEnabled_Z));
             return cb_setEditingExternalRichContentEnabled_SetEditingExternalRichContentEnabled_Z_V;
         }
 
@@ -131,7 +131,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetGetEraserTypeHandler()
         {
             if (cb_getEraserType_GetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType_ == null)
-                cb_getEraserType_GetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType_ = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PP_L(n_GetEraserType));
+                cb_getEraserType_GetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType_ = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PP_L(n_GetEraserType));
             return cb_getEraserType_GetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType_;
         }
 
@@ -146,7 +146,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetSetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType_Handler()
         {
             if (cb_setEraserType_SetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType__V == null)
-                cb_setEraserType_SetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType__V = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PPL_V(n_SetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType_));
+                cb_setEraserType_SetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType__V = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PPL_V(n_SetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType_));
             return cb_setEraserType_SetEraserType_Lcom_pdftron_pdf_tools_Eraser_EraserType__V;
         }
 
@@ -196,7 +196,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetGetFreeHighlighterAutoSmoothingRangeHandler()
         {
             if (cb_getFreeHighlighterAutoSmoothingRange_GetFreeHighlighterAutoSmoothingRange_F == null)
-                cb_getFreeHighlighterAutoSmoothingRange_GetFreeHighlighterAutoSmoothingRange_F = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PP_F(n_GetFreeHighlighterAutoSmoothingRange));
+                cb_getFreeHighlighterAutoSmoothingRange_GetFreeHighlighterAutoSmoothingRange_F = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PP_F(n_GetFreeHighlighterAutoSmoothingRange));
             return cb_getFreeHighlighterAutoSmoothingRange_GetFreeHighlighterAutoSmoothingRange_F;
         }
 
@@ -212,7 +212,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetSetFreeHighlighterAutoSmoothingRange_FHandler()
         {
             if (cb_setFreeHighlighterAutoSmoothingRange_SetFreeHighlighterAutoSmoothingRange_F_V == null)
-                cb_setFreeHighlighterAutoSmoothingRange_SetFreeHighlighterAutoSmoothingRange_F_V = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PPF_V(n_SetFreeHighlighterAutoSmoothingRange_F));
+                cb_setFreeHighlighterAutoSmoothingRange_SetFreeHighlighterAutoSmoothingRange_F_V = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PPF_V(n_SetFreeHighlighterAutoSmoothingRange_F));
             return cb_setFreeHighlighterAutoSmoothingRange_SetFreeHighlighterAutoSmoothingRange_F_V;
         }
 
@@ -245,7 +245,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetGetFreeTextCacheFileNameHandler()
         {
             if (cb_getFreeTextCacheFileName_GetFreeTextCacheFileName_Ljava_lang_String_ == null)
-                cb_getFreeTextCacheFileName_GetFreeTextCacheFileName_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PP_L(n_GetFreeTextCacheFileName));
+                cb_getFreeTextCacheFileName_GetFreeTextCacheFileName_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PP_L(n_GetFreeTextCacheFileName));
             return cb_getFreeTextCacheFileName_GetFreeTextCacheFileName_Ljava_lang_String_;
         }
 
@@ -276,7 +276,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetGetFreeTextFontsHandler()
         {
             if (cb_getFreeTextFonts_GetFreeTextFonts_Ljava_util_Set_ == null)
-                cb_getFreeTextFonts_GetFreeTextFonts_Ljava_util_Set_ = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PP_L(n_GetFreeTextFonts));
+                cb_getFreeTextFonts_GetFreeTextFonts_Ljava_util_Set_ = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PP_L(n_GetFreeTextFonts));
             return cb_getFreeTextFonts_GetFreeTextFonts_Ljava_util_Set_;
         }
 
@@ -293,7 +293,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetSetFreeTextFonts_Ljava_util_Set_Handler()
         {
             if (cb_setFreeTextFonts_SetFreeTextFonts_Ljava_util_Set__V == null)
-                cb_setFreeTextFonts_SetFreeTextFonts_Ljava_util_Set__V = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PPL_V(n_SetFreeTextFonts_Ljava_util_Set_));
+                cb_setFreeTextFonts_SetFreeTextFonts_Ljava_util_Set__V = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PPL_V(n_SetFreeTextFonts_Ljava_util_Set_));
             return cb_setFreeTextFonts_SetFreeTextFonts_Ljava_util_Set__V;
         }
 
@@ -345,7 +345,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetGetFreeTextFontsFromAssetsHandler()
         {
             if (cb_getFreeTextFontsFromAssets_GetFreeTextFontsFromAssets_Ljava_util_Set_ == null)
-                cb_getFreeTextFontsFromAssets_GetFreeTextFontsFromAssets_Ljava_util_Set_ = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PP_L(n_GetFreeTextFontsFromAssets));
+                cb_getFreeTextFontsFromAssets_GetFreeTextFontsFromAssets_Ljava_util_Set_ = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PP_L(n_GetFreeTextFontsFromAssets));
             return cb_getFreeTextFontsFromAssets_GetFreeTextFontsFromAssets_Ljava_util_Set_;
         }
 
@@ -358,7 +358,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetSetFreeTextFontsFromAssets_Ljava_util_Set_Handler()
         {
             if (cb_setFreeTextFontsFromAssets_SetFreeTextFontsFromAssets_Ljava_util_Set__V == null)
-                cb_setFreeTextFontsFromAssets_SetFreeTextFontsFromAssets_Ljava_util_Set__V = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PPL_V(n_SetFreeTextFontsFromAssets_Ljava_util_Set_));
+                cb_setFreeTextFontsFromAssets_SetFreeTextFontsFromAssets_Ljava_util_Set__V = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PPL_V(n_SetFreeTextFontsFromAssets_Ljava_util_Set_));
             return cb_setFreeTextFontsFromAssets_SetFreeTextFontsFromAssets_Ljava_util_Set__V;
         }
 
@@ -407,7 +407,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetGetFreeTextFontsFromStorageHandler()
         {
             if (cb_getFreeTextFontsFromStorage_GetFreeTextFontsFromStorage_Ljava_util_Set_ == null)
-                cb_getFreeTextFontsFromStorage_GetFreeTextFontsFromStorage_Ljava_util_Set_ = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PP_L(n_GetFreeTextFontsFromStorage));
+                cb_getFreeTextFontsFromStorage_GetFreeTextFontsFromStorage_Ljava_util_Set_ = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PP_L(n_GetFreeTextFontsFromStorage));
             return cb_getFreeTextFontsFromStorage_GetFreeTextFontsFromStorage_Ljava_util_Set_;
         }
 
@@ -420,7 +420,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetSetFreeTextFontsFromStorage_Ljava_util_Set_Handler()
         {
             if (cb_setFreeTextFontsFromStorage_SetFreeTextFontsFromStorage_Ljava_util_Set__V == null)
-                cb_setFreeTextFontsFromStorage_SetFreeTextFontsFromStorage_Ljava_util_Set__V = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PPL_V(n_SetFreeTextFontsFromStorage_Ljava_util_Set_));
+                cb_setFreeTextFontsFromStorage_SetFreeTextFontsFromStorage_Ljava_util_Set__V = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PPL_V(n_SetFreeTextFontsFromStorage_Ljava_util_Set_));
             return cb_setFreeTextFontsFromStorage_SetFreeTextFontsFromStorage_Ljava_util_Set__V;
         }
 
@@ -468,7 +468,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetGetFreeTextToggleButtonColorIntHandler()
         {
             if (cb_getFreeTextToggleButtonColorInt_GetFreeTextToggleButtonColorInt_I == null)
-                cb_getFreeTextToggleButtonColorInt_GetFreeTextToggleButtonColorInt_I = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PP_I(n_GetFreeTextToggleButtonColorInt));
+                cb_getFreeTextToggleButtonColorInt_GetFreeTextToggleButtonColorInt_I = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PP_I(n_GetFreeTextToggleButtonColorInt));
             return cb_getFreeTextToggleButtonColorInt_GetFreeTextToggleButtonColorInt_I;
         }
 
@@ -485,7 +485,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetSetFreeTextToggleButtonColorInt_IHandler()
         {
             if (cb_setFreeTextToggleButtonColorInt_SetFreeTextToggleButtonColorInt_I_V == null)
-                cb_setFreeTextToggleButtonColorInt_SetFreeTextToggleButtonColorInt_I_V = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PPI_V(n_SetFreeTextToggleButtonColorInt_I));
+                cb_setFreeTextToggleButtonColorInt_SetFreeTextToggleButtonColorInt_I_V = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PPI_V(n_SetFreeTextToggleButtonColorInt_I));
             return cb_setFreeTextToggleButtonColorInt_SetFreeTextToggleButtonColorInt_I_V;
         }
 
@@ -520,7 +520,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetHasAnnotToolbarPrecedenceHandler()
         {
             if (cb_hasAnnotToolbarPrecedence_HasAnnotToolbarPrecedence_Z == null)
-                cb_hasAnnotToolbarPrecedence_HasAnnotToolbarPrecedence_Z = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PP_Z(n_HasAnnotToolbarPrecedence));
+                cb_hasAnnotToolbarPrecedence_HasAnnotToolbarPrecedence_Z = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PP_Z(n_HasAnnotToolbarPrecedence));
             return cb_hasAnnotToolbarPrecedence_HasAnnotToolbarPrecedence_Z;
         }
 
@@ -551,7 +551,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetHasCurrentActivityHandler()
         {
             if (cb_hasCurrentActivity_HasCurrentActivity_Z == null)
-                cb_hasCurrentActivity_HasCurrentActivity_Z = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PP_Z(n_HasCurrentActivity));
+                cb_hasCurrentActivity_HasCurrentActivity_Z = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PP_Z(n_HasCurrentActivity));
             return cb_hasCurrentActivity_HasCurrentActivity_Z;
         }
 
@@ -578,7 +578,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetIsInkMultiStrokeEnabledHandler()
         {
             if (cb_isInkMultiStrokeEnabled_IsInkMultiStrokeEnabled_Z == null)
-                cb_isInkMultiStrokeEnabled_IsInkMultiStrokeEnabled_Z = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PP_Z(n_IsInkMultiStrokeEnabled));
+                cb_isInkMultiStrokeEnabled_IsInkMultiStrokeEnabled_Z = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PP_Z(n_IsInkMultiStrokeEnabled));
             return cb_isInkMultiStrokeEnabled_IsInkMultiStrokeEnabled_Z;
         }
 
@@ -591,7 +591,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetSetInkMultiStrokeEnabled_ZHandler()
         {
             if (cb_setInkMultiStrokeEnabled_SetInkMultiStrokeEnabled_Z_V == null)
-                cb_setInkMultiStrokeEnabled_SetInkMultiStrokeEnabled_Z_V = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PPZ_V(n_SetInkMultiStrokeEnabled_Z));
+                cb_setInkMultiStrokeEnabled_SetInkMultiStrokeEnabled_Z_V = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PPZ_V(n_SetInkMultiStrokeEnabled_Z));
             return cb_setInkMultiStrokeEnabled_SetInkMultiStrokeEnabled_Z_V;
         }
 
@@ -630,7 +630,7 @@ namespace pdftron.PDF.Tools
         private static Delegate GetIsInkSmoothingEnabledHandler()
         {
             if (cb_isInkSmoothingEnabled_IsInkSmoothingEnabled_Z == null)
-                cb_isInkSmoothingEnabled_IsInkSmoothingEnabled_Z = JNINativeWrapper.CreateDelegate((Delegate)new global::_JniMarshal_PP_Z(n_IsInkSmoothingEnabled));
+                cb_isInkSmoothingEnabled_IsInkSmoothingEnabled_Z = JNINativeWrapper.CreateDelegate(new global::_JniMarshal_PP_Z(n_IsInkSmoothingEnabled));
             return cb_isInkSmoothingEnabled_IsInkSmoothingEnabled_Z;
         }
     }
